@@ -497,7 +497,7 @@ namespace Norderio.eTariff.Classes
             }
         }
 
-        public static void LogUserAction(string userAction, int recordId)
+        public static void LogUserAction(string userAction, int recordId = 0)
         {
             try 
             {

@@ -140,7 +140,7 @@ namespace Norderio.eTariff.Forms
                     // The file is rewritten only when at least one entry matched.
                     if (isChanged)
                     {
-                        System.IO.File.WriteAllText(filePathEtariffSetting, Utility.SerializeToXMLString<norderio_etariff_settings>(settings));
+                        System.IO.File.WriteAllText(filePathEtariffSetting, Utility.SerializeToXMLString(settings));
                     }
                     // CurrentUser is cleared only inside the branch where the file exists.
                     if (!Program.WinAuthEnabled)

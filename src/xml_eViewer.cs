@@ -1,0 +1,18 @@
+// Fields that an eViewer export adds to the filing document; ImportFercXml reads them.
+public partial class documentFerc_filing_data
+{
+    public string tariff_export_date { get; set; }
+    public string export_schema_version { get; set; }
+}
+
+public partial class documentFerc_filing_dataRecord_data
+{
+    public string filing_id { get; set; }
+    public string filing_title { get; set; }
+    public string filing_type { get; set; }
+    public string record_current_status { get; set; }
+    public string ferc_action_status { get; set; }
+    public string suspend_motion { get; set; }
+    public string current_effective_date { get; set; }
+    public string ferc_order_date { get; set; }
+}
