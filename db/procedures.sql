@@ -42,54 +42,54 @@ DROP TYPE IF EXISTS dbo.sp_rpt_TariffCountResult CASCADE;
 CREATE TYPE dbo.sp_rpt_TariffCountResult AS (company_id citext, filing_type citext, countnum integer, totalcount integer);
 
 -- Deleting filings, tariffs, records, attachments
-CREATE OR REPLACE FUNCTION dbo.purge_filing_data(p_company citext, p_tariff integer, p_filing integer) RETURNS void LANGUAGE plpgsql AS $$
+CREATE OR REPLACE FUNCTION dbo.purge_filing_data(p_company text, p_tariff integer, p_filing integer) RETURNS void LANGUAGE plpgsql AS $$
 DECLARE t text;
 BEGIN
   FOREACH t IN ARRAY ARRAY['norderio_record_data', 'norderio_record_data_history', 'norderio_attachment_data',
       'norderio_attachment_data_history', 'norderio_ferc_status', 'norderio_filing_ferc_response', 'norderio_filing_package',
       'norderio_filing_workflow', 'norderio_header_footer_setting', 'norderio_clean_copy_setting', 'norderio_user_notes',
       'validation_errors', 'norderio_filing_data'] LOOP
-    EXECUTE format('DELETE FROM dbo.%I WHERE company_id = $1 AND tariff_id = $2 AND ($3 IS NULL OR filing_id = $3)', t)
+    EXECUTE format('DELETE FROM dbo.%I WHERE company_id = $1::citext AND tariff_id = $2 AND ($3 IS NULL OR filing_id = $3)', t)
       USING p_company, p_tariff, p_filing;
   END LOOP;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spDeleteTariff(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, version_num citext DEFAULT NULL) RETURNS integer LANGUAGE plpgsql AS $$
+CREATE OR REPLACE FUNCTION dbo.spDeleteTariff(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, version_num text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql AS $$
 BEGIN
   IF filing_id IS NULL THEN RETURN 1; END IF;
   PERFORM dbo.purge_filing_data(company_id, tariff_id, filing_id);
   RETURN 0;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spDeleteCompleteTariff(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spDeleteCompleteTariff(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
   PERFORM dbo.purge_filing_data(spdeletecompletetariff.company_id, spdeletecompletetariff.tariff_id, NULL);
   DELETE FROM dbo.norderio_ferc_eviewer_xml_import
-    WHERE company_id = spdeletecompletetariff.company_id AND tariff_id = spdeletecompletetariff.tariff_id;
+    WHERE company_id = spdeletecompletetariff.company_id::citext AND tariff_id = spdeletecompletetariff.tariff_id;
   RETURN 0;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spDeleteRecordAll(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, version_num citext DEFAULT NULL, delete_history citext DEFAULT 'N')
+CREATE OR REPLACE FUNCTION dbo.spDeleteRecordAll(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, version_num text DEFAULT NULL, delete_history text DEFAULT 'N')
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 DECLARE n integer;
 BEGIN
-  DELETE FROM dbo.norderio_record_data r WHERE r.company_id = spdeleterecordall.company_id
+  DELETE FROM dbo.norderio_record_data r WHERE r.company_id = spdeleterecordall.company_id::citext
     AND r.tariff_id = spdeleterecordall.tariff_id AND r.filing_id = spdeleterecordall.filing_id;
   GET DIAGNOSTICS n = ROW_COUNT;
-  IF delete_history = 'Y' THEN
-    DELETE FROM dbo.norderio_record_data_history h WHERE h.company_id = spdeleterecordall.company_id
+  IF upper(delete_history) = 'Y' THEN
+    DELETE FROM dbo.norderio_record_data_history h WHERE h.company_id = spdeleterecordall.company_id::citext
       AND h.tariff_id = spdeleterecordall.tariff_id AND h.filing_id = spdeleterecordall.filing_id;
   END IF;
   RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spDeleteRecord(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, record_id integer DEFAULT NULL, effectivedate citext DEFAULT NULL, priority integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spDeleteRecord(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, record_id integer DEFAULT NULL, effectivedate text DEFAULT NULL, priority integer DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 DECLARE v_approach citext; n integer;
@@ -98,19 +98,19 @@ BEGIN
     FROM dbo.norderio_company_app_settings c
     LEFT JOIN dbo.norderio_filing_data f ON f.company_id = c.company_id AND f.tariff_id = spdeleterecord.tariff_id
       AND f.filing_id = spdeleterecord.filing_id
-    WHERE c.company_id = spdeleterecord.company_id;
+    WHERE c.company_id = spdeleterecord.company_id::citext;
   WITH RECURSIVE doomed(record_id) AS (
       SELECT r.record_id FROM dbo.norderio_record_data r
-      WHERE r.company_id = spdeleterecord.company_id AND r.tariff_id = spdeleterecord.tariff_id
+      WHERE r.company_id = spdeleterecord.company_id::citext AND r.tariff_id = spdeleterecord.tariff_id
         AND r.filing_id = spdeleterecord.filing_id AND r.record_id = spdeleterecord.record_id
         AND (spdeleterecord.priority IS NULL OR r.priority_order = spdeleterecord.priority)
         AND (spdeleterecord.effectivedate IS NULL OR r.proposed_effective_date = spdeleterecord.effectivedate::timestamp)
     UNION
       SELECT r.record_id FROM dbo.norderio_record_data r JOIN doomed d ON r.record_parent_id = d.record_id
-      WHERE v_approach = 'SECTION' AND r.record_id <> d.record_id AND r.company_id = spdeleterecord.company_id
+      WHERE v_approach = 'SECTION' AND r.record_id <> d.record_id AND r.company_id = spdeleterecord.company_id::citext
         AND r.tariff_id = spdeleterecord.tariff_id AND r.filing_id = spdeleterecord.filing_id)
   DELETE FROM dbo.norderio_record_data r USING doomed d
-    WHERE r.company_id = spdeleterecord.company_id AND r.tariff_id = spdeleterecord.tariff_id
+    WHERE r.company_id = spdeleterecord.company_id::citext AND r.tariff_id = spdeleterecord.tariff_id
       AND r.filing_id = spdeleterecord.filing_id AND r.record_id = d.record_id
       AND (r.record_id <> spdeleterecord.record_id OR ((spdeleterecord.priority IS NULL OR r.priority_order = spdeleterecord.priority)
         AND (spdeleterecord.effectivedate IS NULL OR r.proposed_effective_date = spdeleterecord.effectivedate::timestamp)));
@@ -118,26 +118,26 @@ BEGIN
   RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spDeleteAttachment(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, version_num citext DEFAULT NULL, att_id integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spDeleteAttachment(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, version_num text DEFAULT NULL, att_id integer DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
-  DELETE FROM dbo.norderio_attachment_data a WHERE a.company_id = spdeleteattachment.company_id
+  DELETE FROM dbo.norderio_attachment_data a WHERE a.company_id = spdeleteattachment.company_id::citext
     AND a.tariff_id = spdeleteattachment.tariff_id AND a.filing_id = spdeleteattachment.filing_id AND a.att_id = spdeleteattachment.att_id;
-  DELETE FROM dbo.norderio_attachment_data_history a WHERE a.company_id = spdeleteattachment.company_id
+  DELETE FROM dbo.norderio_attachment_data_history a WHERE a.company_id = spdeleteattachment.company_id::citext
     AND a.tariff_id = spdeleteattachment.tariff_id AND a.filing_id = spdeleteattachment.filing_id AND a.att_id = spdeleteattachment.att_id;
   RETURN 0;
 END $$;
 
 -- Attachment rows a filing type requires
-CREATE OR REPLACE FUNCTION dbo.spInsertAttachmentData(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, filing_type_code integer DEFAULT NULL, version_num citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spInsertAttachmentData(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, filing_type_code integer DEFAULT NULL, version_num text DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 DECLARE n integer;
 BEGIN
-  DELETE FROM dbo.norderio_attachment_data a WHERE a.company_id = spinsertattachmentdata.company_id
+  DELETE FROM dbo.norderio_attachment_data a WHERE a.company_id = spinsertattachmentdata.company_id::citext
     AND a.tariff_id = spinsertattachmentdata.tariff_id AND a.filing_id = spinsertattachmentdata.filing_id;
   INSERT INTO dbo.norderio_attachment_data (can_delete, att_id, company_id, tariff_id, filing_id, version_num, att_ref_code,
       description, att_ferc_waiver_policy, att_waiver_request, att_content_type_code, security_level, begin_date, active,
@@ -157,28 +157,28 @@ END $$;
 CREATE OR REPLACE FUNCTION dbo.in_effect_status(s citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS
   $$SELECT s IN ('FERC - Effective', 'FERC - Accepted', 'FERC - Conditionally Accepted', 'FERC - Conditionally Effective')$$;
 
-CREATE OR REPLACE FUNCTION dbo.spSetEffectiveTariff(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spSetEffectiveTariff(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
   UPDATE dbo.norderio_record_data r
     SET record_status = CASE r.record_status WHEN 'FERC - Accepted' THEN 'FERC - Effective' ELSE 'FERC - Conditionally Effective' END
-    WHERE r.company_id = spseteffectivetariff.company_id AND r.tariff_id = spseteffectivetariff.tariff_id
+    WHERE r.company_id = spseteffectivetariff.company_id::citext AND r.tariff_id = spseteffectivetariff.tariff_id
       AND r.record_status IN ('FERC - Accepted', 'FERC - Conditionally Accepted') AND r.proposed_effective_date <= now();
   UPDATE dbo.norderio_record_data r SET termination_date = n.next_date
     FROM (SELECT read_only, record_id, filing_id, lead(proposed_effective_date) OVER
             (PARTITION BY record_id ORDER BY proposed_effective_date, priority_order) AS next_date
           FROM dbo.norderio_record_data
-          WHERE company_id = spseteffectivetariff.company_id AND tariff_id = spseteffectivetariff.tariff_id
+          WHERE company_id = spseteffectivetariff.company_id::citext AND tariff_id = spseteffectivetariff.tariff_id
             AND dbo.in_effect_status(record_status)) n
-    WHERE r.company_id = spseteffectivetariff.company_id AND r.tariff_id = spseteffectivetariff.tariff_id
+    WHERE r.company_id = spseteffectivetariff.company_id::citext AND r.tariff_id = spseteffectivetariff.tariff_id
       AND r.read_only = n.read_only AND r.record_id = n.record_id AND r.filing_id = n.filing_id
       AND n.next_date IS NOT NULL AND r.termination_date IS DISTINCT FROM n.next_date;
   RETURN 0;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spGetEffectiveTariff(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    selected_date citext DEFAULT NULL, repository integer DEFAULT 1)
+CREATE OR REPLACE FUNCTION dbo.spGetEffectiveTariff(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    selected_date text DEFAULT NULL, repository integer DEFAULT 1)
     RETURNS SETOF dbo.spGetEffectiveTariffResult
     LANGUAGE plpgsql AS $$
 #variable_conflict use_column
@@ -193,7 +193,7 @@ BEGIN
         r.termination_date, f.last_modified_datetime AS modify_datetime, r.record_status, r.record_version_num
       FROM dbo.norderio_record_data r
       JOIN dbo.norderio_filing_data f ON f.company_id = r.company_id AND f.tariff_id = r.tariff_id AND f.filing_id = r.filing_id
-      WHERE spgeteffectivetariff.repository <> 0 AND r.company_id = spgeteffectivetariff.company_id
+      WHERE spgeteffectivetariff.repository <> 0 AND r.company_id = spgeteffectivetariff.company_id::citext
         AND r.tariff_id = spgeteffectivetariff.tariff_id AND dbo.in_effect_status(r.record_status)
       UNION ALL
       SELECT e.tariff_id, coalesce(e.filing_title, ''), coalesce(e.filing_type, ''), coalesce(e.filing_type_code, 0),
@@ -203,7 +203,7 @@ BEGIN
         lead(e.proposed_effective_date::timestamp) OVER (PARTITION BY e.record_id ORDER BY e.proposed_effective_date, e.priority_order),
         e.modify_datetime, e.record_current_status, coalesce(e.record_version_num, '')
       FROM dbo.norderio_ferc_eviewer_xml_import e
-      WHERE spgeteffectivetariff.repository = 0 AND e.company_id = spgeteffectivetariff.company_id
+      WHERE spgeteffectivetariff.repository = 0 AND e.company_id = spgeteffectivetariff.company_id::citext
         AND e.tariff_id = spgeteffectivetariff.tariff_id AND dbo.in_effect_status(e.record_current_status)) v
     WHERE v.proposed_effective_date < d AND (v.termination_date IS NULL OR v.termination_date >= d)
     ORDER BY v.record_id, v.proposed_effective_date DESC, v.priority_order DESC) x
@@ -211,12 +211,12 @@ BEGIN
   ORDER BY x.collation_value, x.proposed_effective_date, x.priority_order;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spNewEffectiveTariff(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spNewEffectiveTariff(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
   DELETE FROM dbo.norderio_ferc_eviewer_xml_import e
-    WHERE e.company_id = spneweffectivetariff.company_id AND e.tariff_id = spneweffectivetariff.tariff_id;
+    WHERE e.company_id = spneweffectivetariff.company_id::citext AND e.tariff_id = spneweffectivetariff.tariff_id;
   RETURN 0;
 END $$;
 
@@ -240,14 +240,14 @@ BEGIN
     || CASE WHEN w = '' THEN '' ELSE ' AND (' || w || ')' END;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.FilingDataSelect(ptablename citext DEFAULT NULL, pprimarykeyname citext DEFAULT NULL,
-    pfilingid integer DEFAULT NULL, porgid citext DEFAULT NULL, precordid integer DEFAULT NULL, ptariffid integer DEFAULT NULL,
-    pcolumnname citext DEFAULT NULL, pcolumnnewvalue citext DEFAULT NULL,
-    where1column citext DEFAULT NULL, where1condition citext DEFAULT NULL, where1value citext DEFAULT NULL,
-    where2andor citext DEFAULT NULL, where2column citext DEFAULT NULL, where2condition citext DEFAULT NULL, where2value citext DEFAULT NULL,
-    where3andor citext DEFAULT NULL, where3column citext DEFAULT NULL, where3condition citext DEFAULT NULL, where3value citext DEFAULT NULL,
-    where4andor citext DEFAULT NULL, where4column citext DEFAULT NULL, where4condition citext DEFAULT NULL, where4value citext DEFAULT NULL,
-    where5andor citext DEFAULT NULL, where5column citext DEFAULT NULL, where5condition citext DEFAULT NULL, where5value citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.FilingDataSelect(ptablename text DEFAULT NULL, pprimarykeyname text DEFAULT NULL,
+    pfilingid integer DEFAULT NULL, porgid text DEFAULT NULL, precordid integer DEFAULT NULL, ptariffid integer DEFAULT NULL,
+    pcolumnname text DEFAULT NULL, pcolumnnewvalue text DEFAULT NULL,
+    where1column text DEFAULT NULL, where1condition text DEFAULT NULL, where1value text DEFAULT NULL,
+    where2andor text DEFAULT NULL, where2column text DEFAULT NULL, where2condition text DEFAULT NULL, where2value text DEFAULT NULL,
+    where3andor text DEFAULT NULL, where3column text DEFAULT NULL, where3condition text DEFAULT NULL, where3value text DEFAULT NULL,
+    where4andor text DEFAULT NULL, where4column text DEFAULT NULL, where4condition text DEFAULT NULL, where4value text DEFAULT NULL,
+    where5andor text DEFAULT NULL, where5column text DEFAULT NULL, where5condition text DEFAULT NULL, where5value text DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
 BEGIN
@@ -258,14 +258,14 @@ BEGIN
   RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.FilingDataUpdateAdvanced(ptablename citext DEFAULT NULL, pprimarykeyname citext DEFAULT NULL,
-    pfilingid integer DEFAULT NULL, porgid citext DEFAULT NULL, precordid integer DEFAULT NULL, ptariffid integer DEFAULT NULL,
-    pcolumnname citext DEFAULT NULL, pcolumnnewvalue citext DEFAULT NULL,
-    where1column citext DEFAULT NULL, where1condition citext DEFAULT NULL, where1value citext DEFAULT NULL,
-    where2andor citext DEFAULT NULL, where2column citext DEFAULT NULL, where2condition citext DEFAULT NULL, where2value citext DEFAULT NULL,
-    where3andor citext DEFAULT NULL, where3column citext DEFAULT NULL, where3condition citext DEFAULT NULL, where3value citext DEFAULT NULL,
-    where4andor citext DEFAULT NULL, where4column citext DEFAULT NULL, where4condition citext DEFAULT NULL, where4value citext DEFAULT NULL,
-    where5andor citext DEFAULT NULL, where5column citext DEFAULT NULL, where5condition citext DEFAULT NULL, where5value citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.FilingDataUpdateAdvanced(ptablename text DEFAULT NULL, pprimarykeyname text DEFAULT NULL,
+    pfilingid integer DEFAULT NULL, porgid text DEFAULT NULL, precordid integer DEFAULT NULL, ptariffid integer DEFAULT NULL,
+    pcolumnname text DEFAULT NULL, pcolumnnewvalue text DEFAULT NULL,
+    where1column text DEFAULT NULL, where1condition text DEFAULT NULL, where1value text DEFAULT NULL,
+    where2andor text DEFAULT NULL, where2column text DEFAULT NULL, where2condition text DEFAULT NULL, where2value text DEFAULT NULL,
+    where3andor text DEFAULT NULL, where3column text DEFAULT NULL, where3condition text DEFAULT NULL, where3value text DEFAULT NULL,
+    where4andor text DEFAULT NULL, where4column text DEFAULT NULL, where4condition text DEFAULT NULL, where4value text DEFAULT NULL,
+    where5andor text DEFAULT NULL, where5column text DEFAULT NULL, where5condition text DEFAULT NULL, where5value text DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
 BEGIN
@@ -277,19 +277,19 @@ BEGIN
   RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.GetOldTableValues(pfilingid citext DEFAULT NULL, ptariffid citext DEFAULT NULL,
-    pcompanyid citext DEFAULT NULL, ptablename citext DEFAULT NULL, pcolumnname citext DEFAULT NULL, pscreename citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.GetOldTableValues(pfilingid text DEFAULT NULL, ptariffid text DEFAULT NULL,
+    pcompanyid text DEFAULT NULL, ptablename text DEFAULT NULL, pcolumnname text DEFAULT NULL, pscreename text DEFAULT NULL)
     RETURNS TABLE ("LOOKUP_ID" citext, "LOOKUP_VALUE" citext) LANGUAGE plpgsql AS $$
 BEGIN
   IF lower(ptablename) NOT IN ('norderio_filing_data', 'norderio_record_data') THEN RETURN; END IF;
-  RETURN QUERY EXECUTE format('SELECT DISTINCT %1$I::citext, %1$I::citext FROM dbo.%2$I WHERE company_id = $1 AND tariff_id = $2::integer'
+  RETURN QUERY EXECUTE format('SELECT DISTINCT %1$I::citext, %1$I::citext FROM dbo.%2$I WHERE company_id = $1::citext AND tariff_id = $2::integer'
       || ' AND filing_id = $3::integer AND %1$I IS NOT NULL ORDER BY 1', lower(pcolumnname), lower(ptablename))
     USING pcompanyid, ptariffid, pfilingid;
 END $$;
 
 -- Header and footer settings of a filing
-CREATE OR REPLACE FUNCTION dbo.spSelectHeaderFooterSetting(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, version_num citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spSelectHeaderFooterSetting(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, version_num text DEFAULT NULL)
     RETURNS SETOF dbo.spSelectHeaderFooterSettingResult LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
@@ -305,28 +305,28 @@ BEGIN
       h.footer_left_middle_text, h.footer_left_bottom_code, h.footer_left_bottom_text, h.created_by, h.created_datetime,
       h.last_modified_by, h.last_modified_datetime
     FROM dbo.norderio_header_footer_setting h
-    WHERE h.company_id = spselectheaderfootersetting.company_id AND h.tariff_id = spselectheaderfootersetting.tariff_id
+    WHERE h.company_id = spselectheaderfootersetting.company_id::citext AND h.tariff_id = spselectheaderfootersetting.tariff_id
       AND h.filing_id IN (spselectheaderfootersetting.filing_id, 0)
     ORDER BY h.filing_id DESC LIMIT 1;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.spUpdateHeaderFooterSetting(company_id citext DEFAULT NULL, tariff_id integer DEFAULT NULL,
-    filing_id integer DEFAULT NULL, version_num citext DEFAULT NULL, merge_doc citext DEFAULT NULL, include_header citext DEFAULT NULL,
-    header_col citext DEFAULT NULL, include_footer citext DEFAULT NULL, footer_col citext DEFAULT NULL,
-    header_right_upper_code citext DEFAULT NULL, header_right_upper_text citext DEFAULT NULL,
-    header_right_middle_code citext DEFAULT NULL, header_right_middle_text citext DEFAULT NULL,
-    header_right_bottom_code citext DEFAULT NULL, header_right_bottom_text citext DEFAULT NULL,
-    header_center_upper_text citext DEFAULT NULL, header_center_middle_text citext DEFAULT NULL, header_center_bottom_text citext DEFAULT NULL,
-    header_left_upper_code citext DEFAULT NULL, header_left_upper_text citext DEFAULT NULL,
-    header_left_middle_code citext DEFAULT NULL, header_left_middle_text citext DEFAULT NULL,
-    header_left_bottom_code citext DEFAULT NULL, header_left_bottom_text citext DEFAULT NULL,
-    footer_right_upper_code citext DEFAULT NULL, footer_right_upper_text citext DEFAULT NULL,
-    footer_right_middle_code citext DEFAULT NULL, footer_right_middle_text citext DEFAULT NULL,
-    footer_right_bottom_code citext DEFAULT NULL, footer_right_bottom_text citext DEFAULT NULL,
-    footer_center_upper_text citext DEFAULT NULL, footer_center_middle_text citext DEFAULT NULL, footer_center_bottom_text citext DEFAULT NULL,
-    footer_left_upper_code citext DEFAULT NULL, footer_left_upper_text citext DEFAULT NULL,
-    footer_left_middle_code citext DEFAULT NULL, footer_left_middle_text citext DEFAULT NULL,
-    footer_left_bottom_code citext DEFAULT NULL, footer_left_bottom_text citext DEFAULT NULL, updated_by citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.spUpdateHeaderFooterSetting(company_id text DEFAULT NULL, tariff_id integer DEFAULT NULL,
+    filing_id integer DEFAULT NULL, version_num text DEFAULT NULL, merge_doc text DEFAULT NULL, include_header text DEFAULT NULL,
+    header_col text DEFAULT NULL, include_footer text DEFAULT NULL, footer_col text DEFAULT NULL,
+    header_right_upper_code text DEFAULT NULL, header_right_upper_text text DEFAULT NULL,
+    header_right_middle_code text DEFAULT NULL, header_right_middle_text text DEFAULT NULL,
+    header_right_bottom_code text DEFAULT NULL, header_right_bottom_text text DEFAULT NULL,
+    header_center_upper_text text DEFAULT NULL, header_center_middle_text text DEFAULT NULL, header_center_bottom_text text DEFAULT NULL,
+    header_left_upper_code text DEFAULT NULL, header_left_upper_text text DEFAULT NULL,
+    header_left_middle_code text DEFAULT NULL, header_left_middle_text text DEFAULT NULL,
+    header_left_bottom_code text DEFAULT NULL, header_left_bottom_text text DEFAULT NULL,
+    footer_right_upper_code text DEFAULT NULL, footer_right_upper_text text DEFAULT NULL,
+    footer_right_middle_code text DEFAULT NULL, footer_right_middle_text text DEFAULT NULL,
+    footer_right_bottom_code text DEFAULT NULL, footer_right_bottom_text text DEFAULT NULL,
+    footer_center_upper_text text DEFAULT NULL, footer_center_middle_text text DEFAULT NULL, footer_center_bottom_text text DEFAULT NULL,
+    footer_left_upper_code text DEFAULT NULL, footer_left_upper_text text DEFAULT NULL,
+    footer_left_middle_code text DEFAULT NULL, footer_left_middle_text text DEFAULT NULL,
+    footer_left_bottom_code text DEFAULT NULL, footer_left_bottom_text text DEFAULT NULL, updated_by text DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
@@ -365,21 +365,21 @@ BEGIN
 END $$;
 
 -- Validation of a filing against validation_rules
-CREATE OR REPLACE FUNCTION dbo.ValidateEtariffData(pcompanyid citext DEFAULT NULL, ptariffid integer DEFAULT NULL,
-    pfilingid integer DEFAULT NULL, pversionnum citext DEFAULT NULL, pscreenname citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.ValidateEtariffData(pcompanyid text DEFAULT NULL, ptariffid integer DEFAULT NULL,
+    pfilingid integer DEFAULT NULL, pversionnum text DEFAULT NULL, pscreenname text DEFAULT NULL)
     RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
 BEGIN
-  DELETE FROM dbo.validation_errors WHERE company_id = pcompanyid AND tariff_id = ptariffid AND filing_id = pfilingid;
+  DELETE FROM dbo.validation_errors WHERE company_id = pcompanyid::citext AND tariff_id = ptariffid AND filing_id = pfilingid;
   WITH rows(table_name, row_id, j) AS (
       SELECT 'norderio_filing_data'::citext, f.filing_id, to_jsonb(f) FROM dbo.norderio_filing_data f
-      WHERE f.company_id = pcompanyid AND f.tariff_id = ptariffid AND f.filing_id = pfilingid
+      WHERE f.company_id = pcompanyid::citext AND f.tariff_id = ptariffid AND f.filing_id = pfilingid
     UNION ALL
       SELECT 'norderio_record_data', r.record_id, to_jsonb(r) - 'record_binary_data' FROM dbo.norderio_record_data r
-      WHERE r.company_id = pcompanyid AND r.tariff_id = ptariffid AND r.filing_id = pfilingid
+      WHERE r.company_id = pcompanyid::citext AND r.tariff_id = ptariffid AND r.filing_id = pfilingid
     UNION ALL
       SELECT 'norderio_attachment_data', a.att_id, to_jsonb(a) - 'att_binary_data' FROM dbo.norderio_attachment_data a
-      WHERE a.company_id = pcompanyid AND a.tariff_id = ptariffid AND a.filing_id = pfilingid)
+      WHERE a.company_id = pcompanyid::citext AND a.tariff_id = ptariffid AND a.filing_id = pfilingid)
   INSERT INTO dbo.validation_errors (company_id, tariff_id, filing_id, row_id, table_name, column_name, error_value, error_message,
       screen_name, error_type, ferc_error_code)
   SELECT pcompanyid, ptariffid, pfilingid, w.row_id, v.table_name, v.column_name, left(x.val, 255),
@@ -396,28 +396,28 @@ BEGIN
 END $$;
 
 -- Reports and maintenance
-CREATE OR REPLACE FUNCTION dbo.sp_rpt_NorderioUsage(company_id citext DEFAULT NULL, begin_date citext DEFAULT NULL, end_date citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.sp_rpt_NorderioUsage(company_id text DEFAULT NULL, begin_date text DEFAULT NULL, end_date text DEFAULT NULL)
     RETURNS SETOF dbo.sp_rpt_NorderioUsageResult LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
   RETURN QUERY SELECT f.company_id, coalesce(c.company_name, f.company_name, ''), f.tariff_id, f.tariff_title, f.filing_id,
       f.filing_title, f.filing_type, f.filing_type_code, f.filing_type_description, f.description, f.ferc_docket_num,
-      f.ferc_docket_date, f.ferc_response, sp_rpt_norderiousage.begin_date, sp_rpt_norderiousage.end_date, f.created_datetime, f.created_by
+      f.ferc_docket_date, f.ferc_response, sp_rpt_norderiousage.begin_date::citext, sp_rpt_norderiousage.end_date::citext, f.created_datetime, f.created_by
     FROM dbo.norderio_filing_data f LEFT JOIN dbo.norderio_company_app_settings c ON c.company_id = f.company_id
-    WHERE (coalesce(sp_rpt_norderiousage.company_id, '') = '' OR f.company_id = sp_rpt_norderiousage.company_id)
+    WHERE (coalesce(sp_rpt_norderiousage.company_id, '') = '' OR f.company_id = sp_rpt_norderiousage.company_id::citext)
       AND (coalesce(sp_rpt_norderiousage.begin_date, '') = '' OR f.created_datetime >= sp_rpt_norderiousage.begin_date::date)
       AND (coalesce(sp_rpt_norderiousage.end_date, '') = '' OR f.created_datetime < sp_rpt_norderiousage.end_date::date + 1)
     ORDER BY 2, f.tariff_id, f.filing_id;
 END $$;
 
-CREATE OR REPLACE FUNCTION dbo.sp_rpt_TariffCount(company_id citext DEFAULT NULL)
+CREATE OR REPLACE FUNCTION dbo.sp_rpt_TariffCount(company_id text DEFAULT NULL)
     RETURNS SETOF dbo.sp_rpt_TariffCountResult LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
   RETURN QUERY SELECT f.company_id, f.filing_type, count(*)::integer,
       (sum(count(*)) OVER (PARTITION BY f.company_id))::integer
     FROM dbo.norderio_filing_data f
-    WHERE (coalesce(sp_rpt_tariffcount.company_id, '') = '' OR f.company_id = sp_rpt_tariffcount.company_id)
+    WHERE (coalesce(sp_rpt_tariffcount.company_id, '') = '' OR f.company_id = sp_rpt_tariffcount.company_id::citext)
       AND f.created_datetime >= date_trunc('year', now())
     GROUP BY f.company_id, f.filing_type ORDER BY 1, 2;
 END $$;
