@@ -1,0 +1,31 @@
+# Sourced by ./start and tests/run. services_up starts what the program needs and is not running yet:
+# the local PostgreSQL cluster (with db/ loaded) and the SQL Server stand-in on 127.0.0.1:1433.
+# services_down stops only what services_up started.
+STARTED_PG=
+STARTED_TDS=
+
+services_up() {
+  local version name status
+  read -r version name _ status _ < <(pg_lsclusters -h | head -n 1)
+  if [ "$status" != online ]; then
+    pg_ctlcluster "$version" "$name" start
+    STARTED_PG="$version $name"
+  fi
+  db/load.sh >/dev/null
+  if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+    dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo >/dev/null
+    dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll >"${TMPDIR:-/tmp}/etariff-sqlserver.log" 2>&1 &
+    STARTED_TDS=$!
+    for _ in $(seq 50); do
+      (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && return 0
+      sleep 0.2
+    done
+    echo "SQL Server stand-in did not start" >&2
+    return 1
+  fi
+}
+
+services_down() {
+  [ -z "$STARTED_TDS" ] || kill "$STARTED_TDS" 2>/dev/null || true
+  [ -z "$STARTED_PG" ] || pg_ctlcluster $STARTED_PG stop || true
+}
