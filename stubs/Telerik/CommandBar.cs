@@ -60,6 +60,7 @@ namespace Telerik.WinControls.UI
         }
         public ItemList<CommandBarStripElement> Strips { get; private set; }
         public Size MinSize { get { return MinimumSize; } set { MinimumSize = value; } }
+        public Size MaxSize { get { return MaximumSize; } set { MaximumSize = value; } }
     }
 
     /// <summary>One strip of command bar items, laid out left to right.</summary>
@@ -75,6 +76,7 @@ namespace Telerik.WinControls.UI
         public string DisplayName { get; set; }
         public bool EnableFloating { get; set; }
         public bool StretchHorizontally { get; set; }
+        public string ToolTipText { get; set; }
         public ElementVisibility Visibility { get { return Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed; } set { Visible = value == ElementVisibility.Visible; } }
     }
 
@@ -85,11 +87,18 @@ namespace Telerik.WinControls.UI
 
     public class CommandBarButton : Button, RadCommandBarBaseItem
     {
+        readonly ToolTip tip = new ToolTip();
         public CommandBarButton() { AutoSize = true; FlatStyle = FlatStyle.Flat; FlatAppearance.BorderSize = 0; }
         public string DisplayName { get; set; }
         public bool DrawText { get; set; }
         public Color BorderColor { get; set; }
         public Color ImageTransparentColor { get; set; }
+        public bool EnableImageTransparency { get; set; }
+        public bool DrawBorder { get { return FlatAppearance.BorderSize > 0; } set { FlatAppearance.BorderSize = value ? 1 : 0; } }
+        public bool AutoToolTip { get; set; }
+        public string KeyTip { get; set; }
+        /// <summary>Shown as the button's tool tip.</summary>
+        public string ToolTipText { get { return tip.GetToolTip(this); } set { tip.SetToolTip(this, value); } }
         public ElementVisibility Visibility { get { return Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed; } set { Visible = value == ElementVisibility.Visible; } }
     }
 
@@ -118,6 +127,7 @@ namespace Telerik.WinControls.UI
 
     public class CommandBarDropDownButton : CommandBarSplitButton
     {
+        public ClickMode ClickMode { get; set; }
         protected override bool OnArrow(int x) { return true; }
     }
 
@@ -134,17 +144,21 @@ namespace Telerik.WinControls.UI
     {
         public CommandBarSeparator() { AutoSize = false; BorderStyle = BorderStyle.Fixed3D; Width = 2; Height = 22; }
         public bool VisibleInOverflowMenu { get; set; }
+        public string DisplayName { get; set; }
         public ElementVisibility Visibility { get { return Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed; } set { Visible = value == ElementVisibility.Visible; } }
     }
 
     public class CommandBarLabel : Label, RadCommandBarBaseItem
     {
         public CommandBarLabel() { AutoSize = true; TextAlign = ContentAlignment.MiddleLeft; }
+        public string DisplayName { get; set; }
+        public bool VisibleInOverflowMenu { get; set; }
         public ElementVisibility Visibility { get { return Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed; } set { Visible = value == ElementVisibility.Visible; } }
     }
 
     public class CommandBarHostItem : Panel, RadCommandBarBaseItem
     {
+        public string DisplayName { get; set; }
         public ElementVisibility Visibility { get { return Visible ? ElementVisibility.Visible : ElementVisibility.Collapsed; } set { Visible = value == ElementVisibility.Visible; } }
     }
 

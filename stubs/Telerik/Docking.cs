@@ -45,18 +45,17 @@ namespace Telerik.WinControls.UI.Docking
         public DockState PreviousDockState { get; set; }
         public AllowedDockState AllowedDockState { get; set; }
         public ToolStripCaptionButtons ToolCaptionButtons { get; set; }
+        /// <summary>Collapses the window's strip out of the dock layout.</summary>
+        public void AutoHide()
+        {
+            DockState = DockState.AutoHide;
+            (Parent ?? this).Visible = false;
+        }
     }
 }
 
 namespace Telerik.WinControls.UI
 {
-    /// <summary>Layout hints that the designer sets on an element.</summary>
-    public class RootElementInfo
-    {
-        public Size MinSize { get; set; }
-        public Padding Padding { get; set; }
-    }
-
     public class SplitPanelSizeInfo
     {
         public SplitPanelSizeMode SizeMode { get; set; }
@@ -143,6 +142,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
         public event EventHandler SelectedPageChanged;
         public RadPageViewStripElement GetChildAt(int index) { return strip; }
+        public TabPageCollection Pages { get { return TabPages; } }
         public RadPageViewPage SelectedPage { get { return SelectedTab as RadPageViewPage; } set { SelectedTab = value; } }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {

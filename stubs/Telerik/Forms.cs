@@ -7,29 +7,85 @@ using Telerik.WinControls.Enumerations;
 
 namespace Telerik.WinControls.UI
 {
-    public class RadForm : Form
+    /// <summary>Layout hints that the designer sets on a control's element tree.</summary>
+    public class RootElementInfo
     {
-        public string ThemeName { get; set; }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public Padding Padding { get; set; }
+        public bool ApplyShapeToControl { get; set; }
     }
 
-    public class RadButton : Button
+    public class RadForm : Form, ISupportInitialize
     {
+        public RadForm() { RootElement = new RootElementInfo(); FormElement = new RadFormElement(this); }
         public string ThemeName { get; set; }
+        public RootElementInfo RootElement { get; private set; }
+        public RadFormElement FormElement { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
-    public class RadLabel : Label
+    public class RadFormElement
     {
-        public string ThemeName { get; set; }
+        internal RadFormElement(Form form) { TitleBar = new RadFormTitleBarElement(form); }
+        public RadFormTitleBarElement TitleBar { get; private set; }
     }
 
-    public class RadTextBox : TextBox
+    /// <summary>The title bar: its Text is the form's caption, its buttons the form's boxes.</summary>
+    public class RadFormTitleBarElement
     {
+        readonly Form form;
+        internal RadFormTitleBarElement(Form form)
+        {
+            this.form = form;
+            MaximizeButton = new TitleBarButton(() => form.MaximizeBox, v => form.MaximizeBox = v);
+            MinimizeButton = new TitleBarButton(() => form.MinimizeBox, v => form.MinimizeBox = v);
+        }
+        public string Text { get { return form.Text; } set { form.Text = value; } }
+        public TitleBarButton MaximizeButton { get; private set; }
+        public TitleBarButton MinimizeButton { get; private set; }
+    }
+
+    public class TitleBarButton
+    {
+        readonly Func<bool> get;
+        readonly Action<bool> set;
+        internal TitleBarButton(Func<bool> get, Action<bool> set) { this.get = get; this.set = set; }
+        public bool Enabled { get { return get(); } set { set(value); } }
+    }
+
+    public class RadButton : Button, ISupportInitialize
+    {
+        public string ThemeName { get; set; }
+        public ContentAlignment ImageAlignment { get { return ImageAlign; } set { ImageAlign = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RadLabel : Label, ISupportInitialize
+    {
+        public RadLabel() { RootElement = new RootElementInfo(); }
+        public string ThemeName { get; set; }
+        public RootElementInfo RootElement { get; private set; }
+        public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RadTextBox : TextBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string ThemeName { get; set; }
         public string NullText { get; set; }
     }
 
-    public class RadTextBoxControl : TextBox
+    public class RadTextBoxControl : TextBox, ISupportInitialize
     {
+        public string NullText { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
@@ -40,9 +96,12 @@ namespace Telerik.WinControls.UI
         public ToggleState ToggleState { get; private set; }
     }
 
-    public class RadCheckBox : CheckBox
+    public class RadCheckBox : CheckBox, ISupportInitialize
     {
         public string ThemeName { get; set; }
+        public bool TextWrap { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public event StateChangedEventHandler ToggleStateChanged;
         public bool IsChecked { get { return Checked; } set { Checked = value; } }
         public ToggleState ToggleState
@@ -57,9 +116,14 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class RadRadioButton : RadioButton
+    public class RadRadioButton : RadioButton, ISupportInitialize
     {
+        public RadRadioButton() { RootElement = new RootElementInfo(); }
         public string ThemeName { get; set; }
+        public bool TextWrap { get; set; }
+        public RootElementInfo RootElement { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public event StateChangedEventHandler ToggleStateChanged;
         public bool IsChecked { get { return Checked; } set { Checked = value; } }
         public ToggleState ToggleState
@@ -74,14 +138,20 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class RadGroupBox : GroupBox
+    public class RadGroupBox : GroupBox, ISupportInitialize
     {
+        public RadGroupBox() { RootElement = new RootElementInfo(); }
+        public RootElementInfo RootElement { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public string HeaderText { get { return Text; } set { Text = value; } }
     }
 
     /// <summary>A thin etched line.</summary>
-    public class RadSeparator : Label
+    public class RadSeparator : Label, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public RadSeparator() { BorderStyle = BorderStyle.Fixed3D; AutoSize = false; Height = 2; }
     }
 
@@ -89,25 +159,74 @@ namespace Telerik.WinControls.UI
     {
     }
 
-    public class RadDateTimePicker : DateTimePicker
+    /// <summary>A DateTimePicker that can also hold no date: then Value is DateTime.MinValue and NullText is shown.</summary>
+    public class RadDateTimePicker : DateTimePicker, ISupportInitialize
     {
+        bool isNull;
+        DateTimePickerFormat format;
+        string customFormat;
+        public void BeginInit() { }
+        public void EndInit() { }
+        public string NullText { get; set; }
+
+        public new DateTime Value
+        {
+            get { return isNull ? DateTime.MinValue : base.Value; }
+            set
+            {
+                if (value < MinimumDateTime) { SetToNullValue(); return; }
+                ShowValue();
+                base.Value = value;
+            }
+        }
+
+        public void SetToNullValue()
+        {
+            if (isNull) return;
+            isNull = true;
+            format = Format;
+            customFormat = CustomFormat;
+            CustomFormat = "'" + (NullText ?? "").Replace("'", "") + "'";
+            Format = DateTimePickerFormat.Custom;
+        }
+
+        void ShowValue()
+        {
+            if (!isNull) return;
+            isNull = false;
+            CustomFormat = customFormat;
+            Format = format;
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            ShowValue();
+            base.OnValueChanged(e);
+        }
     }
 
     public enum MaskType { None, Standard, Numeric, DateTime, Date, EMail, IP, Regex, TimeSpan }
 
     /// <summary>A text box; the mask kind is kept and Value is the text.</summary>
-    public class RadMaskedEditBox : TextBox
+    public class RadMaskedEditBox : TextBox, ISupportInitialize
     {
+        public string NullText { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public MaskType MaskType { get; set; }
         public string Mask { get; set; }
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
     }
 
-    public class RadWaitingBar : ProgressBar
+    public class RadWaitingBar : ProgressBar, ISupportInitialize
     {
         public RadWaitingBar() { Style = ProgressBarStyle.Marquee; MarqueeAnimationSpeed = 0; }
+        public bool ShowText { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public void StartWaiting() { MarqueeAnimationSpeed = 30; }
         public void StopWaiting() { MarqueeAnimationSpeed = 0; }
+        public void ResetWaiting() { StopWaiting(); Value = Minimum; }
     }
 
     public enum AlertScreenPosition { TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Manual }

@@ -33,6 +33,10 @@ namespace Telerik.WinControls.UI
         public bool AllowGroup { get; set; }
         public bool EnableExpressionEditor { get; set; }
         public bool VisibleInColumnChooser { get; set; }
+        public bool AllowResize { get { return Resizable != DataGridViewTriState.False; } set { Resizable = value ? DataGridViewTriState.True : DataGridViewTriState.False; } }
+        public bool IsPinned { get { return Frozen; } set { Frozen = value; } }
+        public PinnedColumnPosition PinPosition { get; set; }
+        public bool Multiline { get { return WrapText; } set { WrapText = value; } }
         public string FormatString { get { return DefaultCellStyle.Format; } set { DefaultCellStyle.Format = value; } }
         public bool WrapText { get { return DefaultCellStyle.WrapMode == DataGridViewTriState.True; } set { DefaultCellStyle.WrapMode = value ? DataGridViewTriState.True : DataGridViewTriState.False; } }
         public ContentAlignment TextAlignment { get { return (ContentAlignment)(int)DefaultCellStyle.Alignment; } set { DefaultCellStyle.Alignment = (DataGridViewContentAlignment)(int)value; } }
@@ -291,6 +295,8 @@ namespace Telerik.WinControls.UI
         public ReadOnlyCollection<GridViewRowInfo> ChildRows { get { return Rows.Where(r => r.IsVisible).ToList().AsReadOnly(); } }
         public new bool AutoGenerateColumns { get { return autoGenerate; } set { autoGenerate = value; } }
         public bool ShowGroupPanel { get; set; }
+        public bool ShowHeaderCellButtons { get; set; }
+        public bool AutoScroll { get; set; }
         public bool EnableHotTracking { get; set; }
         public bool AutoSizeRows
         {

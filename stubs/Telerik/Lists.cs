@@ -30,6 +30,7 @@ namespace Telerik.WinControls.UI
         public string Text { get { return text; } set { text = value; if (Owner != null) Owner.Refresh(this); } }
         public object Value { get; set; }
         public object DisplayValue { get { return Text; } }
+        public bool TextWrap { get; set; }
         public object DataBoundItem { get; internal set; }
         public override string ToString() { return text ?? ""; }
     }

@@ -10,6 +10,7 @@ namespace Telerik.WinControls
     public enum ElementVisibility { Visible, Hidden, Collapsed }
     public enum RadDropDownStyle { DropDown, DropDownList }
     public enum RadMessageIcon { None, Info, Question, Exclamation, Error }
+    public enum ClickMode { Release, Press, Hover }
 
     /// <summary>A menu-like item: a ToolStripMenuItem whose Visibility maps to Available.</summary>
     public class RadItem : ToolStripMenuItem
@@ -95,3 +96,8 @@ namespace Telerik.WinControls.Themes
     public class Windows7Theme : RadThemeComponentBase { }
     public class Windows8Theme : RadThemeComponentBase { }
 }
+
+// Namespaces that src/ names only in using directives.
+namespace Telerik.WinControls.Extensions { internal static class Namespace { } }
+namespace Telerik.WinControls.Classes { internal static class Namespace { } }
+namespace Telerik.WinControls.UI.Export { internal static class Namespace { } }
