@@ -405,7 +405,7 @@ namespace Telerik.WinControls.UI
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && base.Columns[e.ColumnIndex] is GridViewCheckBoxColumn && ValueChanged != null)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < base.Columns.Count && base.Columns[e.ColumnIndex] is GridViewCheckBoxColumn && ValueChanged != null)
                 ValueChanged(new RadCheckBoxEditor { Value = base.Rows[e.RowIndex].Cells[e.ColumnIndex].Value }, EventArgs.Empty);
         }
 

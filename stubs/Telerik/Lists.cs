@@ -82,6 +82,7 @@ namespace Telerik.WinControls.UI
     {
         IList data;
         string display = "", value = "";
+        bool binding;
         public RadDropDownList() { Items = new RadListDataItemCollection(base.Items, this); base.DropDownStyle = ComboBoxStyle.DropDownList; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -101,17 +102,23 @@ namespace Telerik.WinControls.UI
         public new object DataSource
         {
             get { return data; }
-            set { data = ListBinding.ToList(value); Rebind(); }
+            set { data = ListBinding.ToList(value); Rebind(false); }
         }
-        public new string DisplayMember { get { return display; } set { display = value ?? ""; if (data != null) Rebind(); } }
-        public new string ValueMember { get { return this.value; } set { this.value = value ?? ""; if (data != null) Rebind(); } }
+        public new string DisplayMember { get { return display; } set { display = value ?? ""; if (data != null) Rebind(true); } }
+        public new string ValueMember { get { return this.value; } set { this.value = value ?? ""; if (data != null) Rebind(true); } }
 
-        void Rebind()
+        /// <summary>Refills the items; a new source selects its first item, a new member keeps the position.
+        /// SelectedIndexChanged is raised once, when the position or the source changed.</summary>
+        void Rebind(bool keep)
         {
+            int old = SelectedIndex;
+            binding = true;
             BeginUpdate();
             ListBinding.Fill(Items, data, display, value);
             EndUpdate();
-            SelectedIndex = Items.Count > 0 ? 0 : -1;
+            SelectedIndex = Items.Count == 0 ? -1 : keep && old >= 0 && old < Items.Count ? old : 0;
+            binding = false;
+            if (SelectedIndex != old || (!keep && Items.Count > 0)) OnSelectedIndexChanged(EventArgs.Empty);
         }
 
         public new RadListDataItem SelectedItem
@@ -133,6 +140,7 @@ namespace Telerik.WinControls.UI
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            if (binding) return;
             base.OnSelectedIndexChanged(e);
             if (SelectedIndexChanged != null) SelectedIndexChanged(this, new PositionChangedEventArgs(SelectedIndex));
         }
