@@ -37,7 +37,8 @@ namespace Telerik.WinControls.UI
         public bool IsPinned { get { return Frozen; } set { Frozen = value; } }
         public PinnedColumnPosition PinPosition { get; set; }
         public bool Multiline { get { return WrapText; } set { WrapText = value; } }
-        public string FormatString { get { return DefaultCellStyle.Format; } set { DefaultCellStyle.Format = value; } }
+        /// <summary>A composite format such as "{0:MM/dd/yyyy}", applied to each cell's value.</summary>
+        public string FormatString { get; set; }
         public bool WrapText { get { return DefaultCellStyle.WrapMode == DataGridViewTriState.True; } set { DefaultCellStyle.WrapMode = value ? DataGridViewTriState.True : DataGridViewTriState.False; } }
         public ContentAlignment TextAlignment { get { return (ContentAlignment)(int)DefaultCellStyle.Alignment; } set { DefaultCellStyle.Alignment = (DataGridViewContentAlignment)(int)value; } }
         public Image Image { get; set; }
@@ -380,7 +381,13 @@ namespace Telerik.WinControls.UI
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var command = e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex] as GridViewCommandColumn : null;
+            var column = e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex] as GridViewDataColumn : null;
             if (command != null && command.UseDefaultText) { e.Value = command.DefaultText; e.FormattingApplied = true; }
+            else if (column != null && !string.IsNullOrEmpty(column.FormatString) && e.Value != null && !(e.Value is DBNull))
+            {
+                e.Value = string.Format(column.FormatString, e.Value);
+                e.FormattingApplied = true;
+            }
             base.OnCellFormatting(e);
         }
 
