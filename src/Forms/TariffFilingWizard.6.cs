@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 
 using Norderio.eTariff.Classes;
 
