@@ -23,14 +23,21 @@ static class Translate
         return Reserved.Contains(name) || !Regex.IsMatch(name, "^[a-z_][a-z0-9_$]*$") ? "\"" + name.Replace("\"", "\"\"") + "\"" : name;
     }
 
-    /// <summary>Splits a batch into statements at top-level semicolons and at GO lines.</summary>
+    /// <summary>Splits a batch into statements at top-level semicolons, blank lines (LINQ to SQL's separator) and GO lines.</summary>
     public static List<string> Split(string sql)
     {
         var list = new List<string>();
         var sb = new StringBuilder();
+        int depth = 0;
         for (int i = 0; i < sql.Length; i++)
         {
             char c = sql[i];
+            depth += c == '(' ? 1 : c == ')' ? -1 : 0;
+            if (c == '\n' && depth == 0 && Regex.IsMatch(sql.Substring(i + 1), @"^[ \t]*\r?\n") && sb.ToString().Trim().Length > 0)
+            {
+                list.Add(sb.ToString()); sb.Clear();
+                continue;
+            }
             int end = c switch
             {
                 '\'' => sql.IndexOf('\'', i + 1),
@@ -84,7 +91,7 @@ static class Translate
         var q = sb.ToString();
         q = Regex.Replace(q, @"@@IDENTITY|\bSCOPE_IDENTITY\s*\(\s*\)", "lastval()", RegexOptions.IgnoreCase);
         q = Regex.Replace(q, @"@@VERSION", "'Microsoft SQL Server 2012 - 11.0.2100 (stand-in over PostgreSQL)'", RegexOptions.IgnoreCase);
-        q = Regex.Replace(q, @"\bGETDATE\s*\(\s*\)", "LOCALTIMESTAMP", RegexOptions.IgnoreCase);
+        q = Regex.Replace(q, @"\bGETDATE\s*\(\s*\)", "LOCALTIMESTAMP(0)", RegexOptions.IgnoreCase);
         q = Regex.Replace(q, @"\bGETUTCDATE\s*\(\s*\)", "(now() AT TIME ZONE 'utc')", RegexOptions.IgnoreCase);
         q = Regex.Replace(q, @"\bNEWID\s*\(\s*\)", "gen_random_uuid()", RegexOptions.IgnoreCase);
         q = Regex.Replace(q, @"\bISNULL\s*\(", "COALESCE(", RegexOptions.IgnoreCase);
@@ -95,6 +102,8 @@ static class Translate
             q = Regex.Replace(q, @"\bname\s*=\s*(\u0001\d+\u0001)", "lower(name) = lower($1)", RegexOptions.IgnoreCase);
         q = Calls(q, "CONVERT", a => a.Count >= 2 ? $"CAST({a[1]} AS {Type(a[0])})" : null);
         q = Regex.Replace(q, @"\bAS\s+(\w+)(\s*\(\s*(max|\d+(\s*,\s*\d+)?)\s*\))?(?=\s*\))", m => "AS " + Type(m.Value.Substring(2).Trim()), RegexOptions.IgnoreCase);
+        q = Calls(q, "DATEPART", a => a.Count == 2 ? $"CAST(EXTRACT({Part(a[0])} FROM {a[1]}) AS int)" : null);
+        q = Calls(q, "DATEADD", a => a.Count == 3 ? $"({a[2]} + ({a[1]}) * INTERVAL '1 {Part(a[0])}')" : null);
         q = Calls(q, "COUNT", a => $"COUNT({string.Join(",", a)})::int");
         q = Top(q);
         return Regex.Replace(q, "\u0001(\\d+)\u0001", m => lits[int.Parse(m.Groups[1].Value)]);
@@ -120,6 +129,13 @@ static class Translate
             _ => name + args,
         };
     }
+
+    /// <summary>A DATEPART/DATEADD part name for EXTRACT and INTERVAL.</summary>
+    static string Part(string p) => p.ToLowerInvariant() switch
+    {
+        "yy" or "yyyy" => "year", "mm" or "m" => "month", "dd" or "d" => "day", "hh" => "hour", "mi" or "n" => "minute",
+        "ss" or "s" => "second", "ms" => "millisecond", "dayofyear" or "dy" or "y" => "doy", var x => x,
+    };
 
     /// <summary>Rewrites each call NAME(a, b, ...) (top-level commas) through f; f returns null to keep it.</summary>
     static string Calls(string q, string name, Func<List<string>, string> f)
