@@ -40,7 +40,7 @@ sealed class Param
     public string Raw; // as the client sent it
     public TdsType Type;
     public object Value;
-    public bool Out;
+    public bool Out, Default;
     public int Ordinal;
 }
 
@@ -72,7 +72,7 @@ sealed class Session
                     case 0x01: Headers(r); Batch(Encoding.Unicode.GetString(data, (int)r.BaseStream.Position, data.Length - (int)r.BaseStream.Position), null); break;
                     case 0x03: Headers(r); Rpc(r); break;
                     case 0x0E: Headers(r); Transaction(r); break;
-                    case 0x06: reply.Done(0xFD, 0x20, -1); break;
+                    case 0x06: Program.Log(spid, "attention"); reply.Done(0xFD, 0x20, -1); break;
                     default: Program.Log(spid, $"unhandled packet type 0x{type:X2}"); reply.Done(0xFD, 2, -1); break;
                 }
                 reply.Send(s, packetSize);
@@ -200,7 +200,9 @@ sealed class Session
         {
             var p = new Param { Raw = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2)), Ordinal = ps.Count };
             p.Name = p.Raw.TrimStart('@').ToLowerInvariant();
-            p.Out = (r.ReadByte() & 1) != 0;
+            int status = r.ReadByte();
+            p.Out = (status & 1) != 0;
+            p.Default = (status & 2) != 0; // a parameter whose Value is null: the procedure's default applies
             p.Type = TdsType.Read(r);
             p.Value = p.Type.ReadValue(r);
             ps.Add(p);
@@ -370,7 +372,7 @@ sealed class Session
         bool rows = set || (!inout && modes != null && modes.Contains("o"));
         var ps = new List<Param>();
         var call = new StringBuilder();
-        foreach (var (argName, p) in args)
+        foreach (var (argName, p) in args.Where(a => !a.P.Default))
         {
             int i = argName == null ? ps.Count : Array.IndexOf(names, argName);
             string pname = "a" + ps.Count;
@@ -395,6 +397,9 @@ sealed class Session
                             for (int i = 0; i < rd.FieldCount; i++)
                                 if (p.Out && rd.GetName(i) == argName) p.Value = rd.IsDBNull(i) ? null : rd.GetValue(i);
                     if (!inout && rettype != "void" && !rd.IsDBNull(0)) status = Convert.ToInt32(rd.GetValue(0));
+                    // An INOUT/OUT parameter named return_value gives the return status beside the output parameters.
+                    for (int i = 0; inout && i < rd.FieldCount; i++)
+                        if (rd.GetName(i) == "return_value" && !rd.IsDBNull(i)) status = Convert.ToInt32(rd.GetValue(i));
                 }
             }
             catch (Exception e) { Fail(e, done); return false; }
