@@ -4,6 +4,7 @@
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using Npgsql;
 using NpgsqlTypes;
 
@@ -52,7 +53,7 @@ sealed class Session
     int packetSize = 4096;
     NpgsqlConnection pg;
     NpgsqlTransaction tx;
-    long txId;
+    long txId, lastRows;
     Reply reply;
 
     public Session(TcpClient client, int spid) { this.client = client; s = client.GetStream(); this.spid = spid; }
@@ -247,6 +248,7 @@ sealed class Session
             try { q = Translate.Sql(stmt); }
             catch (Exception e) { Fail(e, done); return false; }
             if (q == null) continue;
+            q = Regex.Replace(q, "@@ROWCOUNT", lastRows.ToString(), RegexOptions.IgnoreCase);
             Program.Log(spid, "  -> " + q.Trim());
             if (!Run(q, ps, done)) return false;
         }
@@ -308,6 +310,7 @@ sealed class Session
             {
                 rd.Close();
                 var verb = q.TrimStart().Split(' ', '\n', '\r', '\t')[0].ToUpperInvariant();
+                lastRows = Math.Max(rd.RecordsAffected, 0);
                 reply.Done(done, 1, rd.RecordsAffected, verb switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0 });
                 return true;
             }
@@ -322,7 +325,7 @@ sealed class Session
                 (rd.GetName(i), TdsType.ForColumn(rd.GetFieldType(i), rd.GetDataTypeName(i), rows.Select(x => x[i])))).ToList();
             reply.Columns(cols);
             foreach (var row in rows) reply.Row(cols, row);
-            reply.Done(done, 1, rows.Count, 0xC1);
+            reply.Done(done, 1, lastRows = rows.Count, 0xC1);
             return true;
         }
         catch (Exception e) { Fail(e, done); return false; }
