@@ -55,6 +55,7 @@ sealed class Session
     NpgsqlTransaction tx;
     long txId, lastRows;
     Reply reply;
+    bool reset;
 
     public Session(TcpClient client, int spid) { this.client = client; s = client.GetStream(); this.spid = spid; }
 
@@ -65,6 +66,7 @@ sealed class Session
             for (byte type; ReadMessage(out type) is byte[] data;)
             {
                 reply = new Reply();
+                if (reset && tx != null) { tx.Rollback(); tx = null; } // a pooled connection taken again: fresh session state
                 var r = new BinaryReader(new MemoryStream(data), Encoding.Unicode);
                 switch (type)
                 {
@@ -93,6 +95,7 @@ sealed class Session
         {
             if (!ReadFull(h)) return null;
             type = h[0];
+            if (ms.Length == 0) reset = (h[1] & 0x18) != 0;
             var body = new byte[(h[2] << 8 | h[3]) - 8];
             if (!ReadFull(body)) return null;
             ms.Write(body);

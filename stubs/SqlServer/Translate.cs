@@ -57,7 +57,7 @@ static class Translate
             i = end;
         }
         list.Add(sb.ToString());
-        return list.Where(s => s.Trim().Length > 0 && !Regex.IsMatch(s, @"^\s*GO\s*$", RegexOptions.IgnoreCase)).ToList();
+        return list.Where(s => Regex.Replace(s, "--[^\n]*", "").Trim().Length > 0 && !Regex.IsMatch(s, @"^\s*GO\s*$", RegexOptions.IgnoreCase)).ToList();
     }
 
     /// <summary>T-SQL statement to PostgreSQL; null for a statement that has nothing to do here (SET options).</summary>
