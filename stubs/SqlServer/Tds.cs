@@ -1,5 +1,5 @@
 // Stands in for Microsoft SQL Server: the TDS 7.4 wire format (packets, tokens, data types) that the
-// program's SqlClient and LINQ to SQL speak. The data itself lives in PostgreSQL (see Session.cs).
+// program's SqlClient and LINQ to SQL speak. The data itself lives in PostgreSQL (see Program.cs).
 using System.Numerics;
 using System.Text;
 
