@@ -29,7 +29,7 @@ namespace Norderio.eTariff.Classes
         /// <summary>
         /// Builds a document from a text file, with one paragraph per line.
         /// </summary>
-        private static Document GetDocumentFromText(string textFilename)
+        private static Aspose.Words.Document GetDocumentFromText(string textFilename)
         {
             /****** Create a new Aspose.Words document and insert each text line as single paragraphs. ******/
             DocumentBuilder builder = new DocumentBuilder();
@@ -73,7 +73,7 @@ namespace Norderio.eTariff.Classes
             if (outputFormat == SaveFormat.Html)
             {
                 tmpfile = CreateHtmlTableOfContents(sourceFiles);
-                doc = new Document(tmpfile, LoadFormat.Html, null);
+                doc = new Aspose.Words.Document(tmpfile, LoadFormat.Html, null);
             }
 
             foreach (string s in sourceFiles)
@@ -472,7 +472,7 @@ namespace Norderio.eTariff.Classes
         public static void PrintAsposeDocument(string filetoPrint)
         {
             // Load the Word document into my doc object
-            Document doc = new Document(filetoPrint);
+            Aspose.Words.Document doc = new Aspose.Words.Document(filetoPrint);
 
             // Instantlate the PrintPreviewDialog
             PrintPreviewDialog dia = new PrintPreviewDialog();
@@ -723,7 +723,7 @@ namespace Norderio.eTariff.Classes
             {
                 
                 MemoryStream pStrm = new MemoryStream(docContents);
-                Document asposeDoc = new Document(pStrm);
+                Aspose.Words.Document asposeDoc = new Aspose.Words.Document(pStrm);
 
                 // Use Aspose to add Header Footer
                 asposeDoc = ProcessAsposeHeaderFooter(asposeDoc, headerfooter);
@@ -758,7 +758,7 @@ namespace Norderio.eTariff.Classes
         /// Adds header and footer tables to the section the builder starts in. The same document
         /// instance is returned.
         /// </summary>
-        private static Document ProcessAsposeHeaderFooter(Document doc, HeaderFooter headerfooter)
+        private static Aspose.Words.Document ProcessAsposeHeaderFooter(Aspose.Words.Document doc, HeaderFooter headerfooter)
         {
             DocumentBuilder builder = new DocumentBuilder(doc);
 

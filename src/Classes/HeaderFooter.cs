@@ -23,8 +23,8 @@ namespace Norderio.eTariff.Classes
         public HeaderFooterRow[] Header { get; set; }
         public HeaderFooterRow[] Footer { get; set; }
 
-        public Data.norderio_filing_data FilingData { get; set; }
-        public Data.norderio_record_data RecordData { get; set; }
+        public norderio_filing_data FilingData { get; set; }
+        public norderio_record_data RecordData { get; set; }
 
         /// <summary>
         /// Returns one cell with its placeholders filled in. col 1, 2 and 3 mean left, middle and
@@ -290,11 +290,11 @@ namespace Norderio.eTariff.Classes
         {
             try
             {
-                using (Data.Norderio_eTariffDataContext dc = new Data.Norderio_eTariffDataContext(Program.Connection))
+                using (Norderio_eTariffDataContext dc = new Norderio_eTariffDataContext(Program.Connection))
                 {
                     dc.CommandTimeout = Program.CommandTimeout;
                     //look first for a header/footer setting for the CURRENT filing
-                    Data.norderio_header_footer_setting hf = dc.norderio_header_footer_settings.Where(r => r.tariff_id == Program.CurrentTariffId &&
+                    norderio_header_footer_setting hf = dc.norderio_header_footer_settings.Where(r => r.tariff_id == Program.CurrentTariffId &&
                                                                                                   r.company_id == Program.CurrentCompanyId &&
                                                                                                   r.filing_id == Program.CurrentFilingId).FirstOrDefault();
                     //if not then look for a header/footer setting for the company

@@ -47,7 +47,7 @@ namespace Norderio.eTariff.Classes
             try
             {
                 // Every header and footer cell below is built with this 10 point Courier font.
-                Font fontname = new Font(Font.FontFamily.COURIER, 10F, Font.NORMAL);
+                Font fontname = new Font(Font.COURIER, 10F, Font.NORMAL);
                 string name = Program.CurrentUser.header_footer_font_name;
                 bool bold = Program.CurrentUser.header_footer_font_bold == true;
                 double Size = Convert.ToDouble(Program.CurrentUser.header_footer_font_size);

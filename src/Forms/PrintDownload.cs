@@ -335,7 +335,7 @@ namespace Norderio.eTariff.Forms
                     retVal = sourceFile.Replace(Path.GetExtension(sourceFile), ".html");
                     if (!retVal.Equals(sourceFile))
                     {
-                        Aspose.Words.Document srcDocument = Classes.DocumentConversion.ConvertDocument(sourceFile, retVal, Aspose.Words.SaveFormat.Html);
+                        Classes.DocumentConversion.ConvertDocument(sourceFile, retVal, Aspose.Words.SaveFormat.Html);
                     }
                 }
                 else if (this.radWordOutput.Checked)
@@ -652,7 +652,7 @@ namespace Norderio.eTariff.Forms
                             convertedFilename = backupFilename.Replace(Path.GetExtension(backupFilename), ".pdf");
                             if (!convertedFilename.Equals(backupFilename))
                             {
-                                Aspose.Words.Document srcDocument = Classes.DocumentConversion.ConvertDocument(backupFilename, convertedFilename, Aspose.Words.SaveFormat.Pdf);
+                                Classes.DocumentConversion.ConvertDocument(backupFilename, convertedFilename, Aspose.Words.SaveFormat.Pdf);
                                 // The entry is switched only after a successful conversion. On
                                 // failure it keeps the unconverted file, which is still read and
                                 // merged below.
