@@ -89,10 +89,19 @@ namespace Norderio.eTariff.Classes
             }
         }
 
+        /// <summary>
+        /// Strings marked as UTF-16 are read as such; other strings are taken as WinAnsi, the
+        /// encoding of the standard fonts.
+        /// </summary>
         private void AppendString(PdfObject value)
         {
-            if (value is PdfString)
+            if (!(value is PdfString))
+                return;
+            byte[] bytes = ((PdfString)value).GetBytes();
+            if (bytes.Length >= 2 && bytes[0] == 0xFE && bytes[1] == 0xFF)
                 _text.Append(((PdfString)value).ToUnicodeString());
+            else
+                _text.Append(PdfEncodings.ConvertToString(bytes, "Cp1252"));
         }
 
         private void NewLine()

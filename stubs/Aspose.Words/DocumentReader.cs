@@ -59,7 +59,7 @@ namespace Aspose.Words
         }
 
         private static readonly HashSet<string> SkippedDestinations = new HashSet<string> {
-            "fonttbl", "colortbl", "stylesheet", "info", "pict", "object", "listtable", "listoverridetable",
+            "colortbl", "stylesheet", "info", "pict", "object", "listtable", "listoverridetable",
             "rsidtbl", "generator", "themedata", "colorschememapping", "latentstyles", "datastore", "xmlnstbl",
             "headerl", "headerf", "footerl", "footerf", "ftnsep", "ftnsepc", "ftncn", "aftnsep", "aftnsepc",
             "footnote", "annotation", "atnid", "atnauthor", "bkmkstart", "bkmkend", "shp", "nonshppict", "filetbl",
@@ -68,7 +68,8 @@ namespace Aspose.Words
         private class RtfState
         {
             public List<Paragraph> Story;
-            public bool Skip, Bold;
+            public bool Skip, Bold, FontTable;
+            public string FontName = "Times New Roman";
             public int Uc = 1, HalfPoints = 24;
             public StringBuilder Capture;
             public StringBuilder[] Field;
@@ -81,20 +82,29 @@ namespace Aspose.Words
             var st = new RtfState { Story = doc.Body };
             var cellx = new List<int>();
             Encoding ansi = Encoding.GetEncoding(1252);
-            int skipChars = 0, cell = 0;
+            int skipChars = 0, cell = 0, fontNumber = 0;
+            var fonts = new Dictionary<int, string>();
+            var fontName = new StringBuilder();
             Func<Paragraph> cur = () => st.Story[st.Story.Count - 1];
             Action<string> emit = s =>
             {
                 if (skipChars > 0) { skipChars--; return; }
                 if (st.Skip) return;
+                if (st.FontTable)
+                {
+                    if (s != ";") fontName.Append(s);
+                    else fonts[fontNumber] = fontName.ToString().Trim();
+                    return;
+                }
                 if (st.Capture != null) { st.Capture.Append(s); return; }
                 var p = cur();
-                if (p.Text.Length == 0) p.Font = new Font { Size = st.HalfPoints / 2.0, Bold = st.Bold };
+                if (p.Text.Length == 0) p.Font = new Font { Name = st.FontName, Size = st.HalfPoints / 2.0, Bold = st.Bold };
                 p.Text.Append(s);
             };
             Action<bool> newParagraph = pageBreak =>
             {
                 if (st.Skip || st.Capture != null) return;
+                if (pageBreak && cur().Text.Length == 0) { cur().PageBreakBefore = true; return; }
                 var p = new Paragraph { PageBreakBefore = pageBreak };
                 p.ParagraphFormat.Alignment = cur().ParagraphFormat.Alignment;
                 st.Story.Add(p);
@@ -158,7 +168,12 @@ namespace Aspose.Words
                         case "qr": cur().ParagraphFormat.Alignment = ParagraphAlignment.Right; break;
                         case "b": st.Bold = !hasParam || param != 0; break;
                         case "fs": st.HalfPoints = param; break;
-                        case "plain": st.Bold = false; st.HalfPoints = 24; break;
+                        case "plain": st.Bold = false; st.HalfPoints = 24; st.FontName = fonts.ContainsKey(0) ? fonts[0] : "Times New Roman"; break;
+                        case "fonttbl": st.FontTable = true; break;
+                        case "f":
+                            if (st.FontTable) { fontNumber = param; fontName.Clear(); }
+                            else if (fonts.ContainsKey(param)) st.FontName = fonts[param];
+                            break;
                         case "revtrack": doc.TrackRevisions = true; break;
                         case "viewkind": doc.ViewOptions.ViewType = param == 1 ? ViewType.PageLayout : ViewType.None; break;
                         case "paperw": doc.PageSetup.PageWidth = param / 20.0; break;
@@ -218,7 +233,20 @@ namespace Aspose.Words
                 ReadWordStory(doc.Body, main.Root.Element(W + "body"));
                 var rels = part("word/_rels/document.xml.rels");
                 var sect = main.Descendants(W + "sectPr").LastOrDefault();
-                if (rels == null || sect == null) return;
+                if (sect == null) return;
+                Func<XElement, string, double?> twips = (e, name) => e == null || e.Attribute(W + name) == null ? (double?)null : (double)e.Attribute(W + name) / 20;
+                var size = sect.Element(W + "pgSz");
+                var margins = sect.Element(W + "pgMar");
+                var ps = doc.PageSetup;
+                ps.PageWidth = twips(size, "w") ?? ps.PageWidth;
+                ps.PageHeight = twips(size, "h") ?? ps.PageHeight;
+                ps.TopMargin = twips(margins, "top") ?? ps.TopMargin;
+                ps.BottomMargin = twips(margins, "bottom") ?? ps.BottomMargin;
+                ps.LeftMargin = twips(margins, "left") ?? ps.LeftMargin;
+                ps.RightMargin = twips(margins, "right") ?? ps.RightMargin;
+                ps.HeaderDistance = twips(margins, "header") ?? ps.HeaderDistance;
+                ps.FooterDistance = twips(margins, "footer") ?? ps.FooterDistance;
+                if (rels == null) return;
                 XNamespace r = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
                 foreach (var reference in sect.Elements().Where(e => (e.Name == W + "headerReference" || e.Name == W + "footerReference") && (string)e.Attribute(W + "type") == "default"))
                 {
@@ -241,6 +269,8 @@ namespace Aspose.Words
                 var size = wp.Descendants(W + "sz").Attributes(W + "val").FirstOrDefault();
                 if (size != null) p.Font.Size = (int)size / 2.0;
                 p.Font.Bold = wp.Descendants(W + "rPr").Elements(W + "b").Any();
+                var font = wp.Descendants(W + "rFonts").Attributes(W + "ascii").FirstOrDefault();
+                if (font != null) p.Font.Name = font.Value;
                 string inst = null;
                 bool inResult = false;
                 foreach (var e in wp.Descendants())
