@@ -10,6 +10,7 @@ namespace Aspose.Words
         private List<Paragraph> _story;
         private Paragraph _current, _tableAnchor;
         private bool _rowOpen;
+        private CellFormat _lastCell = new CellFormat();
 
         public DocumentBuilder() : this(new Document()) { }
 
@@ -27,7 +28,6 @@ namespace Aspose.Words
         public Paragraph CurrentParagraph { get { return _current; } }
         public ParagraphFormat ParagraphFormat { get { return _current.ParagraphFormat; } }
         public CellFormat CellFormat { get { return _current.Cell ?? _lastCell; } }
-        private CellFormat _lastCell = new CellFormat();
 
         /// <summary>Moves to the start of the primary header or footer, creating it when missing.</summary>
         public void MoveToHeaderFooter(HeaderFooterType headerFooterType)

@@ -19,7 +19,7 @@ namespace Aspose.Words
         {
             string head = Encoding.ASCII.GetString(data, 0, Math.Min(data.Length, 512)).TrimStart('\uFEFF', ' ', '\r', '\n', '\t');
             if (head.StartsWith("{\\rtf")) return LoadFormat.Rtf;
-            if (head.StartsWith("PK")) return LoadFormat.Docx;
+            if (data.Length > 4 && data[0] == 'P' && data[1] == 'K' && data[2] == 3 && data[3] == 4) return LoadFormat.Docx;
             if (data.Length > 4 && data[0] == 0xD0 && data[1] == 0xCF && data[2] == 0x11 && data[3] == 0xE0) return LoadFormat.Doc;
             string ext = extension.ToLowerInvariant(), lower = head.ToLowerInvariant();
             if (ext == ".htm" || ext == ".html" || lower.StartsWith("<!doctype html") || lower.StartsWith("<html") || lower.Contains("<body")) return LoadFormat.Html;
