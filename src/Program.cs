@@ -88,7 +88,8 @@ namespace Norderio.eTariff
 
         /// <summary>
         /// Reads the connection setting and the user's settings file; on first start the default
-        /// settings file that ships with the program is copied into UserFilePath\XML.
+        /// settings file and the report definition that ship with the program are copied into
+        /// UserFilePath.
         /// </summary>
         public static void LoadSettings()
         {
@@ -101,6 +102,9 @@ namespace Norderio.eTariff
             string settingsFile = UserFilePath + "\\XML\\enkuroetariffsettings.xml";
             if (!File.Exists(settingsFile))
                 File.Copy(Application.StartupPath + "\\XML\\enkuroetariffsettings.xml", settingsFile);
+            string reportFile = UserFilePath + "\\FilingSummaryReport.trdx";
+            if (!File.Exists(reportFile) && File.Exists(Application.StartupPath + "\\Reports\\FilingSummaryReport.trdx"))
+                File.Copy(Application.StartupPath + "\\Reports\\FilingSummaryReport.trdx", reportFile);
 
             var settings = (norderio_etariff_settings)Serializer.FromXml(File.ReadAllText(settingsFile), typeof(norderio_etariff_settings));
             foreach (var setting in settings.settings)

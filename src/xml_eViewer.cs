@@ -13,6 +13,6 @@ public partial class documentFerc_filing_dataRecord_data
     public string record_current_status { get; set; }
     public string ferc_action_status { get; set; }
     public string suspend_motion { get; set; }
-    public string current_effective_date { get; set; }
-    public string ferc_order_date { get; set; }
+    public System.DateTime? current_effective_date { get; set; }
+    public System.DateTime? ferc_order_date { get; set; }
 }

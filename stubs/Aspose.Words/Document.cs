@@ -25,7 +25,7 @@ namespace Aspose.Words
     public class CellFormat { public double Width { get; set; } public Border Borders { get; } = new Border(); }
     public class RowFormat { public bool AllowAutoFit { get; set; } public HeightRule HeightRule { get; set; } }
 
-    public class Font
+    public class TextFont
     {
         public string Name { get; set; } = "Times New Roman";
         public bool Bold { get; set; }
@@ -56,7 +56,7 @@ namespace Aspose.Words
     public class Paragraph
     {
         public ParagraphFormat ParagraphFormat { get; } = new ParagraphFormat();
-        internal Font Font = new Font();
+        internal TextFont Font = new TextFont();
         internal StringBuilder Text = new StringBuilder();
         internal CellFormat Cell;
         internal bool NextInRow, PageBreakBefore;

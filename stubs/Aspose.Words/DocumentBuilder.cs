@@ -22,7 +22,7 @@ namespace Aspose.Words
         }
 
         public Document Document { get; private set; }
-        public Font Font { get; } = new Font();
+        public TextFont Font { get; } = new TextFont();
         public RowFormat RowFormat { get; } = new RowFormat();
         public PageSetup PageSetup { get { return Document.PageSetup; } }
         public Paragraph CurrentParagraph { get { return _current; } }

@@ -32,6 +32,7 @@ namespace Telerik.WinControls
         readonly Action changed;
         public ItemList(Action<int, T> insert, Action<T> remove, Action changed = null) { this.insert = insert; this.remove = remove; this.changed = changed ?? delegate { }; }
         public void AddRange(IEnumerable<T> items) { foreach (T i in items) Add(i); }
+        public T this[string name] { get { foreach (T i in this) if ((i as ToolStripItem)?.Name == name || (i as Control)?.Name == name) return i; return default(T); } }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); insert(index, item); changed(); }
         protected override void RemoveItem(int index) { remove(this[index]); base.RemoveItem(index); changed(); }
         protected override void ClearItems() { foreach (T i in this) remove(i); base.ClearItems(); changed(); }
