@@ -32,7 +32,7 @@ namespace Aspose.Words
         public double Size { get; set; } = 12;
         public System.Drawing.Color Color { get; set; } = System.Drawing.Color.Black;
         public Underline Underline { get; set; }
-        internal Font Clone() { return (Font)MemberwiseClone(); }
+        internal TextFont Clone() { return (TextFont)MemberwiseClone(); }
     }
 
     /// <summary>Sizes in points; one page setup for the whole document.</summary>

@@ -98,7 +98,7 @@ namespace Aspose.Words
                 }
                 if (st.Capture != null) { st.Capture.Append(s); return; }
                 var p = cur();
-                if (p.Text.Length == 0) p.Font = new Font { Name = st.FontName, Size = st.HalfPoints / 2.0, Bold = st.Bold };
+                if (p.Text.Length == 0) p.Font = new TextFont { Name = st.FontName, Size = st.HalfPoints / 2.0, Bold = st.Bold };
                 p.Text.Append(s);
             };
             Action<bool> newParagraph = pageBreak =>

@@ -13,7 +13,7 @@ namespace Aspose.Words.Drawing
     {
         public float X, Top;
         public string Text;
-        public Font Font;
+        public TextFont Font;
     }
 
     internal class Line
@@ -28,7 +28,7 @@ namespace Aspose.Words.Drawing
         private static readonly Dictionary<string, BaseFont> Fonts = new Dictionary<string, BaseFont>();
 
         /// <summary>The standard PDF font nearest to the font's name.</summary>
-        internal static BaseFont BaseFontOf(Font font)
+        internal static BaseFont BaseFontOf(TextFont font)
         {
             string name = (font.Name ?? "").ToLowerInvariant();
             string face = name.Contains("courier") ? (font.Bold ? BaseFont.COURIER_BOLD : BaseFont.COURIER)
