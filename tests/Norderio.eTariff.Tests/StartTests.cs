@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Security.Principal;
+using System.Windows.Forms;
+using Norderio.eTariff.Forms;
 using System.IO;
 using System.Reflection;
 using Norderio.eTariff.Classes;
@@ -25,19 +29,23 @@ namespace Norderio.eTariff.Tests
         {
             Program.LoadSettings();
             string file = Path.Combine(Program.UserFilePath, "XML", "enkuroetariffsettings.xml");
-            string original = File.ReadAllText(file);
-            Assert.True(Program.AppMaintenance);
-            Assert.True(Program.CreateUser);
-            Assert.False(Program.IsDebugMode);
+            string before = File.ReadAllText(file);
             try
             {
-                File.WriteAllText(file, original.Replace("\"IsDebugMode\" value=\"0\"", "\"IsDebugMode\" value=\"1\""));
+                File.Delete(file);
+                Program.LoadSettings();
+                Assert.True(File.Exists(file));
+                Assert.True(Program.AppMaintenance);
+                Assert.True(Program.CreateUser);
+                Assert.False(Program.IsDebugMode);
+
+                File.WriteAllText(file, File.ReadAllText(file).Replace("\"IsDebugMode\" value=\"0\"", "\"IsDebugMode\" value=\"1\""));
                 Program.LoadSettings();
                 Assert.True(Program.IsDebugMode);
             }
             finally
             {
-                File.WriteAllText(file, original);
+                File.WriteAllText(file, before);
                 Program.LoadSettings();
             }
         }
@@ -48,6 +56,43 @@ namespace Norderio.eTariff.Tests
             string stored = Utility.EncryptString("Tariff#2026");
             Assert.NotEqual("Tariff#2026", stored);
             Assert.Equal("Tariff#2026", Utility.DecryptString(stored));
+        }
+    
+        [Fact]
+        public void StartBehindTheGateCreatesTheAccountsAndOpensTheMainWindowForTheWindowsUser()
+        {
+            Ui.UseTestDatabase();
+            string mainWindowUser = null;
+            Ui.Run(() =>
+            {
+                using (Ui.WhenShown(form =>
+                {
+                    if (form is UserInformation)
+                    {
+                        Ui.Field<TextBox>(form, "txtFirstName").Text = "Ada";
+                        Ui.Field<TextBox>(form, "txtLastName").Text = "Lovelace";
+                        Ui.Field<TextBox>(form, "txtEmailAddress").Text = "ada@example.com";
+                        Ui.Field<Button>(form, "BtnOk").PerformClick();
+                    }
+                    else if (form is MainForm)
+                    {
+                        mainWindowUser = Program.CurrentUser.login_id;
+                        form.Close();
+                    }
+                }))
+                    Program.StartApplication();
+            });
+
+            string windowsUser = WindowsIdentity.GetCurrent().Name;
+            Assert.Equal(windowsUser, mainWindowUser);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var accounts = db.users.ToList();
+                Assert.Contains(accounts, u => u.login_id == "ENKUROADMIN" && !u.win_auth_set);
+                var me = accounts.Single(u => u.login_id == windowsUser);
+                Assert.Equal("Lovelace", me.last_name);
+                Assert.True(me.win_auth_set);
+            }
         }
     }
 }

@@ -41,25 +41,66 @@ namespace Norderio.eTariff.Tests
         /// </summary>
         public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null)
         {
-            var seen = new HashSet<Form>();
-            var timer = new System.Windows.Forms.Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
+            return new Answerer(answer, messages);
+        }
+
+        sealed class Answerer : IDisposable
+        {
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
+            Exception error;
+
+            public Answerer(Action<Form> answer, List<string> messages)
             {
-                foreach (Form form in new List<Form>(Application.OpenForms.Count == 0 ? new Form[0] : ToArray(Application.OpenForms)))
+                timer.Tick += (s, e) =>
                 {
-                    if (!form.Visible || !seen.Add(form))
-                        continue;
-                    if (form.GetType().Name == "MessageBoxForm")
+                    foreach (Form form in ToArray(Application.OpenForms))
                     {
-                        messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
-                        form.Close();
+                        if (!form.Visible || !seen.Add(form))
+                            continue;
+                        try
+                        {
+                            if (form.GetType().Name == "MessageBoxForm")
+                            {
+                                messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
+                                form.Close();
+                            }
+                            else
+                                answer(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            error = error ?? ex;
+                            form.Close();
+                        }
                     }
-                    else
-                        answer(form);
-                }
-            };
-            timer.Start();
-            return timer;
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+                if (error != null)
+                    ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        /// <summary>A control or other field of a form, by its name in the form's code.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// The program's settings, with the connection pointed at the tests' own database
+        /// (tests/run makes it anew each run).
+        /// </summary>
+        public static void UseTestDatabase()
+        {
+            Program.LoadSettings();
+            Program.ConnectionString = Program.ConnectionString.Replace("Initial Catalog=eTariff;", "Initial Catalog=eTariffTests;");
+            Program.Connection = new System.Data.SqlClient.SqlConnection(Program.ConnectionString);
         }
 
         static Form[] ToArray(FormCollection forms)
