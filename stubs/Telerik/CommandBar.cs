@@ -46,6 +46,12 @@ namespace Telerik.WinControls.UI
             Rows = ItemList<CommandBarRowElement>.Of<CommandBarRowElement>(Controls);
         }
         public ItemList<CommandBarRowElement> Rows { get; private set; }
+        /// <summary>A command bar keeps the height of its rows: Fill docks it at the top.</summary>
+        public override DockStyle Dock
+        {
+            get { return base.Dock; }
+            set { base.Dock = value == DockStyle.Fill ? DockStyle.Top : value; }
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
