@@ -18,7 +18,7 @@ services_up() {
   runuser -u postgres -- psql -X -q -d postgres -c "DO \$\$BEGIN IF NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = '$me') THEN CREATE ROLE \"$me\" SUPERUSER LOGIN; END IF; END\$\$" >/dev/null
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo >/dev/null
-    dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 127.0.0.1 1433 "Host=/var/run/postgresql;Username=$me" >"${TMPDIR:-/tmp}/etariff-sqlserver.log" 2>&1 &
+    dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 127.0.0.1 1433 "Host=/var/run/postgresql;Username=$me;Pooling=false" >"${TMPDIR:-/tmp}/etariff-sqlserver.log" 2>&1 &
     STARTED_TDS=$!
     for _ in $(seq 50); do
       (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && return 0

@@ -52,6 +52,7 @@ namespace Norderio.eTariff.Tests
 
             public Answerer(Action<Form> answer, List<string> messages)
             {
+                seen.UnionWith(ToArray(Application.OpenForms));
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in ToArray(Application.OpenForms))
@@ -94,12 +95,13 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// The program's settings, with the connection pointed at the tests' own database
-        /// (tests/run makes it anew each run).
+        /// (named by ETARIFF_TEST_DB; tests/run makes it anew each run).
         /// </summary>
         public static void UseTestDatabase()
         {
             Program.LoadSettings();
-            Program.ConnectionString = Program.ConnectionString.Replace("Initial Catalog=eTariff;", "Initial Catalog=eTariffTests;");
+            Program.ConnectionString = Program.ConnectionString.Replace("Initial Catalog=eTariff;",
+                "Initial Catalog=" + Environment.GetEnvironmentVariable("ETARIFF_TEST_DB") + ";");
             Program.Connection = new System.Data.SqlClient.SqlConnection(Program.ConnectionString);
         }
 
