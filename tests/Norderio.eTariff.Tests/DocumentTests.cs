@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Aspose.Words;
+using ICSharpCode.SharpZipLib.Zip;
+using iTextSharp.text.pdf;
+using Norderio.eTariff.Classes;
+using Xunit;
+
+namespace Norderio.eTariff.Tests
+{
+    public class DocumentTests : IDisposable
+    {
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "doctests-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        string Write(string name, string text)
+        {
+            string file = Path.Combine(dir, name);
+            File.WriteAllText(file, text);
+            return file;
+        }
+
+        string TextPdf(string name, params string[] lines)
+        {
+            string pdf = Path.Combine(dir, name + ".pdf");
+            DocumentConversion.ConvertDocument(Write(name + ".txt", string.Join("\r\n", lines)), pdf, SaveFormat.Pdf);
+            return pdf;
+        }
+
+        static int Pages(string pdf)
+        {
+            return new PdfReader(pdf).NumberOfPages;
+        }
+
+        [Fact]
+        public void RtfAndTextConvertToPdfAndRtfThatShowTheirText()
+        {
+            string rtf = Write("rates.rtf", @"{\rtf1\ansi{\fonttbl{\f0 Times New Roman;}}\f0\fs24 Gas transport \b rate\b0  schedule\par Second line\par}");
+            string txt = Write("terms.txt", "General terms\r\nSection 4.2 applies");
+            string rtfPdf = Path.Combine(dir, "rates.pdf"), txtRtf = Path.Combine(dir, "terms.rtf"), txtPdf = Path.Combine(dir, "terms-out.pdf");
+            DocumentConversion.ConvertDocument(rtf, rtfPdf, SaveFormat.Pdf);
+            DocumentConversion.ConvertDocument(txt, txtRtf, SaveFormat.Rtf);
+            DocumentConversion.ConvertDocument(txtRtf, txtPdf, SaveFormat.Pdf);
+            DocumentConversion.ConvertDocument(rtf, Path.Combine(dir, "rates-copy.rtf"), SaveFormat.Rtf);
+
+            Assert.StartsWith(@"{\rtf1", File.ReadAllText(txtRtf));
+            Assert.Equal(File.ReadAllText(rtf), File.ReadAllText(Path.Combine(dir, "rates-copy.rtf")));
+            string rtfText = new PDFParser().ExtractText(rtfPdf);
+            Assert.Contains("Gas transport rate schedule", rtfText);
+            Assert.Contains("Second line", rtfText);
+            Assert.DoesNotContain(@"\b", rtfText);
+            string txtText = new PDFParser().ExtractText(txtPdf);
+            Assert.Contains("General terms", txtText);
+            Assert.Contains("Section 4.2 applies", txtText);
+
+            var pdftoppm = Process.Start(new ProcessStartInfo("pdftoppm", "-png -r 60 \"" + rtfPdf + "\" \"" + Path.Combine(dir, "page") + "\"") { UseShellExecute = false });
+            Assert.True(pdftoppm.WaitForExit(60000));
+            Assert.Equal(0, pdftoppm.ExitCode);
+            Assert.NotEmpty(Directory.GetFiles(dir, "page*.png"));
+        }
+
+        [Fact]
+        public void MergedPdfHoldsEveryPageOfEachSourceInOrder()
+        {
+            string first = TextPdf("first", "Opening page");
+            string second = TextPdf("second", Enumerable.Range(1, 150).Select(i => "Rate line " + i).ToArray());
+            Assert.True(Pages(second) > 1);
+
+            string merged = Path.Combine(dir, "merged.pdf");
+            File.WriteAllBytes(merged, PdfMerger.MergeFiles(new List<byte[]> { File.ReadAllBytes(first), File.ReadAllBytes(second) }));
+
+            Assert.Equal(Pages(first) + Pages(second), Pages(merged));
+            string text = new PDFParser().ExtractText(merged);
+            Assert.True(text.IndexOf("Opening page") < text.IndexOf("Rate line 1"));
+            Assert.Contains("Rate line 150", text);
+        }
+
+        [Fact]
+        public void HeaderAndFooterSavedForTheFilingAreStampedOnEveryPageOfAPdf()
+        {
+            Ui.UseTestDatabase();
+            Program.CurrentUser = new user { first_name = "Doc", last_name = "Tester", header_footer_font_name = "Arial", header_footer_font_size = 10 };
+            Program.CurrentCompanyId = "DOCS1";
+            Program.CurrentTariffId = 7;
+            Program.CurrentFilingId = 3;
+            var setting = new HeaderFooter { IncludeHeader = true, HeaderCol = "3", IncludeFooter = true, FooterCol = "2" };
+            setting.Header[0].LeftColumn = "Docs Pipeline LLC";
+            setting.Header[0].RightColumn = "FERC Gas Tariff";
+            setting.Footer[1].LeftColumn = "Issued on filing";
+            setting.Footer[1].RightColumn = "$PAGENUM$";
+            setting.SaveSettings("Filing");
+
+            string pdf = TextPdf("body", Enumerable.Range(1, 150).Select(i => "Body line " + i).ToArray());
+            DocumentConversion.AddPdfHeaderFooter(pdf, new HeaderFooter());
+
+            string text = new PDFParser().ExtractText(pdf);
+            Assert.Contains("Body line 150", text);
+            int pages = Pages(pdf);
+            Assert.True(pages > 1);
+            Assert.Equal(pages, text.Split('\n').Count(l => l.Contains("Docs Pipeline LLC") && l.Contains("FERC Gas Tariff")));
+            Assert.Contains("Page " + pages, text);
+            Assert.Equal(pages, text.Split('\n').Count(l => l.Contains("Issued on filing")));
+        }
+
+        [Fact]
+        public void FolderZippedAsTheLogsAreComesBackWhole()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "log")).FullName;
+            File.WriteAllText(Path.Combine(folder, "etariff.log"), "first entry");
+            Directory.CreateDirectory(Path.Combine(folder, "old"));
+            File.WriteAllText(Path.Combine(folder, "old", "2024.log"), "older entry");
+
+            string zip = Path.Combine(dir, "logs.zip");
+            var zipOutputStream = new ZipOutputStream(File.Create(zip));
+            zipOutputStream.SetLevel(9);
+            Utility.ZipFolder(folder, folder, zipOutputStream);
+            zipOutputStream.Finish();
+            zipOutputStream.Close();
+            string back = Path.Combine(dir, "back");
+            Utility.FastZipUncompress(zip, back);
+
+            Assert.Equal("first entry", File.ReadAllText(Path.Combine(back, "etariff.log")));
+            Assert.Equal("older entry", File.ReadAllText(Path.Combine(back, "old", "2024.log")));
+        }
+    }
+}
