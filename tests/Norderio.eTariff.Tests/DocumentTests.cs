@@ -83,6 +83,61 @@ namespace Norderio.eTariff.Tests
         }
 
         [Fact]
+        public void RtfAndTextMergeIntoOneRtfInListOrder()
+        {
+            var sources = new System.Collections.Specialized.StringCollection
+            {
+                Write("part1.rtf", @"{\rtf1\ansi\f0 Part one rates\par}"),
+                Write("part2.txt", "Part two terms")
+            };
+            string merged = Path.Combine(dir, "merged.rtf"), pdf = Path.Combine(dir, "merged.pdf");
+            DocumentConversion.MergeDocuments(merged, sources, SaveFormat.Rtf);
+            DocumentConversion.ConvertDocument(merged, pdf, SaveFormat.Pdf);
+
+            string text = new PDFParser().ExtractText(pdf);
+            Assert.True(text.IndexOf("Part one rates") >= 0 && text.IndexOf("Part one rates") < text.IndexOf("Part two terms"));
+        }
+
+        [Fact]
+        public void WhatCannotBeConvertedIsCopiedAndAMissingSourceWritesNothing()
+        {
+            string pdf = TextPdf("source", "Already a PDF"), copy = Path.Combine(dir, "copy.pdf");
+            DocumentConversion.ConvertDocument(pdf, copy, SaveFormat.Pdf);
+            Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(copy));
+
+            DocumentConversion.ConvertDocument(Path.Combine(dir, "gone.rtf"), Path.Combine(dir, "gone.pdf"), SaveFormat.Pdf);
+            Assert.False(File.Exists(Path.Combine(dir, "gone.pdf")));
+        }
+
+        [Fact]
+        public void FilingWithoutASettingOfItsOwnTakesTheCompanyTemplate()
+        {
+            Ui.UseTestDatabase();
+            Program.CurrentUser = new user { first_name = "Doc", last_name = "Tester" };
+            Program.CurrentCompanyId = "DOCS2";
+            Program.CurrentTariffId = 4;
+            Program.CurrentFilingId = 1;
+            var template = new HeaderFooter { IncludeHeader = true, HeaderCol = "1", IncludeFooter = false, FooterCol = "3" };
+            template.Header[0].MiddleColumn = "Company template";
+            template.SaveSettings("Template");
+            Program.CurrentFilingId = 2;
+            var own = new HeaderFooter { IncludeHeader = false, HeaderCol = "3", IncludeFooter = true, FooterCol = "2" };
+            own.Footer[1].LeftColumn = "Filing two";
+            own.SaveSettings("Filing");
+
+            Program.CurrentFilingId = 1;
+            var loaded = new HeaderFooter();
+            Assert.True(loaded.IncludeHeader);
+            Assert.Equal("1", loaded.HeaderCol);
+            Assert.Equal("Company template", loaded.Header[0].MiddleColumn);
+            Program.CurrentFilingId = 2;
+            loaded = new HeaderFooter();
+            Assert.False(loaded.IncludeHeader);
+            Assert.True(loaded.IncludeFooter);
+            Assert.Equal("Filing two", loaded.Footer[1].LeftColumn);
+        }
+
+        [Fact]
         public void HeaderAndFooterSavedForTheFilingAreStampedOnEveryPageOfAPdf()
         {
             Ui.UseTestDatabase();
@@ -107,6 +162,30 @@ namespace Norderio.eTariff.Tests
             Assert.Equal(pages, text.Split('\n').Count(l => l.Contains("Docs Pipeline LLC") && l.Contains("FERC Gas Tariff")));
             Assert.Contains("Page " + pages, text);
             Assert.Equal(pages, text.Split('\n').Count(l => l.Contains("Issued on filing")));
+        }
+
+        [Fact]
+        public void HeaderAndFooterAreAddedToARecordsRtfWithTheFilingsValues()
+        {
+            Program.CurrentUser = new user { header_footer_font_name = "Arial", header_footer_font_size = 10, header_footer_font_bold = true };
+            var setting = new HeaderFooter { IncludeHeader = true, HeaderCol = "3", IncludeFooter = true, FooterCol = "2",
+                FilingData = new norderio_filing_data { company_name = "Docs Pipeline LLC", filing_id = 12 } };
+            setting.Header[0].LeftColumn = "$COMPANYNAME$";
+            setting.Header[0].RightColumn = "Filing $FILINGID$";
+            setting.Footer[0].LeftColumn = "Issued on filing";
+            setting.Footer[0].RightColumn = "$PAGENUM$";
+            byte[] rtf = System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi\f0\fs24 Rate schedule FT\par}");
+
+            string stamped = Path.Combine(dir, "stamped.rtf"), pdf = Path.Combine(dir, "stamped.pdf");
+            File.WriteAllBytes(stamped, DocumentConversion.AddDocHeaderFooter(rtf, setting, ".rtf"));
+            DocumentConversion.ConvertDocument(stamped, pdf, SaveFormat.Pdf);
+
+            string text = new PDFParser().ExtractText(pdf);
+            Assert.Contains("Rate schedule FT", text);
+            Assert.Contains("Docs Pipeline LLC", text);
+            Assert.Contains("Filing 12", text);
+            Assert.Contains("Issued on filing", text);
+            Assert.Contains("Page 1", text);
         }
 
         [Fact]
