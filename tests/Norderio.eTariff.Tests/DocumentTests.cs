@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Aspose.Words;
 using ICSharpCode.SharpZipLib.Zip;
 using iTextSharp.text.pdf;
@@ -15,8 +16,11 @@ namespace Norderio.eTariff.Tests
     {
         readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "doctests-" + Guid.NewGuid().ToString("N"))).FullName;
 
+        readonly user userBefore = Program.CurrentUser;
+
         public void Dispose()
         {
+            Program.CurrentUser = userBefore;
             Directory.Delete(dir, true);
         }
 
@@ -37,6 +41,51 @@ namespace Norderio.eTariff.Tests
         static int Pages(string pdf)
         {
             return new PdfReader(pdf).NumberOfPages;
+        }
+
+        [Fact]
+        public void DownloadDocsMergesTheFilingsRecordsIntoOnePdf()
+        {
+            Ui.UseTestDatabase();
+            Program.CurrentCompanyId = "DOCS3";
+            Program.CurrentTariffId = 5;
+            Program.CurrentFilingId = 1;
+            Program.CurrentTariffTitle = "Docs Tariff";
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                foreach (var record in new[] { new { Id = 1, File = "rates.rtf", Text = @"{\rtf1\ansi Downloaded rates\par}" }, new { Id = 2, File = "terms.txt", Text = "Downloaded terms" } })
+                    db.norderio_record_datas.InsertOnSubmit(new norderio_record_data { company_id = "DOCS3", tariff_id = 5, filing_id = 1, record_id = record.Id,
+                        version_num = "1", option_code = "A", record_title = record.File, record_content_desc = record.File, record_version_num = "0.0.0",
+                        record_parent_id = 0, proposed_effective_date = DateTime.Today, record_change_type = "NEW", record_filename = record.File,
+                        record_binary_data = System.Text.Encoding.ASCII.GetBytes(record.Text) });
+                db.SubmitChanges();
+            }
+            string merged = Path.Combine(dir, "download.pdf");
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var form = new Forms.PrintDownload();
+                form.Show();
+                using (Ui.WhenShown(dialog =>
+                {
+                    All(dialog).OfType<ComboBox>().Single(c => c.Text == "Docs Tariff.pdf").Text = merged;
+                    All(dialog).OfType<Button>().Single(c => c.Text == "Save").PerformClick();
+                }, messages))
+                    Ui.Field<Button>(form, "btn_Download").PerformClick();
+                form.Close();
+            });
+            Assert.Empty(messages);
+            string text = new PDFParser().ExtractText(merged);
+            Assert.True(text.IndexOf("Downloaded rates") >= 0 && text.IndexOf("Downloaded rates") < text.IndexOf("Downloaded terms"));
+        }
+
+        static IEnumerable<Control> All(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var inner in All(child)) yield return inner;
+            }
         }
 
         [Fact]
