@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -37,11 +38,12 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// Hands each window that becomes visible to answer, once, until disposed; answer closes
-        /// it or presses its buttons. Message boxes are closed after their text is recorded.
+        /// it or presses its buttons. Message boxes are closed after their text is recorded, or
+        /// answered with the button named by press (e.g. "Yes").
         /// </summary>
-        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null)
+        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null, string press = null)
         {
-            return new Answerer(answer, messages);
+            return new Answerer(answer, messages, press);
         }
 
         sealed class Answerer : IDisposable
@@ -50,7 +52,7 @@ namespace Norderio.eTariff.Tests
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
             Exception error;
 
-            public Answerer(Action<Form> answer, List<string> messages)
+            public Answerer(Action<Form> answer, List<string> messages, string press)
             {
                 seen.UnionWith(ToArray(Application.OpenForms));
                 timer.Tick += (s, e) =>
@@ -63,8 +65,9 @@ namespace Norderio.eTariff.Tests
                         {
                             if (form.GetType().Name == "MessageBoxForm")
                             {
-                                messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
-                                form.Close();
+                                messages?.Add(form.Text + ": " + string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
+                                var button = Controls(form).OfType<Button>().FirstOrDefault(b => press != null && b.Text.Replace("&", "") == press);
+                                if (button != null) button.PerformClick(); else form.Close();
                             }
                             else
                                 answer(form);
@@ -112,12 +115,12 @@ namespace Norderio.eTariff.Tests
             return list;
         }
 
-        static IEnumerable<string> Texts(Control control)
+        static IEnumerable<Control> Controls(Control control)
         {
             foreach (Control child in control.Controls)
             {
-                if (!string.IsNullOrEmpty(child.Text)) yield return child.Text;
-                foreach (var text in Texts(child)) yield return text;
+                yield return child;
+                foreach (var inner in Controls(child)) yield return inner;
             }
         }
     }
