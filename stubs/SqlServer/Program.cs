@@ -14,6 +14,7 @@ static class Program
 {
     public static string PgConnection = "Host=/var/run/postgresql;Username=postgres";
     static int spids = 50;
+    public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, uint> Databases = new();
 
     static void Main(string[] args)
     {
@@ -143,6 +144,11 @@ sealed class Session
             csb.IncludeErrorDetail = true;
             pg = new NpgsqlConnection(csb.ConnectionString);
             pg.Open();
+            // A database made anew under the same name (as tests/run does) has new type oids (citext): reload them.
+            using var c = new NpgsqlCommand("SELECT oid FROM pg_database WHERE datname = current_database()", pg);
+            var oid = (uint)c.ExecuteScalar();
+            if (Program.Databases.TryGetValue(csb.Database, out var seen) && seen != oid) pg.ReloadTypes();
+            Program.Databases[csb.Database] = oid;
         }
         catch (Exception e)
         {
