@@ -65,7 +65,7 @@ namespace Telerik.WinControls.UI
 
     public class RadLabel : Label, ISupportInitialize
     {
-        public RadLabel() { RootElement = new RootElementInfo(); }
+        public RadLabel() { AutoSize = true; RootElement = new RootElementInfo(); } // Telerik sizes its labels to their text
         public string ThemeName { get; set; }
         public RootElementInfo RootElement { get; private set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }

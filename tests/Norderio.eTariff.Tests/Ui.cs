@@ -61,22 +61,29 @@ namespace Norderio.eTariff.Tests
                     {
                         if (!form.Visible || !seen.Add(form))
                             continue;
-                        try
+                        // A form shown from a worker thread (AppStartMaintenance shows UserInformation from
+                        // its BackgroundWorker) is answered on its own thread: Mono's X11 driver may crash
+                        // on a window touched from another thread.
+                        Action handle = () =>
                         {
-                            if (form.GetType().Name == "MessageBoxForm")
+                            try
                             {
-                                messages?.Add(form.Text + ": " + string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
-                                var button = Controls(form).OfType<Button>().FirstOrDefault(b => press != null && b.Text.Replace("&", "") == press);
-                                if (button != null) button.PerformClick(); else form.Close();
+                                if (form.GetType().Name == "MessageBoxForm")
+                                {
+                                    messages?.Add(form.Text + ": " + string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
+                                    var button = Controls(form).OfType<Button>().FirstOrDefault(b => press != null && b.Text.Replace("&", "") == press);
+                                    if (button != null) button.PerformClick(); else form.Close();
+                                }
+                                else
+                                    answer(form);
                             }
-                            else
-                                answer(form);
-                        }
-                        catch (Exception ex)
-                        {
-                            error = error ?? ex;
-                            form.Close();
-                        }
+                            catch (Exception ex)
+                            {
+                                error = error ?? ex;
+                                form.Close();
+                            }
+                        };
+                        if (form.InvokeRequired) form.BeginInvoke(handle); else handle();
                     }
                 };
                 timer.Start();
