@@ -19,7 +19,7 @@ namespace Norderio.eTariff.Tests
         public void ACompanySavedInCompanyInformationIsListedInTheMainWindow()
         {
             Start();
-            Assert.Equal("Company information saved successfully.", SaveCompany("DBNEW", null));
+            Assert.Equal("Company information saved successfully.", SaveCompany("DBNEW"));
 
             var listed = new List<object>();
             Start(main => listed.AddRange(Ui.Field<RadDropDownList>(main, "DrpFilingCompany").Items.Select(i => i.Value)));
@@ -46,13 +46,13 @@ namespace Norderio.eTariff.Tests
                     using (var watch = new SqlConnection(Program.ConnectionString))
                     {
                         watch.Open();
-                        var waiting = new SqlCommand("SELECT COUNT(*) FROM pg_stat_activity WHERE wait_event_type = 'Lock'", watch);
+                        var waiting = new SqlCommand("SELECT COUNT(*) FROM pg_stat_activity WHERE wait_event_type = 'Lock' AND datname = current_database()", watch);
                         for (int i = 0; i < 300 && Convert.ToInt32(waiting.ExecuteScalar()) == 0; i++)
                             Thread.Sleep(100);
                     }
                     tx.Commit();
                 });
-                Assert.Equal("Company already exists. Check company id.", SaveCompany("DBTAKEN", null));
+                Assert.Equal("Company already exists. Check company id.", SaveCompany("DBTAKEN"));
                 commit.Wait();
             }
         }
@@ -176,7 +176,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>Saves a new company in the Company Information window; gives the form's message.</summary>
-        static string SaveCompany(string id, string name)
+        static string SaveCompany(string id)
         {
             string message = null;
             Ui.Run(() =>
@@ -185,7 +185,7 @@ namespace Norderio.eTariff.Tests
                 {
                     form.Show();
                     Ui.Field<RadTextBox>(form, "txtCompanyId").Text = id;
-                    Ui.Field<RadTextBox>(form, "txtCompanyName").Text = name ?? "Company " + id;
+                    Ui.Field<RadTextBox>(form, "txtCompanyName").Text = "Company " + id;
                     Ui.Field<RadMaskedEditBox>(form, "txtValidationEmail").Text = "filings@example.com";
                     Ui.Field<RadDropDownList>(form, "DrpIndustry").SelectedValue = "Electric";
                     Ui.Field<RadDropDownList>(form, "DrpProgramCode").SelectedValue = "E";
