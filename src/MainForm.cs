@@ -659,7 +659,7 @@ namespace Norderio.eTariff
                     if (File.Exists(sFullFileName))
                     {
                         bFileFound = true;
-                        System.Diagnostics.Process.Start("notepad.exe", @sFullFileName);
+                        System.Diagnostics.Process.Start("notepad.exe", "\"" + @sFullFileName + "\"");
                         break;
                     }
                 }             
@@ -719,7 +719,7 @@ namespace Norderio.eTariff
                 string settingsName = String.Format("{0}\\XML\\enkuroetariffsettings.xml", currentUserPath);
                 if (File.Exists(settingsName))
                 {
-                    System.Diagnostics.Process.Start("notepad.exe", @settingsName);
+                    System.Diagnostics.Process.Start("notepad.exe", "\"" + @settingsName + "\"");
                 }
                 else
                 {

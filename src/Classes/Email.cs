@@ -41,11 +41,11 @@ namespace Norderio.eTariff.Classes
 
                 msgMail.IsBodyHtml = true;
 
-                // An empty port leaves the server name unchanged.
-                if (portNumber.Length > 0)
-                    serverName = string.Concat(serverName, ":", portNumber);
-
                 SmtpClient smtp = new SmtpClient(serverName);
+
+                // An empty port leaves the default port.
+                if (portNumber.Length > 0)
+                    smtp.Port = int.Parse(portNumber);
 
                 smtp.UseDefaultCredentials = false;
 

@@ -63,7 +63,7 @@ namespace Norderio.eTariff.Tests
                         {
                             if (form.GetType().Name == "MessageBoxForm")
                             {
-                                messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
+                                messages?.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(form) ?? string.Join(" ", Texts(form))));
                                 form.Close();
                             }
                             else
