@@ -68,6 +68,7 @@ namespace Norderio.eTariff.Tests
                         {
                             try
                             {
+<<<<<<< HEAD
                                 if (form.GetType().Name == "MessageBoxForm")
                                 {
                                     messages?.Add(form.Text + ": " + string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
@@ -80,6 +81,9 @@ namespace Norderio.eTariff.Tests
                             catch (Exception ex)
                             {
                                 error = error ?? ex;
+=======
+                                messages?.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(form) ?? string.Join(" ", Texts(form))));
+>>>>>>> outside
                                 form.Close();
                             }
                         };
