@@ -68,10 +68,10 @@ namespace Norderio.eTariff.Tests
                         {
                             try
                             {
-<<<<<<< HEAD
                                 if (form.GetType().Name == "MessageBoxForm")
                                 {
-                                    messages?.Add(form.Text + ": " + string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
+                                    messages?.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(form)
+                                        ?? string.Join(" ", Controls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)))));
                                     var button = Controls(form).OfType<Button>().FirstOrDefault(b => press != null && b.Text.Replace("&", "") == press);
                                     if (button != null) button.PerformClick(); else form.Close();
                                 }
@@ -81,9 +81,6 @@ namespace Norderio.eTariff.Tests
                             catch (Exception ex)
                             {
                                 error = error ?? ex;
-=======
-                                messages?.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(form) ?? string.Join(" ", Texts(form))));
->>>>>>> outside
                                 form.Close();
                             }
                         };
