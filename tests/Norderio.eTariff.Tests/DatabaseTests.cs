@@ -122,7 +122,7 @@ namespace Norderio.eTariff.Tests
             });
 
             Assert.Equal("Filing (2) deleted successfully", deleted);
-            Assert.Equal(new[] { "Delete Filing: Yes No" }, messages);
+            Assert.Equal(new[] { "Delete Filing: Filing (2) and all associated data will be deleted. Are you sure?" }, messages);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
                 Assert.Equal(new[] { 1 }, db.norderio_filing_datas.Where(f => f.company_id == "DBDEL").Select(f => f.filing_id).ToArray());
