@@ -330,11 +330,12 @@ namespace Telerik.WinControls.UI
             get { return data; }
             set
             {
-                data = ListBinding.ToList(value);
+                IList list = ListBinding.ToList(value);
+                data = null;
                 base.Rows.Clear();
-                if (data == null) { UpdateSummary(); return; }
+                if (list == null) { UpdateSummary(); return; }
                 if (autoGenerate)
-                    foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(data))
+                    foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
                         if (!Columns.Any(c => c.FieldName == p.Name))
                         {
                             Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
@@ -343,15 +344,23 @@ namespace Telerik.WinControls.UI
                             c.HeaderText = p.Name;
                             Columns.Add(c);
                         }
-                foreach (object item in data)
-                {
-                    var row = new DataGridViewRow();
-                    row.CreateCells(this);
-                    row.Tag = new GridViewDataRowInfo(row, item);
-                    foreach (DataGridViewColumn c in base.Columns) row.Cells[c.Index].Value = FieldValue(item, c);
-                    base.Rows.Add(row);
-                }
+                data = list;
+                AddRows();
                 UpdateSummary();
+            }
+        }
+
+        /// <summary>One row per bound element; a grid bound before it has columns gets them with its first column.</summary>
+        void AddRows()
+        {
+            if (base.Columns.Count == 0) return;
+            foreach (object item in data)
+            {
+                var row = new DataGridViewRow();
+                row.CreateCells(this);
+                row.Tag = new GridViewDataRowInfo(row, item);
+                foreach (DataGridViewColumn c in base.Columns) row.Cells[c.Index].Value = FieldValue(item, c);
+                base.Rows.Add(row);
             }
         }
 
@@ -364,6 +373,7 @@ namespace Telerik.WinControls.UI
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             base.OnColumnAdded(e);
+            if (data != null && base.Columns.Count == 1) AddRows();
             if (data == null || string.IsNullOrEmpty(e.Column.DataPropertyName)) return;
             foreach (GridViewRowInfo r in Rows)
                 if (r.DataBoundItem != null) r.Row.Cells[e.Column.Index].Value = FieldValue(r.DataBoundItem, e.Column);

@@ -37,7 +37,7 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// Hands each window that becomes visible to answer, once, until disposed; answer closes
-        /// it or presses its buttons. Message boxes are closed after their text is recorded.
+        /// it or presses its buttons. Message boxes are closed after their caption, text and buttons are recorded.
         /// </summary>
         public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null)
         {
@@ -63,7 +63,7 @@ namespace Norderio.eTariff.Tests
                         {
                             if (form.GetType().Name == "MessageBoxForm")
                             {
-                                messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
+                                messages?.Add(form.Text + ": " + Field<string>(form, "msgbox_text") + " " + string.Join(" ", Texts(form)));
                                 form.Close();
                             }
                             else
