@@ -41,6 +41,13 @@ namespace Norderio.eTariff.Tests
             return main;
         }
 
+        /// <summary>Closes the main window and leaves no signed-in user behind for the start's own tests.</summary>
+        static void Leave(MainForm main)
+        {
+            main.Close();
+            Program.CurrentUser = null;
+        }
+
         static void AddFiling(string companyId, int tariffId, int filingId, string title, string type)
         {
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
@@ -94,7 +101,7 @@ namespace Norderio.eTariff.Tests
                     Assert.Equal("Gas Transportation Tariff", Program.CurrentTariffTitle);
                     Assert.Equal("Create", Program.CurrentTariffOperation);
                 }
-                finally { main.Close(); }
+                finally { Leave(main); }
             });
             Assert.Equal(new[] { "Norderio > eTariff > Warning: Enter the tariff title OK" }, messages);
         }
@@ -119,7 +126,7 @@ namespace Norderio.eTariff.Tests
                     Assert.Equal("Company FT-LIST", Ui.Field<Control>(company, "txtCompanyName").Text);
                     Assert.False(Ui.Field<Control>(company, "txtCompanyId").Enabled);
                 }
-                finally { main.Close(); }
+                finally { Leave(main); }
             });
         }
 
@@ -156,7 +163,7 @@ namespace Norderio.eTariff.Tests
                 }
                 finally
                 {
-                    main.Close();
+                    Leave(main);
                     using (var db = new Norderio_eTariffDataContext(Program.Connection))
                     {
                         db.validation_rules.DeleteAllOnSubmit(db.validation_rules.Where(r => r.rule_id == rule.rule_id));
@@ -192,7 +199,7 @@ namespace Norderio.eTariff.Tests
                     Assert.True(read.IncludeHeader);
                     Assert.Equal("Sheet {page}", read.Header[0].LeftColumn);
                 }
-                finally { main.Close(); }
+                finally { Leave(main); }
             });
         }
 
@@ -216,7 +223,7 @@ namespace Norderio.eTariff.Tests
                     Assert.Equal(new[] { "Amendment 1/3 33", "Baseline 2/3 66" }, rows);
                     report.Dispose();
                 }
-                finally { main.Close(); }
+                finally { Leave(main); }
             });
         }
     }
