@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -103,6 +104,23 @@ namespace Norderio.eTariff.Tests
             Program.ConnectionString = Program.ConnectionString.Replace("Initial Catalog=eTariff;",
                 "Initial Catalog=" + Environment.GetEnvironmentVariable("ETARIFF_TEST_DB") + ";");
             Program.Connection = new System.Data.SqlClient.SqlConnection(Program.ConnectionString);
+        }
+
+        /// <summary>Answers Mono's save or open file dialog: types the file name and presses its accept button.</summary>
+        public static void SaveAs(Form dialog, string path)
+        {
+            var controls = All(dialog).ToList();
+            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text == "&Save" || b.Text == "&Open" || b.Text == "Save" || b.Text == "Open").PerformClick();
+        }
+
+        static IEnumerable<Control> All(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var inner in All(child)) yield return inner;
+            }
         }
 
         static Form[] ToArray(FormCollection forms)
