@@ -14,7 +14,7 @@ namespace Norderio.eTariff.Tests
     public class EffectiveTests
     {
         /// <summary>A company of its own, made current, with one filing of two RTF records.</summary>
-        internal static void NewFiling(string companyId, int tariffId, int filingId, string status, DateTime effective)
+        internal static void NewFiling(string companyId, int tariffId, int filingId, string status, DateTime effective, int associatedFilingId = 0)
         {
             Ui.UseTestDatabase();
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
@@ -26,7 +26,8 @@ namespace Norderio.eTariff.Tests
                     db.SubmitChanges();
                 }
                 Program.CurrentUser = db.users.First(u => u.login_id == "tester");
-                db.norderio_company_app_settings.InsertOnSubmit(new norderio_company_app_setting
+                if (!db.norderio_company_app_settings.Any(c => c.company_id == companyId))
+                    db.norderio_company_app_settings.InsertOnSubmit(new norderio_company_app_setting
                 {
                     company_id = companyId, parent_comp_id = companyId, company_name = "Company " + companyId, company_type = "P", industry = "E",
                     validation_email = "v@example.com", schema_version = "1", updated_by = "tests", last_update_date = DateTime.Now, program_code = "E"
@@ -34,7 +35,7 @@ namespace Norderio.eTariff.Tests
                 db.norderio_filing_datas.InsertOnSubmit(new norderio_filing_data
                 {
                     company_id = companyId, tariff_id = tariffId, tariff_title = "Tariff " + tariffId, filing_id = filingId, filing_title = "Filing " + filingId,
-                    version_num = "1", industry_id = "E", industry_name = "Electric", associated_tariff_id = tariffId, associated_filing_id = 0,
+                    version_num = "1", industry_id = "E", industry_name = "Electric", associated_tariff_id = tariffId, associated_filing_id = associatedFilingId,
                     filing_type = "Normal", filing_type_code = 10, ferc_response = status
                 });
                 for (int i = 1; i <= 2; i++)
