@@ -54,5 +54,39 @@ namespace Norderio.eTariff.Tests
                 });
             }
         }
+
+        [Fact]
+        public void AdvancedUpdateSetsTheRecordsThatMeetTheConditionsAndCopiesTheStatusToTheFiling()
+        {
+            EffectiveTests.NewFiling("CADV01", 803, 8031, "Internal - Draft", new DateTime(2026, 1, 1));
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var records = new RadGridView();
+                foreach (var field in new[] { "record_id", "record_title", "record_status" })
+                    records.Columns.Add(new GridViewTextBoxColumn { FieldName = field });
+                using (var form = new AdvancedUpdatePanel("R", records))
+                {
+                    form.Show();
+                    var update = Ui.Field<RadButton>(form, "BtnUpdate");
+                    update.PerformClick();
+                    Assert.Equal("Update Column is required", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadDropDownList>(form, "drpColumnName")));
+
+                    Ui.Field<RadDropDownList>(form, "drpColumnName").SelectedValue = "record_status";
+                    Ui.Field<RadDropDownList>(form, "drpNewValue").SelectedValue = "FERC - Accepted";
+                    Ui.Field<RadDropDownList>(form, "drpWhere2Column").SelectedValue = "record_title";
+                    Ui.Field<RadDropDownList>(form, "drpWhere2Condition").SelectedValue = "EqualTo";
+                    Ui.Field<RadDropDownList>(form, "drpWhere2Value").SelectedValue = "Sheet 2";
+                    using (Ui.WhenShown(f => f.Close(), messages, "Yes"))
+                        update.PerformClick();
+                }
+            });
+            Assert.Equal(new[] { "1 rows will be updated. Do you want to continue?", "1 record rows updated successfully." }, messages.Select(m => m.Substring(m.IndexOf(": ") + 2)));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                Assert.Equal(new[] { "Internal - Draft", "FERC - Accepted" }, db.norderio_record_datas.Where(r => r.company_id == "CADV01").OrderBy(r => r.record_id).Select(r => r.record_status).ToArray());
+                Assert.Equal("FERC - Accepted", db.norderio_filing_datas.Single(f => f.company_id == "CADV01").ferc_response);
+            }
+        }
     }
 }

@@ -38,11 +38,12 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// Hands each window that becomes visible to answer, once, until disposed; answer closes
-        /// it or presses its buttons. Message boxes are closed after their text is recorded.
+        /// it or presses its buttons. Message boxes are closed after their text is recorded, or
+        /// answered with their button named press where they have one.
         /// </summary>
-        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null)
+        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null, string press = null)
         {
-            return new Answerer(answer, messages);
+            return new Answerer(answer, messages, press);
         }
 
         sealed class Answerer : IDisposable
@@ -51,7 +52,7 @@ namespace Norderio.eTariff.Tests
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
             Exception error;
 
-            public Answerer(Action<Form> answer, List<string> messages)
+            public Answerer(Action<Form> answer, List<string> messages, string press)
             {
                 seen.UnionWith(ToArray(Application.OpenForms));
                 timer.Tick += (s, e) =>
@@ -64,8 +65,10 @@ namespace Norderio.eTariff.Tests
                         {
                             if (form.GetType().Name == "MessageBoxForm")
                             {
-                                messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
-                                form.Close();
+                                var text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(form);
+                                messages?.Add(form.Text + ": " + (text ?? string.Join(" ", Texts(form))));
+                                var button = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == press);
+                                if (button != null) button.PerformClick(); else form.Close();
                             }
                             else
                                 answer(form);
