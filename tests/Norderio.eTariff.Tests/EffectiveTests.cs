@@ -84,5 +84,28 @@ namespace Norderio.eTariff.Tests
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.All(db.norderio_record_datas.Where(r => r.company_id == "CEFF01"), r => Assert.Equal("FERC - Effective", r.record_status));
         }
+
+        [Fact]
+        public void DownloadDocsMergesTheTickedRecordsIntoOneHtmlFile()
+        {
+            EffectiveTests.NewFiling("CDWN01", 804, 8041, "Internal - Draft", new DateTime(2026, 1, 1));
+            string merged = Path.Combine(Path.GetTempPath(), "download-" + Guid.NewGuid() + ".html");
+            Ui.Run(() =>
+            {
+                using (var form = new PrintDownload())
+                {
+                    form.Show();
+                    var list = Ui.Field<CheckedListBox>(form, "clb_SelectedSections");
+                    Assert.Equal(new[] { "sheet8041_1.rtf", "sheet8041_2.rtf" }, list.CheckedItems.Cast<string>().OrderBy(n => n));
+                    Ui.Field<RadioButton>(form, "radHtmlOutput").Checked = true;
+                    Ui.Field<CheckBox>(form, "cbk_MergeDocuments").Checked = true;
+                    using (Ui.WhenShown(dialog => Ui.SaveAs(dialog, merged)))
+                        Ui.Field<Button>(form, "btn_Download").PerformClick();
+                }
+            });
+            string html = File.ReadAllText(merged);
+            Assert.Contains("Text of sheet 1", html);
+            Assert.Contains("Text of sheet 2", html);
+        }
     }
 }
