@@ -83,7 +83,7 @@ namespace Telerik.WinControls.UI
         IList data;
         string display = "", value = "";
         bool binding;
-        public RadDropDownList() { Items = new RadListDataItemCollection(base.Items, this); base.DropDownStyle = ComboBoxStyle.DropDownList; }
+        public RadDropDownList() { Items = new RadListDataItemCollection(base.Items, this); }
         public void BeginInit() { }
         public void EndInit() { }
 

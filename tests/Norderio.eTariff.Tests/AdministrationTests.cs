@@ -10,8 +10,11 @@ using Xunit;
 
 namespace Norderio.eTariff.Tests
 {
-    public class AdministrationTests
+    public class AdministrationTests : IDisposable
     {
+        /// <summary>The start looks for a signed-in user only where none is current.</summary>
+        public void Dispose() { Program.CurrentUser = null; }
+
         [Fact]
         public void FercStatusIsSetOnTheFilingItsRecordsAndTheAssociatedFiling()
         {
@@ -86,6 +89,84 @@ namespace Norderio.eTariff.Tests
             {
                 Assert.Equal(new[] { "Internal - Draft", "FERC - Accepted" }, db.norderio_record_datas.Where(r => r.company_id == "CADV01").OrderBy(r => r.record_id).Select(r => r.record_status).ToArray());
                 Assert.Equal("FERC - Accepted", db.norderio_filing_datas.Single(f => f.company_id == "CADV01").ferc_response);
+            }
+        }
+
+        [Fact]
+        public void AnAdministratorAddsAPasswordUserWhoIsListedWithAnEncryptedPassword()
+        {
+            EffectiveTests.NewFiling("CUSR01", 805, 8051, "Internal - Draft", new DateTime(2026, 1, 1));
+            string login = "pat" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Ui.Run(() =>
+            {
+                using (var form = new ApplicationSettings())
+                {
+                    form.Show();
+                    Ui.Field<RadRadioButton>(form, "radUserCredentials").ToggleState = ToggleState.On;
+                    Ui.Field<RadDropDownList>(form, "drpAppUserName").Text = login;
+                    Ui.Field<RadTextBox>(form, "txtUserFirstName").Text = "Pat";
+                    Ui.Field<RadTextBox>(form, "txtUserLastName").Text = "Filer";
+                    Ui.Field<RadMaskedEditBox>(form, "txtUserEmail").Text = "pat@example.com";
+                    Ui.Field<RadTextBox>(form, "txtPassword").Text = "Tariff#2026";
+                    Ui.Field<RadTextBox>(form, "txtRePassword").Text = "Tariff#2025";
+                    Ui.Field<RadCheckBox>(form, "cbFiler").Checked = true;
+                    var save = Ui.Field<RadButton>(form, "BtnSaveUser");
+                    save.PerformClick();
+                    Assert.Equal("Passwords do not match.", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadTextBox>(form, "txtRePassword")));
+
+                    Ui.Field<RadTextBox>(form, "txtRePassword").Text = "Tariff#2026";
+                    save.PerformClick();
+                    Assert.Equal("User updated successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
+
+                    Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 1;
+                    Assert.Contains(Ui.Field<RadGridView>(form, "grdOrgUsers").Rows.Cast<GridViewRowInfo>(), r => (string)r.Cells["user_name"].Value == "Pat Filer");
+                }
+            });
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var pat = db.users.Single(u => u.login_id == login);
+                Assert.False(pat.win_auth_set);
+                Assert.True(pat.is_filer);
+                Assert.NotEqual("Tariff#2026", pat.password);
+                Assert.Equal("Tariff#2026", Classes.AgileCrypto.Decrypt(pat.password, "PLACEHOLDER_PASS", "PLACEHOLDER_SALT", "SHA1", 2, "PLACEHOLDER_IV16", 256));
+            }
+        }
+
+        [Fact]
+        public void SystemAndMailSettingsAreSavedForTheChosenCompany()
+        {
+            EffectiveTests.NewFiling("CSYS01", 806, 8061, "Internal - Draft", new DateTime(2026, 1, 1));
+            Ui.Run(() =>
+            {
+                using (var form = new ApplicationSettings())
+                {
+                    form.Show();
+                    Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 2;
+                    Ui.Field<RadDropDownList>(form, "drpRespondent").SelectedValue = "CSYS01";
+                    Ui.Field<RadSpinEditor>(form, "txtRecordIdStart").Value = 500;
+                    Ui.Field<RadTextBox>(form, "txtVersionStart").Text = "2.0.0";
+                    Ui.Field<RadButton>(form, "BtnSaveSystem").PerformClick();
+                    Assert.Equal("System Settings updated sucessfully", Ui.Field<RadLabel>(form, "lblMessage").Text);
+
+                    Ui.Field<RadTextBox>(form, "txtMailServer").Text = "mail.example.com";
+                    Ui.Field<RadMaskedEditBox>(form, "txtMailServerPort").Text = "";
+                    var errors = Ui.Field<ErrorProvider>(form, "errorProvider1");
+                    var mail = Ui.Field<RadButton>(form, "BtnMailSettings");
+                    mail.PerformClick();
+                    Assert.Equal("Mail Server Port # is required.", errors.GetError(Ui.Field<RadMaskedEditBox>(form, "txtMailServerPort")));
+                    Ui.Field<RadMaskedEditBox>(form, "txtMailServerPort").Text = "2525";
+                    mail.PerformClick();
+                    Assert.Equal("Mail Settings updated sucessfully", Ui.Field<RadLabel>(form, "lblMessage").Text);
+                }
+            });
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var company = db.norderio_company_app_settings.Single(c => c.company_id == "CSYS01");
+                Assert.Equal(500, company.record_id_start);
+                Assert.Equal("2.0.0", company.version_start);
+                Assert.Equal("mail.example.com", company.mail_server);
+                Assert.Equal(2525, company.port_number);
+                Assert.Equal(500, Program.CurrentCompanySettings.record_id_start);
             }
         }
     }

@@ -11,8 +11,11 @@ using Xunit;
 
 namespace Norderio.eTariff.Tests
 {
-    public class EffectiveTests
+    public class EffectiveTests : IDisposable
     {
+        /// <summary>The start looks for a signed-in user only where none is current.</summary>
+        public void Dispose() { Program.CurrentUser = null; }
+
         /// <summary>A company of its own, made current, with one filing of two RTF records.</summary>
         internal static void NewFiling(string companyId, int tariffId, int filingId, string status, DateTime effective, int associatedFilingId = 0)
         {
