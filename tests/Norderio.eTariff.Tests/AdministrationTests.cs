@@ -169,5 +169,45 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(500, Program.CurrentCompanySettings.record_id_start);
             }
         }
+
+        [Fact]
+        public void UserSettingsSaveTheWindowSizesThemeAndPreferences()
+        {
+            EffectiveTests.NewFiling("CUST01", 807, 8071, "Internal - Draft", new DateTime(2026, 1, 1));
+            string docs = Path.Combine(Path.GetTempPath(), "tariff-docs");
+            Ui.Run(() =>
+            {
+                using (var form = new UserSettings())
+                {
+                    form.Show();
+                    var pages = Ui.Field<RadPageView>(form, "PgUserSettings");
+                    pages.SelectedPage = Ui.Field<RadPageViewPage>(form, "PgVisualSettings");
+                    Ui.Field<RadMaskedEditBox>(form, "txtMainWindowHeight").Text = "0900";
+                    Ui.Field<RadMaskedEditBox>(form, "txtMainWindowWidth").Text = "1200";
+                    Ui.Field<RadMaskedEditBox>(form, "txtChildWindowTop").Text = "0010";
+                    Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft").Text = "0000";
+                    Ui.Field<RadDropDownList>(form, "drpAvailableThemes").SelectedValue = "Desert";
+                    var save = Ui.Field<RadButton>(form, "BtnSaveUserSettings");
+                    save.PerformClick();
+                    Assert.Equal("Child Window Left Position is required.", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft")));
+                    Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft").Text = "0020";
+                    save.PerformClick();
+                    Assert.Equal("User settings saved successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
+
+                    pages.SelectedPage = Ui.Field<RadPageViewPage>(form, "PgPreferences");
+                    Ui.Field<RadTextBox>(form, "txtDocPath").Text = docs;
+                    Ui.Field<RadButton>(form, "BtnAppSavePreferences").PerformClick();
+                    Assert.Equal("Preferences saved successfully.", Ui.Field<RadLabel>(form, "lblPrefMessage").Text);
+                }
+            });
+            Assert.Equal(docs, Program.DocumentPath);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var me = db.users.Single(u => u.user_id == Program.CurrentUser.user_id);
+                Assert.Equal(new[] { 900, 1200, 10, 20 }, new[] { me.mdi_window_height, me.mdi_window_width, me.child_window_top, me.child_window_left });
+                Assert.Equal("Desert", me.default_theme);
+                Assert.Equal(docs, me.document_path);
+            }
+        }
     }
 }
