@@ -24,6 +24,13 @@ namespace Telerik.WinControls.UI
         public RadFormElement FormElement { get; private set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Application.Exit under Mono closes forms without FormClosed; WinForms raises it after FormClosing.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel && e.CloseReason == CloseReason.ApplicationExitCall) OnFormClosed(new FormClosedEventArgs(e.CloseReason));
+        }
     }
 
     public class RadFormElement

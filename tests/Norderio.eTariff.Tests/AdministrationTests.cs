@@ -209,5 +209,74 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(docs, me.document_path);
             }
         }
+
+        [Fact]
+        public void MainMenuThemesLicenceAboutZipLogsAndExit()
+        {
+            Ui.UseTestDatabase();
+            Program.CurrentUser = null;
+            string zip = Path.Combine(Path.GetTempPath(), "logs-" + Guid.NewGuid() + ".zip");
+            string temp = Path.GetTempFileName();
+            Program.TempFileNames.Add(temp);
+            Directory.CreateDirectory(Path.Combine(Program.UserFilePath, "log"));
+            File.WriteAllText(Path.Combine(Program.UserFilePath, "log", "tests.log"), "a line");
+            string licence = Path.Combine(Path.GetTempPath(), "licence-" + Guid.NewGuid() + ".xml");
+            File.WriteAllText(licence, "<license>not one</license>");
+            var messages = new List<string>();
+            var shown = new List<string>();
+            DateTime started = DateTime.Now;
+            string theme = null, serial = null;
+            Ui.Run(() =>
+            {
+                using (Ui.WhenShown(form =>
+                {
+                    shown.Add(form.GetType().Name);
+                    if (form is UserInformation)
+                    {
+                        Ui.Field<TextBox>(form, "txtFirstName").Text = "Ada";
+                        Ui.Field<TextBox>(form, "txtLastName").Text = "Lovelace";
+                        Ui.Field<TextBox>(form, "txtEmailAddress").Text = "ada@example.com";
+                        Ui.Field<Button>(form, "BtnOk").PerformClick();
+                    }
+                    else if (form is NorderioAbout)
+                        form.Close();
+                    else if (form is MainForm)
+                        // Posted, so that the dialogs it opens are answered from their own loops.
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            Ui.Field<RadMenuItem>(form, "rmThemes").Items.Cast<RadMenuItem>().Single(i => i.Text == "Desert").PerformClick();
+                            theme = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+                            Ui.Field<RadMenuItem>(form, "rmLicenseInfo").PerformClick();
+                            foreach (var licenceForm in form.MdiChildren.OfType<LicenseInformation>())
+                            {
+                                serial = Ui.Field<TextBox>(licenceForm, "txt_SerialNumber").Text;
+                                Ui.Field<Button>(licenceForm, "btn_SelectLicense").PerformClick();
+                                licenceForm.Close();
+                            }
+                            Ui.Field<RadMenuItem>(form, "rmAboutEqr").PerformClick();
+                            Ui.Field<RadMenuItem>(form, "rmZipLogFiles").PerformClick();
+                            Ui.Field<CommandBarButton>(form, "BtnMainAppExit").PerformClick();
+                        }));
+                    else if (form.GetType().Name == "DialogForm")
+                        Ui.SaveAs(form, form.Text.Contains("Save") ? zip : licence);
+                }, messages))
+                    Program.StartApplication();
+                // Mono keeps the quit that Application.Exit posts for the next loop: a throwaway dialog takes it.
+                using (var spent = new Form())
+                {
+                    spent.Shown += (s, e) => spent.Close();
+                    spent.ShowDialog();
+                }
+            });
+            Assert.Equal("Desert", theme);
+            Assert.Equal("Computer Serial Number: " + Agile.License.Licensing.SerialNumber, serial);
+            Assert.Contains("Norderio > Error: Your License File is invalid.", messages);
+            Assert.Contains("NorderioAbout", shown);
+            Assert.False(File.Exists(temp));
+            using (var archive = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                Assert.NotNull(archive.GetEntry("tests.log"));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.True(db.norderio_audit_logs.Any(a => a.action == "APPEXIT" && a.action_date_time >= started));
+        }
     }
 }
