@@ -24,6 +24,13 @@ namespace Telerik.WinControls.UI
         public RadFormElement FormElement { get; private set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Application.Exit under Mono closes forms without FormClosed; WinForms raises it after FormClosing.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel && e.CloseReason == CloseReason.ApplicationExitCall) OnFormClosed(new FormClosedEventArgs(e.CloseReason));
+        }
     }
 
     public class RadFormElement
@@ -178,6 +185,13 @@ namespace Telerik.WinControls.UI
                 ShowValue();
                 base.Value = value;
             }
+        }
+
+        /// <summary>Setting the text parses it as a date in any of the culture's forms, as Telerik does.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
         }
 
         public void SetToNullValue()

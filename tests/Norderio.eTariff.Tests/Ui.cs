@@ -116,6 +116,14 @@ namespace Norderio.eTariff.Tests
             Program.Connection = new System.Data.SqlClient.SqlConnection(Program.ConnectionString);
         }
 
+        /// <summary>Answers Mono's save or open file dialog: types the file name and presses its accept button.</summary>
+        public static void SaveAs(Form dialog, string path)
+        {
+            var controls = Controls(dialog).ToList();
+            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text == "&Save" || b.Text == "&Open" || b.Text == "Save" || b.Text == "Open").PerformClick();
+        }
+
         static Form[] ToArray(FormCollection forms)
         {
             var list = new Form[forms.Count];
