@@ -15,4 +15,7 @@ public partial class documentFerc_filing_dataRecord_data
     public string suspend_motion { get; set; }
     public System.DateTime? current_effective_date { get; set; }
     public System.DateTime? ferc_order_date { get; set; }
+    // Left out of a filing package when unset (XmlSerializer would write them as nil elements).
+    public bool ShouldSerializecurrent_effective_date() { return current_effective_date.HasValue; }
+    public bool ShouldSerializeferc_order_date() { return ferc_order_date.HasValue; }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -37,11 +38,12 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// Hands each window that becomes visible to answer, once, until disposed; answer closes
-        /// it or presses its buttons. Message boxes are closed after their text is recorded.
+        /// it or presses its buttons. Message boxes are closed after their text is recorded, or
+        /// answered with the button of reply when they have one.
         /// </summary>
-        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null)
+        public static IDisposable WhenShown(Action<Form> answer, List<string> messages = null, DialogResult reply = DialogResult.None)
         {
-            return new Answerer(answer, messages);
+            return new Answerer(answer, messages, reply);
         }
 
         sealed class Answerer : IDisposable
@@ -50,7 +52,7 @@ namespace Norderio.eTariff.Tests
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
             Exception error;
 
-            public Answerer(Action<Form> answer, List<string> messages)
+            public Answerer(Action<Form> answer, List<string> messages, DialogResult reply)
             {
                 seen.UnionWith(ToArray(Application.OpenForms));
                 timer.Tick += (s, e) =>
@@ -64,7 +66,8 @@ namespace Norderio.eTariff.Tests
                             if (form.GetType().Name == "MessageBoxForm")
                             {
                                 messages?.Add(form.Text + ": " + string.Join(" ", Texts(form)));
-                                form.Close();
+                                var button = Buttons(form).FirstOrDefault(b => reply != DialogResult.None && b.DialogResult == reply);
+                                if (button != null) button.PerformClick(); else form.Close();
                             }
                             else
                                 answer(form);
@@ -110,6 +113,11 @@ namespace Norderio.eTariff.Tests
             var list = new Form[forms.Count];
             for (int i = 0; i < forms.Count; i++) list[i] = forms[i];
             return list;
+        }
+
+        static IEnumerable<Button> Buttons(Control control)
+        {
+            return control.Controls.OfType<Button>().Concat(control.Controls.Cast<Control>().SelectMany(Buttons));
         }
 
         static IEnumerable<string> Texts(Control control)
