@@ -144,7 +144,7 @@ BEGIN
       filing_type_code, citations, isrequired, security_level_description)
   SELECT 'N', row_number() OVER (ORDER BY r.att_ref_code), spinsertattachmentdata.company_id, spinsertattachmentdata.tariff_id,
       spinsertattachmentdata.filing_id, coalesce(spinsertattachmentdata.version_num, '1'), r.att_ref_code,
-      coalesce(r.description, ''), coalesce(r.can_waive, 'N'), 'N', r.att_content_type_code, r.security_level, now(), 'Y',
+      coalesce(r.description, ''), coalesce(r.can_waive, 'N'), 'N', r.att_content_type_code, r.security_level, date_trunc('second', now()), 'Y',
       r.filing_type_code, r.citations, r.isrequired, s.description
     FROM dbo.norderio_attachment_referenced_code_dim r
     LEFT JOIN dbo.norderio_attachment_security_levels_dim s ON s.security_level = r.security_level

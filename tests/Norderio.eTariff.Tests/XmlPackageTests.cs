@@ -115,6 +115,9 @@ namespace Norderio.eTariff.Tests
                         if (form.GetType().Name == "DialogForm") Choose(form, file);
                         else if (form is ImportFiling || form is ImportFercXml)
                         {
+                            // The import runs when the window is first activated; Mono raises Activated only through a
+                            // window manager, which Xvfb lacks, so the test raises it as the window system would.
+                            typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
                             messages.Add(Ui.Field<Control>(form, "message").Text);
                             form.Close();
                         }
@@ -248,7 +251,7 @@ namespace Norderio.eTariff.Tests
             var errors = Utility.ValidateFiling(broken);
 
             var error = Assert.Single(errors);
-            Assert.Equal("/document/ferc_filing_data/tariff_id", error.Xpath);
+            Assert.Equal("/document/ferc_filing_data[1]/tariff_id[1]", error.Xpath);
             Assert.Contains("T704", error.Message);
         }
     }
