@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Norderio.eTariff.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Norderio.eTariff.Tests
+{
+    /// <summary>The tariff filing wizard's jobs, from the main window's toolbar through its tabs.</summary>
+    public class WizardTests
+    {
+        /// <summary>A company of its own and an administrator who files, made current as the program makes them.</summary>
+        static string NewCompany()
+        {
+            Ui.UseTestDatabase();
+            string id = "W" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var me = new user
+                {
+                    login_id = id, active = true, first_name = "Wiz", last_name = "Filer", is_user = true, is_filer = true,
+                    is_administrator = true, created_by = Guid.Empty, modified_by = Guid.Empty, create_date = DateTime.Now,
+                    modify_date = DateTime.Now, mdi_window_height = 900, mdi_window_width = 1200, child_window_height = 700,
+                    child_window_width = 1100, auto_refresh_record_grid = true, show_latest_10_filings_by_filing_create_date = false
+                };
+                var company = new norderio_company_app_setting
+                {
+                    company_id = id, parent_comp_id = id, company_name = "Wizard Power", company_type = "Utility",
+                    industry = "Electric", program_code = "E", program_e = 1, validation_email = "filer@example.com",
+                    schema_version = "1", updated_by = id, last_update_date = DateTime.Now, collation_value_increment = 1000,
+                    lead_applicant_id = "C000001", version_start = "1.0.0"
+                };
+                db.users.InsertOnSubmit(me);
+                db.norderio_company_app_settings.InsertOnSubmit(company);
+                db.SubmitChanges();
+                Program.CurrentUser = me;
+            }
+            Program.vendorThirdParty = false;
+            return id;
+        }
+
+        /// <summary>The main window with the company chosen in its toolbar list.</summary>
+        static MainForm Main(string company)
+        {
+            var main = new MainForm();
+            main.Show();
+            Ui.Field<CommandBarDropDownList>(main, "DrpFilingCompany").SelectedValue = company;
+            return main;
+        }
+
+        static void Click(object form, string button)
+        {
+            Ui.Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Fills FilingInformation for a new filing of the given type and saves it.</summary>
+        static void SaveFiling(Form form, string title, string type)
+        {
+            var filing = (FilingInformation)form;
+            Ui.Field<RadTextBox>(filing, "txtFilingTitle").Text = title;
+            if (type != null) Ui.Field<RadDropDownList>(filing, "DrpFilingType").SelectedValue = type;
+            Ui.Field<RadCheckBox>(filing, "verifySuspensionMotion").IsChecked = true;
+            Click(filing, "BtnFilingInfoSave");
+            filing.Close();
+        }
+
+        [Fact]
+        public void NewTariffOpensTheWizardAndItsNewFilingIsSavedAndListed()
+        {
+            string company = NewCompany();
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    using (Ui.WhenShown(form =>
+                    {
+                        Ui.Field<TextBox>(form, "txtTariffTitle").Text = "Open Access Tariff";
+                        Click(form, "BtnOk");
+                    }, messages))
+                        Click(main, "btnNewTariff");
+                    var wizard = main.MdiChildren.OfType<TariffFilingWizard>().Single();
+                    using (Ui.WhenShown(form => SaveFiling(form, "Rate schedule update", "Normal"), messages))
+                        Click(wizard, "BtnAddFiling");
+
+                    var grid = Ui.Field<RadGridView>(wizard, "GrdExistingFilings");
+                    Assert.Equal(new object[] { 1 }, grid.Rows.Select(r => r.Cells["filing_id"].Value).ToArray());
+                    Assert.Equal("Rate schedule update", grid.Rows[0].Cells["filing_title"].Value);
+                }
+                finally { main.Close(); }
+            });
+            Assert.Empty(messages);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var filing = db.norderio_filing_datas.Single(f => f.company_id == company);
+                Assert.Equal(new object[] { 1, "Open Access Tariff", "Normal", 10, "Internal - Draft" },
+                    new object[] { filing.tariff_id, filing.tariff_title, filing.filing_type, filing.filing_type_code, filing.ferc_response });
+                Assert.Equal(2, db.norderio_attachment_datas.Count(a => a.company_id == company && a.filing_id == 1));
+            }
+        }
+    }
+}
