@@ -63,7 +63,7 @@ namespace Norderio.eTariff
         public static string CurrentFilingType;
         public static int CurrentFilingTypeCode;
         public static string CurrentFilingStatus;
-        public static string CurrentRecordStatus;
+        public static string CurrentRecordStatus = string.Empty;
 
         [STAThread]
         static void Main()

@@ -254,7 +254,7 @@ namespace Norderio.eTariff.Forms
 
                         maxvalue = (from q in db.norderio_record_datas
                                     where q.company_id == Program.CurrentCompanyId && q.tariff_id == Program.CurrentTariffId
-                                    select q.record_id).Max();
+                                    select (int?)q.record_id).Max();
 
                     }
 
@@ -698,7 +698,7 @@ namespace Norderio.eTariff.Forms
                     int increment = Program.CurrentCompanySettings.collation_value_increment.HasValue ? Convert.ToInt32(Program.CurrentCompanySettings.collation_value_increment) : 1000;
                    
                     int maxRecordId = 0;
-                    int? maxvalue = (from q in db.norderio_record_datas where q.company_id == Program.CurrentCompanyId && q.tariff_id == Program.CurrentTariffId select q.record_id).Max();
+                    int? maxvalue = (from q in db.norderio_record_datas where q.company_id == Program.CurrentCompanyId && q.tariff_id == Program.CurrentTariffId select (int?)q.record_id).Max();
 
                     maxvalue = (maxvalue.HasValue) ? maxvalue : 0;
                     maxRecordId = Convert.ToInt32(maxvalue) + increment;

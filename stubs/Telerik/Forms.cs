@@ -169,14 +169,29 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
         public string NullText { get; set; }
 
+        DateTime? beyond;
+
+        /// <summary>Dates up to DateTime.MaxValue are kept; one past the WinForms MaxDate shows as MaxDate.</summary>
         public new DateTime Value
         {
-            get { return isNull ? DateTime.MinValue : base.Value; }
+            get { return isNull ? DateTime.MinValue : beyond ?? base.Value; }
             set
             {
                 if (value < MinimumDateTime) { SetToNullValue(); return; }
                 ShowValue();
-                base.Value = value;
+                base.Value = value > MaxDate ? MaxDate : value;
+                beyond = value > MaxDate ? value : (DateTime?)null;
+            }
+        }
+
+        /// <summary>Text that reads as a date (in the current culture or, failing that, the invariant one) sets the date.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                DateTime date;
+                if (DateTime.TryParse(value, out date) || DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date)) Value = date;
             }
         }
 
@@ -201,6 +216,7 @@ namespace Telerik.WinControls.UI
         protected override void OnValueChanged(EventArgs e)
         {
             ShowValue();
+            beyond = null;
             base.OnValueChanged(e);
         }
     }

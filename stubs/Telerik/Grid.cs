@@ -319,7 +319,7 @@ namespace Telerik.WinControls.UI
         public event CommandCellClickEventHandler CommandCellClick;
         public event ContextMenuOpeningEventHandler ContextMenuOpening;
         public event GridViewCollectionChangedEventHandler FilterChanged;
-        /// <summary>Raised when a check box cell changes, with a RadCheckBoxEditor holding the new value as sender.</summary>
+        /// <summary>Raised when the user ticks a check box cell (committed at once), with a RadCheckBoxEditor holding the new value as sender.</summary>
         public event EventHandler ValueChanged;
 
         public void BeginUpdate() { SuspendLayout(); }
@@ -395,25 +395,18 @@ namespace Telerik.WinControls.UI
         {
             base.OnCellContentClick(e);
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (base.Columns[e.ColumnIndex] is GridViewCheckBoxColumn)
+            {
+                CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (ValueChanged != null) ValueChanged(new RadCheckBoxEditor { Value = CurrentCell.Value }, EventArgs.Empty);
+                return;
+            }
             var column = base.Columns[e.ColumnIndex] as GridViewCommandColumn;
             if (column != null && CommandCellClick != null)
             {
                 GridViewRowInfo row = Rows[e.RowIndex];
                 CommandCellClick(new GridCommandCellElement(row, column), new GridViewCellEventArgs(row, column));
             }
-        }
-
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
-        {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
-        }
-
-        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
-        {
-            base.OnCellValueChanged(e);
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < base.Columns.Count && base.Columns[e.ColumnIndex] is GridViewCheckBoxColumn && ValueChanged != null)
-                ValueChanged(new RadCheckBoxEditor { Value = base.Rows[e.RowIndex].Cells[e.ColumnIndex].Value }, EventArgs.Empty);
         }
 
         /// <summary>A right click on a cell makes it current, builds the menu, lets ContextMenuOpening change it, then shows the visible items.</summary>

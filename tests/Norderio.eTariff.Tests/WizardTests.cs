@@ -20,7 +20,7 @@ namespace Norderio.eTariff.Tests
             {
                 var me = new user
                 {
-                    login_id = id, active = true, first_name = "Wiz", last_name = "Filer", is_user = true, is_filer = true,
+                    user_id = Guid.NewGuid(), login_id = id, active = true, first_name = "Wiz", last_name = "Filer", is_user = true, is_filer = true,
                     is_administrator = true, created_by = Guid.Empty, modified_by = Guid.Empty, create_date = DateTime.Now,
                     modify_date = DateTime.Now, mdi_window_height = 900, mdi_window_width = 1200, child_window_height = 700,
                     child_window_width = 1100, auto_refresh_record_grid = true, show_latest_10_filings_by_filing_create_date = false
@@ -36,6 +36,7 @@ namespace Norderio.eTariff.Tests
                 db.norderio_company_app_settings.InsertOnSubmit(company);
                 db.SubmitChanges();
                 Program.CurrentUser = me;
+                Program.FercDefaultSettings = db.norderio_ferc_default_settings.First();
             }
             Program.vendorThirdParty = false;
             return id;
@@ -46,7 +47,9 @@ namespace Norderio.eTariff.Tests
         {
             var main = new MainForm();
             main.Show();
-            Ui.Field<CommandBarDropDownList>(main, "DrpFilingCompany").SelectedValue = company;
+            var companies = Ui.Field<CommandBarDropDownList>(main, "DrpFilingCompany");
+            companies.SelectedIndex = -1;
+            companies.SelectedValue = company;
             return main;
         }
 
@@ -64,6 +67,49 @@ namespace Norderio.eTariff.Tests
             Ui.Field<RadCheckBox>(filing, "verifySuspensionMotion").IsChecked = true;
             Click(filing, "BtnFilingInfoSave");
             filing.Close();
+        }
+
+        /// <summary>A filing row of the company's tariff, as FilingInformation stores one.</summary>
+        static void AddFiling(string company, int tariff, int filing, string type, int code, string response = "Internal - Draft", int associated = 0)
+        {
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                db.norderio_filing_datas.InsertOnSubmit(new norderio_filing_data
+                {
+                    company_id = company, tariff_id = tariff, tariff_title = "Tariff " + tariff, filing_id = filing,
+                    filing_title = type + " " + filing, version_num = "1", industry_id = "Electric", industry_name = "Electric",
+                    associated_tariff_id = tariff, associated_filing_id = associated, filing_type = type, filing_type_code = code,
+                    ferc_response = response, filing_approach = "Whole Document", program_code = "E", validation_email = "filer@example.com",
+                    created_datetime = DateTime.Now
+                });
+                db.SubmitChanges();
+            }
+        }
+
+        /// <summary>Edit Tariff on the main window's toolbar for the chosen tariff: the wizard it opens.</summary>
+        static TariffFilingWizard EditTariff(MainForm main, int tariff)
+        {
+            Ui.Field<CommandBarDropDownList>(main, "DrpAvailableTariffs").SelectedValue = tariff;
+            Click(main, "btnEditTariff");
+            return main.MdiChildren.OfType<TariffFilingWizard>().Single();
+        }
+
+        /// <summary>The user's click in a row's check box: the cell toggles in edit and reports its content clicked.</summary>
+        static void Tick(RadGridView grid, int row)
+        {
+            DataGridView view = grid;
+            view.CurrentCell = view.Rows[row].Cells["selected_column"];
+            view.BeginEdit(false);
+            var cell = (IDataGridViewEditingCell)view.CurrentCell;
+            cell.EditingCellFormattedValue = !Convert.ToBoolean(cell.EditingCellFormattedValue);
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, row) });
+        }
+
+        static void Page(TariffFilingWizard wizard, string page)
+        {
+            var pages = Ui.Field<RadPageView>(wizard, "pvTariffInformation");
+            pages.SelectedPage = (RadPageViewPage)pages.Pages[page];
         }
 
         [Fact]
@@ -99,6 +145,55 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(new object[] { 1, "Open Access Tariff", "Normal", 10, "Internal - Draft" },
                     new object[] { filing.tariff_id, filing.tariff_title, filing.filing_type, filing.filing_type_code, filing.ferc_response });
                 Assert.Equal(2, db.norderio_attachment_datas.Count(a => a.company_id == company && a.filing_id == 1));
+            }
+        }
+
+        [Fact]
+        public void AddDocumentToTheTickedFilingStoresANewRecord()
+        {
+            string company = NewCompany();
+            AddFiling(company, 1, 1, "Normal", 10);
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    var wizard = EditTariff(main, 1);
+                    var filings = Ui.Field<RadGridView>(wizard, "GrdExistingFilings");
+                    Assert.Equal(1, filings.Rows.Count);
+                    Tick(filings, 0);
+                    Assert.Equal(1, Program.CurrentFilingId);
+                    Page(wizard, "pgFilingRecords");
+                    using (Ui.WhenShown(form =>
+                    {
+                        if (form is RecordInformation)
+                        {
+                            Ui.Field<RadTextBox>(form, "txtRecordTitle").Text = "Schedule 1";
+                            Ui.Field<Control>(form, "txtRecordDescription").Text = "Transmission rates";
+                            Ui.Field<RadDateTimePicker>(form, "txtEffectiveDate").Value = new DateTime(2026, 7, 1);
+                            Ui.Field<RadCheckBox>(form, "cbxIgnoreRecordFile").IsChecked = true;
+                            Click(form, "BtnRecordSave");
+                            form.Close();
+                        }
+                        else
+                        {
+                            messages.Add(form.GetType().Name);
+                            form.Close();
+                        }
+                    }, messages))
+                        Click(wizard, "BtnAddRecord");
+                    var grid = Ui.Field<RadGridView>(wizard, "GrdFilingRecords");
+                    Assert.Equal(new object[] { "Schedule 1" }, grid.Rows.Select(r => r.Cells["record_title"].Value).ToArray());
+                }
+                finally { main.Close(); }
+            });
+            Assert.Empty(messages);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var record = db.norderio_record_datas.Single(r => r.company_id == company);
+                Assert.Equal(new object[] { 1000, 1, new DateTime(2026, 7, 1), "New", "Internal - Draft" },
+                    new object[] { record.record_id, record.filing_id, record.proposed_effective_date, record.record_change_type, record.record_status });
             }
         }
     }
