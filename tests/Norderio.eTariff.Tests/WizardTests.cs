@@ -23,7 +23,8 @@ namespace Norderio.eTariff.Tests
                     user_id = Guid.NewGuid(), login_id = id, active = true, first_name = "Wiz", last_name = "Filer", is_user = true, is_filer = true,
                     is_administrator = true, created_by = Guid.Empty, modified_by = Guid.Empty, create_date = DateTime.Now,
                     modify_date = DateTime.Now, mdi_window_height = 900, mdi_window_width = 1200, child_window_height = 700,
-                    child_window_width = 1100, auto_refresh_record_grid = true, show_latest_10_filings_by_filing_create_date = false
+                    child_window_width = 1100, auto_refresh_record_grid = true, show_latest_10_filings_by_filing_create_date = false,
+                    show_filings_in_specified_time_period = false, show_terminated_tariff_records = false
                 };
                 var company = new norderio_company_app_setting
                 {
