@@ -202,13 +202,6 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>Setting the text parses it as a date in any of the culture's forms, as Telerik does.</summary>
-        public override string Text
-        {
-            get { return base.Text; }
-            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
-        }
-
         public void SetToNullValue()
         {
             if (isNull) return;
