@@ -114,13 +114,15 @@ namespace Norderio.eTariff.Tests
                     {
                         if (form.GetType().Name == "DialogForm") Choose(form, file);
                         else if (form is ImportFiling || form is ImportFercXml)
-                        {
                             // The import runs when the window is first activated; Mono raises Activated only through a
-                            // window manager, which Xvfb lacks, so the test raises it as the window system would.
-                            typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
-                            messages.Add(Ui.Field<Control>(form, "message").Text);
-                            form.Close();
-                        }
+                            // window manager, which Xvfb lacks, so the test raises it as the window system would. It does
+                            // so after this Tick returns: the import's own questions need the answering timer to tick again.
+                            form.BeginInvoke((Action)(() =>
+                            {
+                                typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+                                messages.Add(Ui.Field<Control>(form, "message").Text);
+                                form.Close();
+                            }));
                     }, messages, "Yes"))
                         Ui.Field<RadButton>(options, "BtnContinue").PerformClick();
                 }
@@ -188,7 +190,7 @@ namespace Norderio.eTariff.Tests
             Assert.Equal("clean.pdf", filing.Elements().Single(e => e.Name.LocalName == "attachment_data").Elements().Single(e => e.Name.LocalName == "att_filename").Value);
         }
 
-        [Fact(Skip = "Hangs the UI thread at the second import's question whether to replace the filing; issue 7 is open")]
+        [Fact]
         public void ImportTariffOfThePackageRestoresTheFilingAndImportingAgainReplacesIt()
         {
             string company = NewFiling(702, 1);
@@ -211,7 +213,7 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(original, Filing(db, company, 1));
         }
 
-        [Fact(Skip = "Waits on the import test above; issue 7 is open")]
+        [Fact]
         public void ImportOfAnEViewerExportFillsTheStagingViewThatEffectiveTariffShows()
         {
             string company = NewFiling(703, 1);
