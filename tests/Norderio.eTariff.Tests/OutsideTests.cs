@@ -53,15 +53,43 @@ namespace Norderio.eTariff.Tests
                 }
             });
 
-            // Acrobat is started and not waited for.
-            for (int i = 0; i < 50 && HandedTo("AcroRd32.exe").Count == before; i++)
-                Thread.Sleep(100);
-            string[] handed = HandedTo("AcroRd32.exe").Last();
+            string[] handed = Awaited("AcroRd32.exe", before);
             Assert.Equal(new[] { "AcroRd32.exe", "/s", "/h", "/t" }, handed.Take(4));
             Assert.Equal("Office Printer", handed[5]);
             string text = new PDFParser().ExtractText(handed[4]);
             Assert.Contains("Rate Schedule A", text);
             Assert.Contains("Rate Schedule B", text);
+        }
+
+        [Fact]
+        public void OpeningARecordsFileHandsItToWord()
+        {
+            UseFiling("OUTWORD");
+            AddRecord(1, "Rate Schedule W.rtf", "Rate Schedule W");
+            int before = HandedTo("WINWORD.EXE").Count;
+            Ui.Run(() =>
+            {
+                // As the wizard's Edit opens a stored record.
+                using (var form = new RecordInformation(10, 1, 0, 1, "Edit", 1, "", "A", 1, 0, 0, 0, 0, 0, 0, "2026-01-01", 500))
+                {
+                    form.Show();
+                    var file = Ui.Field<LinkLabel>(form, "lblSelectedFile");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(file, new object[] { new LinkLabelLinkClickedEventArgs(file.Links[0]) });
+                }
+            });
+            string[] handed = Awaited("WINWORD.EXE", before);
+            Assert.Contains("Rate Schedule W", File.ReadAllText(handed[1]));
+        }
+
+        [Fact]
+        public void OpenPackageFolderHandsTheGeneratedPackagesFolderToExplorer()
+        {
+            XmlPackageTests.NewFiling(705, 1);
+            int before = HandedTo("explorer.exe").Count;
+            string zip = XmlPackageTests.Generate(1, "outside", new List<string>(), wizard => Ui.Field<RadButton>(wizard, "BtnPackageFolder").PerformClick());
+            Assert.True(File.Exists(zip));
+            Assert.Equal(Path.GetDirectoryName(zip), Unix(Awaited("explorer.exe", before)[1]));
         }
 
         [Fact]
@@ -160,6 +188,14 @@ namespace Norderio.eTariff.Tests
         {
             string log = Path.Combine(Program.UserFilePath, "handoff", "handoff.log");
             return (File.Exists(log) ? File.ReadAllLines(log) : new string[0]).Select(l => l.Split('\t')).Where(a => a[0] == program).ToList();
+        }
+
+        /// <summary>The arguments of the first hand-off to the program after the before-th; the programs are not waited for.</summary>
+        static string[] Awaited(string program, int before)
+        {
+            for (int i = 0; i < 50 && HandedTo(program).Count == before; i++)
+                Thread.Sleep(100);
+            return HandedTo(program).Skip(before).First();
         }
 
         /// <summary>A path as handed over (the program's backslashes) as this machine names it.</summary>

@@ -22,7 +22,7 @@ namespace Norderio.eTariff.Tests
         static readonly string Folder = Path.Combine(Path.GetTempPath(), "xmlpkg-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>A company of its own, made current, with a Normal filing of two RTF records and a clean tariff attachment.</summary>
-        static string NewFiling(int tariff, int filing)
+        internal static string NewFiling(int tariff, int filing)
         {
             Ui.UseTestDatabase();
             string id = "X" + Guid.NewGuid().ToString("N").Substring(0, 9);
@@ -74,8 +74,9 @@ namespace Norderio.eTariff.Tests
             return id;
         }
 
-        /// <summary>Generate XML Package on the wizard's Finalize page for the current tariff's filing, saved as name.xml: the .zip it leaves.</summary>
-        static string Generate(int filing, string name, List<string> messages)
+        /// <summary>Generate XML Package on the wizard's Finalize page for the current tariff's filing, saved as name.xml, then the wizard
+        /// to then: the .zip it leaves.</summary>
+        internal static string Generate(int filing, string name, List<string> messages, Action<TariffFilingWizard> then = null)
         {
             string xml = Path.Combine(Folder, name + ".xml");
             Ui.Run(() =>
@@ -94,6 +95,7 @@ namespace Norderio.eTariff.Tests
                     pages.SelectedPage = (RadPageViewPage)pages.Pages["pgFinalize"];
                     using (Ui.WhenShown(form => { if (form.GetType().Name == "DialogForm") Choose(form, xml); }, messages, "Yes"))
                         Ui.Field<RadButton>(wizard, "BtnGenerateXML").PerformClick();
+                    then?.Invoke(wizard);
                 }
             });
             return Path.ChangeExtension(xml, ".zip");
