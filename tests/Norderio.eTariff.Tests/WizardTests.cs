@@ -71,7 +71,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>A filing row of the company's tariff, as FilingInformation stores one.</summary>
-        static void AddFiling(string company, int tariff, int filing, string type, int code, string response = "Internal - Draft", int associated = 0)
+        static void AddFiling(string company, int tariff, int filing, string type, int code, string response = "Internal - Draft", int associated = 0, string approach = "Whole Document")
         {
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
@@ -80,7 +80,7 @@ namespace Norderio.eTariff.Tests
                     company_id = company, tariff_id = tariff, tariff_title = "Tariff " + tariff, filing_id = filing,
                     filing_title = type + " " + filing, version_num = "1", industry_id = "Electric", industry_name = "Electric",
                     associated_tariff_id = tariff, associated_filing_id = associated, filing_type = type, filing_type_code = code,
-                    ferc_response = response, filing_approach = "Whole Document", program_code = "E", validation_email = "filer@example.com",
+                    ferc_response = response, filing_approach = approach, program_code = "E", validation_email = "filer@example.com",
                     created_datetime = DateTime.Now
                 });
                 db.SubmitChanges();
@@ -197,5 +197,41 @@ namespace Norderio.eTariff.Tests
                     new object[] { record.record_id, record.filing_id, record.proposed_effective_date, record.record_change_type, record.record_status });
             }
         }
-    }
+    
+        [Fact]
+        public void DeleteRecordOfASectionTariffAnsweredYesDeletesItWithItsSubSections()
+        {
+            string company = NewCompany();
+            AddFiling(company, 1, 1, "Normal", 10, approach: "SECTION");
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                foreach (var r in new[] { new { id = 1000, parent = 0, outline = "1" }, new { id = 1001, parent = 1000, outline = "1.1" }, new { id = 2000, parent = 0, outline = "2" } })
+                    db.norderio_record_datas.InsertOnSubmit(new norderio_record_data { company_id = company, tariff_id = 1, filing_id = 1,
+                        record_id = r.id, record_parent_id = r.parent, level_outline = r.outline, version_num = "1", option_code = "A",
+                        record_title = "Section " + r.outline, record_content_desc = "Section " + r.outline, record_version_num = "0.0.0",
+                        record_change_type = "New", proposed_effective_date = new DateTime(2026, 7, 1), priority_order = 0 });
+                db.SubmitChanges();
+            }
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    var wizard = EditTariff(main, 1);
+                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
+                    Page(wizard, "pgFilingRecords");
+                    DataGridView grid = Ui.Field<RadGridView>(wizard, "GrdFilingRecords");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["record_id"].Value) == 1000).Cells["record_title"];
+                    using (Ui.WhenShown(form => form.Close(), messages, "Yes"))
+                        Ui.Field<CommandBarSplitButton>(wizard, "BtnDeleteRecord").PerformClick();
+                    Assert.Equal(new object[] { 2000 }, Ui.Field<RadGridView>(wizard, "GrdFilingRecords").Rows.Select(r => r.Cells["record_id"].Value).ToArray());
+                }
+                finally { main.Close(); }
+            });
+            Assert.Equal(new[] { "Delete Record: Section (1) and all associated sub sections will be deleted. Are you sure?" }, messages);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.Equal(new[] { 2000 }, db.norderio_record_datas.Where(r => r.company_id == company).Select(r => r.record_id).ToArray());
+        }
+}
 }
