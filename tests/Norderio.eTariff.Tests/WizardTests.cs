@@ -233,5 +233,49 @@ namespace Norderio.eTariff.Tests
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal(new[] { 2000 }, db.norderio_record_datas.Where(r => r.company_id == company).Select(r => r.record_id).ToArray());
         }
+
+        [Fact]
+        public void NewAttachmentStoresTheFilePickedInTheOpenDialog()
+        {
+            string company = NewCompany();
+            AddFiling(company, 1, 1, "Normal", 10);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), company + ".pdf");
+            System.IO.File.WriteAllText(file, "%PDF-1.4 rates");
+            var messages = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    var wizard = EditTariff(main, 1);
+                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
+                    Page(wizard, "pgFilingAttachments");
+                    using (Ui.WhenShown(form =>
+                    {
+                        // Pressed after the answering Tick returns, so that the open dialog is answered in turn.
+                        if (form is AttachmentInformation)
+                            form.BeginInvoke((Action)(() =>
+                            {
+                                Ui.Field<RadTextBox>(form, "txtAttDesc").Text = "Rate study";
+                                Click(form, "BtnSelectFile");
+                                Click(form, "BtnAttachmentSave");
+                                messages.Add(Ui.Field<RadLabel>(form, "lblMessage").Text);
+                                form.Close();
+                            }));
+                        else Ui.SaveAs(form, file);
+                    }, messages))
+                        Ui.Field<CommandBarButton>(wizard, "BtnNewAttachment").PerformClick();
+                    Assert.Contains("Rate study", Ui.Field<RadGridView>(wizard, "GrdFilingAttachments").Rows.Select(r => r.Cells["description"].Value));
+                }
+                finally { main.Close(); }
+            });
+            Assert.Equal(new[] { "Attachment saved successfully." }, messages);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                var att = db.norderio_attachment_datas.Single(a => a.company_id == company && a.description == "Rate study");
+                Assert.Equal(new object[] { company + ".pdf", "%PDF-1.4 rates", "P" },
+                    new object[] { att.att_filename, System.Text.Encoding.ASCII.GetString(att.att_binary_data.ToArray()), att.security_level });
+            }
+        }
 }
 }
