@@ -277,5 +277,38 @@ namespace Norderio.eTariff.Tests
                     new object[] { att.att_filename, System.Text.Encoding.ASCII.GetString(att.att_binary_data.ToArray()), att.security_level });
             }
         }
+
+        [Fact]
+        public void DeleteAttachmentDeletesTheCurrentRowsAttachment()
+        {
+            string company = NewCompany();
+            AddFiling(company, 1, 1, "Normal", 10);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                db.spInsertAttachmentData(company, 1, 1, 10, "1");
+            int[] before = null, after = null;
+            string deleted = null;
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    var wizard = EditTariff(main, 1);
+                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
+                    Page(wizard, "pgFilingAttachments");
+                    var grid = Ui.Field<RadGridView>(wizard, "GrdFilingAttachments");
+                    before = grid.Rows.Select(r => (int)r.Cells["att_id"].Value).ToArray();
+                    ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[1].Cells["att_id"];
+                    Ui.Field<CommandBarButton>(wizard, "BtnDeleteAtt").PerformClick();
+                    deleted = Ui.Field<RadLabel>(wizard, "lblMessage").Text;
+                    after = grid.Rows.Select(r => (int)r.Cells["att_id"].Value).ToArray();
+                }
+                finally { main.Close(); }
+            });
+            Assert.Equal(2, before.Length);
+            Assert.Equal("Attachment (" + before[1] + ") deleted successfully", deleted);
+            Assert.Equal(new[] { before[0] }, after);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.Equal(new[] { before[0] }, db.norderio_attachment_datas.Where(a => a.company_id == company).Select(a => a.att_id).ToArray());
+        }
 }
 }
