@@ -310,5 +310,45 @@ namespace Norderio.eTariff.Tests
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal(new[] { before[0] }, db.norderio_attachment_datas.Where(a => a.company_id == company).Select(a => a.att_id).ToArray());
         }
+
+        [Fact]
+        public void DeleteTariffIsRefusedOnceAFilingHasAFercResponseAndOtherwiseDeletesTheWholeTariff()
+        {
+            string company = NewCompany();
+            AddFiling(company, 1, 1, "Normal", 10, "FERC - Accepted");
+            AddFiling(company, 2, 1, "Normal", 10);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                db.spInsertAttachmentData(company, 2, 1, 10, "1");
+            var messages = new List<string>();
+            var shown = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Main(company);
+                try
+                {
+                    foreach (int tariff in new[] { 1, 2 })
+                    {
+                        Ui.Field<CommandBarDropDownList>(main, "DrpAvailableTariffs").SelectedValue = tariff;
+                        // Pressed after the answering Tick returns, so that the question is answered in turn.
+                        using (Ui.WhenShown(form => form.BeginInvoke((Action)(() =>
+                        {
+                            var delete = Ui.Field<RadButton>(form, "radButton1");
+                            if (delete.Enabled) delete.PerformClick();
+                            shown.Add(Ui.Field<RadLabel>(form, "lblMessage").Text);
+                            form.Close();
+                        })), messages, "Yes"))
+                            Click(main, "btnCancelTariff");
+                    }
+                }
+                finally { main.Close(); }
+            });
+            Assert.Equal(new[] { "Tariff has been submitted to FERC and cannot be deleted.", "Tariff information deleted successfully." }, shown);
+            Assert.Equal(new[] { "Norderio > eTariff > Delete Confirmation: Tariff (2) will be deleted permanently. Are you sure?" }, messages);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                Assert.Equal(new[] { 1 }, db.norderio_filing_datas.Where(f => f.company_id == company).Select(f => f.tariff_id).ToArray());
+                Assert.Equal(0, db.norderio_attachment_datas.Count(a => a.company_id == company));
+            }
+        }
 }
 }
