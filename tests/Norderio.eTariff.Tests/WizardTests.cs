@@ -9,10 +9,12 @@ using Xunit;
 namespace Norderio.eTariff.Tests
 {
     /// <summary>The tariff filing wizard's jobs, from the main window's toolbar through its tabs.</summary>
-    public class WizardTests
+    public class WizardTests : IDisposable
     {
+        public void Dispose() { Program.CurrentUser = null; }
+
         /// <summary>A company of its own and an administrator who files, made current as the program makes them.</summary>
-        static string NewCompany()
+        internal static string NewCompany()
         {
             Ui.UseTestDatabase();
             string id = "W" + Guid.NewGuid().ToString("N").Substring(0, 9);
@@ -44,7 +46,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>The main window with the company chosen in its toolbar list.</summary>
-        static MainForm Main(string company)
+        internal static MainForm Main(string company)
         {
             var main = new MainForm();
             main.Show();
@@ -54,13 +56,13 @@ namespace Norderio.eTariff.Tests
             return main;
         }
 
-        static void Click(object form, string button)
+        internal static void Click(object form, string button)
         {
             Ui.Field<Button>(form, button).PerformClick();
         }
 
         /// <summary>Fills FilingInformation for a new filing of the given type and saves it.</summary>
-        static void SaveFiling(Form form, string title, string type)
+        internal static void SaveFiling(Form form, string title, string type)
         {
             var filing = (FilingInformation)form;
             Ui.Field<RadTextBox>(filing, "txtFilingTitle").Text = title;
@@ -71,7 +73,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>A filing row of the company's tariff, as FilingInformation stores one.</summary>
-        static void AddFiling(string company, int tariff, int filing, string type, int code, string response = "Internal - Draft", int associated = 0, string approach = "Whole Document")
+        internal static void AddFiling(string company, int tariff, int filing, string type, int code, string response = "Internal - Draft", int associated = 0, string approach = "Whole Document")
         {
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
@@ -88,7 +90,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>Edit Tariff on the main window's toolbar for the chosen tariff: the wizard it opens.</summary>
-        static TariffFilingWizard EditTariff(MainForm main, int tariff)
+        internal static TariffFilingWizard EditTariff(MainForm main, int tariff)
         {
             Ui.Field<CommandBarDropDownList>(main, "DrpAvailableTariffs").SelectedValue = tariff;
             Click(main, "btnEditTariff");
@@ -96,7 +98,7 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>The user's click in a row's check box: the cell toggles in edit and reports its content clicked.</summary>
-        static void Tick(RadGridView grid, int row)
+        internal static void Tick(RadGridView grid, int row)
         {
             DataGridView view = grid;
             view.CurrentCell = view.Rows[row].Cells["selected_column"];
@@ -107,7 +109,7 @@ namespace Norderio.eTariff.Tests
                 .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, row) });
         }
 
-        static void Page(TariffFilingWizard wizard, string page)
+        internal static void Page(TariffFilingWizard wizard, string page)
         {
             var pages = Ui.Field<RadPageView>(wizard, "pvTariffInformation");
             pages.SelectedPage = (RadPageViewPage)pages.Pages[page];
@@ -197,7 +199,7 @@ namespace Norderio.eTariff.Tests
                     new object[] { record.record_id, record.filing_id, record.proposed_effective_date, record.record_change_type, record.record_status });
             }
         }
-    
+
         [Fact]
         public void DeleteRecordOfASectionTariffAnsweredYesDeletesItWithItsSubSections()
         {
@@ -350,5 +352,5 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(0, db.norderio_attachment_datas.Count(a => a.company_id == company));
             }
         }
-}
+    }
 }
