@@ -239,6 +239,8 @@ namespace Telerik.WinControls.UI
         public MaskType MaskType { get; set; }
         public string Mask { get; set; }
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
+        /// <summary>A numeric box shows 0 when given no number.</summary>
+        public override string Text { get { return base.Text; } set { base.Text = MaskType == MaskType.Numeric && string.IsNullOrEmpty(value) ? "0" : value; } }
     }
 
     public class RadWaitingBar : ProgressBar, ISupportInitialize
