@@ -520,7 +520,7 @@ namespace Norderio.eTariff.Forms
                 //The Record Proposed Effective Date and Record Priority Order elements 
                 //together must constitute a unique identifier within all Record elements subordinate within a same Tariff to enable Record sequencing.
 
-                if (string.IsNullOrEmpty(txtEffectiveDate.Value.ToString()) || txtEffectiveDate.Value.ToShortDateString().Equals("1/1/0001"))
+                if (string.IsNullOrEmpty(txtEffectiveDate.Value.ToString()) || txtEffectiveDate.Value == DateTime.MinValue)
                 {
                     errorProvider1.SetError(txtEffectiveDate, @"Proposed Effective Date is required");
                     result = false;

@@ -141,7 +141,7 @@ namespace Norderio.eTariff.Forms
                             int L6 = Convert.ToInt32(GrdFilingRecords.Rows[selectedRow].Cells["L6"].Value.ToString());
                             int L7 = Convert.ToInt32(GrdFilingRecords.Rows[selectedRow].Cells["L7"].Value.ToString());
                             // Convert.ToDateTime returns DateTime.MinValue for a null cell value,
-                            // which the "1/1/0001" test below treats as not terminated.
+                            // which the test below treats as not terminated.
                             DateTime terminationDate = Convert.ToDateTime(GrdFilingRecords.Rows[selectedRow].Cells["termination_date"].Value);
                             int priorityOrder = Convert.ToInt32(GrdFilingRecords.Rows[selectedRow].Cells["priority_order"].Value.ToString());
                             string effectiveDate = GrdFilingRecords.Rows[selectedRow].Cells["proposed_effective_date"].Value.ToString();
@@ -162,13 +162,13 @@ namespace Norderio.eTariff.Forms
                                     {
                                         if (filingId != Program.CurrentFilingId)
                                         {
-                                            // A termination date whose short date text is
-                                            // "1/1/0001" is treated as no termination. Otherwise a
+                                            // A termination date of DateTime.MinValue is
+                                            // treated as no termination. Otherwise a
                                             // termination date of today or earlier blocks the
                                             // action, and a later one still opens the record. For
                                             // example, a record terminated today is refused, while
                                             // one terminated tomorrow opens.
-                                            if ((!terminationDate.ToShortDateString().Equals("1/1/0001")) && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
+                                            if (terminationDate != DateTime.MinValue && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
                                             {
                                                 RadMessageBox.Show("Record was terminated/superceded on (" + terminationDate.ToShortDateString() + ") and cannot be modified.", "Norderio > eTariff > Warning", MessageBoxButtons.OK);
                                             }
@@ -195,7 +195,7 @@ namespace Norderio.eTariff.Forms
                                 }
                                 else
                                 {
-                                    if ((!terminationDate.ToShortDateString().Equals("1/1/0001")) && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
+                                    if (terminationDate != DateTime.MinValue && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
                                     {
                                         MessageBox.Show("Record was terminated/superceded on (" + terminationDate.ToShortDateString() + ") cannot be modified.", "Norderio > eTariff > Warning", MessageBoxButtons.OK);
                                     }
@@ -261,7 +261,7 @@ namespace Norderio.eTariff.Forms
                                     {
                                         if (filingId != Program.CurrentFilingId)
                                         {
-                                            if ((!terminationDate.ToShortDateString().Equals("1/1/0001")) && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
+                                            if (terminationDate != DateTime.MinValue && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
                                             {
                                                 RadMessageBox.Show("Record was terminated/superceded on (" + terminationDate.ToShortDateString() + ") and cannot be modified.", "Norderio > eTariff > Warning", MessageBoxButtons.OK);
                                             }
@@ -285,7 +285,7 @@ namespace Norderio.eTariff.Forms
                                 }
                                 else
                                 {
-                                    if ((!terminationDate.ToShortDateString().Equals("1/1/0001")) && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
+                                    if (terminationDate != DateTime.MinValue && DateTime.Compare(terminationDate, System.DateTime.Today) <= 0)
                                     {
                                         MessageBox.Show("Record was terminated/superceded on (" + terminationDate.ToShortDateString() + ") cannot be modified.", "Norderio > eTariff > Warning", MessageBoxButtons.OK);
                                     }
