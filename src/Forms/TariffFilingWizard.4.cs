@@ -530,7 +530,7 @@ namespace Norderio.eTariff.Forms
                                         q.filing_id == Program.CurrentFilingId &&
                                         q.L1 == sl1 &&
                                         q.L2 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             // A null maximum means the section has no deeper records, so recordId
                             // stays the selected row's own id.
                             if (maxvalue.HasValue) {
@@ -546,7 +546,7 @@ namespace Norderio.eTariff.Forms
                                         q.L1 == sl1 &&
                                         q.L2 == sl2 &&
                                         q.L3 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             if (maxvalue.HasValue) {
                                 recordId = Convert.ToInt32(maxvalue);
                             }
@@ -561,7 +561,7 @@ namespace Norderio.eTariff.Forms
                                         q.L2 == sl2 &&
                                         q.L3 == sl3 &&
                                         q.L4 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             if (maxvalue.HasValue) {
                                 recordId = Convert.ToInt32(maxvalue);
                             }
@@ -577,7 +577,7 @@ namespace Norderio.eTariff.Forms
                                         q.L3 == sl3 &&
                                         q.L4 == sl4 &&
                                         q.L5 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             if (maxvalue.HasValue) {
                                 recordId = Convert.ToInt32(maxvalue);
                             }
@@ -594,7 +594,7 @@ namespace Norderio.eTariff.Forms
                                         q.L4 == sl4 &&
                                         q.L5 == sl5 &&
                                         q.L6 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             if (maxvalue.HasValue) {
                                 recordId = Convert.ToInt32(maxvalue);
                             }
@@ -612,7 +612,7 @@ namespace Norderio.eTariff.Forms
                                         q.L5 == sl5 &&
                                         q.L6 == sl6 &&
                                         q.L7 > 0
-                                        select q.record_id).Max();      //Record.Id
+                                        select (int?)q.record_id).Max();      //Record.Id
                             if (maxvalue.HasValue) {
                                 recordId = Convert.ToInt32(maxvalue);
                             }
