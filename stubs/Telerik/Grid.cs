@@ -274,6 +274,8 @@ namespace Telerik.WinControls.UI
         public RadGridView()
         {
             base.AutoGenerateColumns = false;
+            // Telerik's grid selects the whole row of the current cell.
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             MasterTemplate = new GridViewTemplate(this);
             Columns = new GridViewColumnCollection(this);
             Rows = new GridViewRowCollection(this);
