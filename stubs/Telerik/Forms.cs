@@ -116,9 +116,14 @@ namespace Telerik.WinControls.UI
             get { return (ToggleState)(int)CheckState; }
             set { CheckState = (CheckState)(int)value; }
         }
-        protected override void OnCheckStateChanged(EventArgs e)
+        ToggleState raised;
+        /// <summary>Mono's Checked setter raises only CheckedChanged, so either change raises ToggleStateChanged, once per new state.</summary>
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Raise(); }
+        protected override void OnCheckStateChanged(EventArgs e) { base.OnCheckStateChanged(e); Raise(); }
+        void Raise()
         {
-            base.OnCheckStateChanged(e);
+            if (ToggleState == raised) return;
+            raised = ToggleState;
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
         }
     }
@@ -191,10 +196,10 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>Text that reads as a date (in the current culture or, failing that, the invariant one) sets the date.</summary>
+        /// <summary>Text that reads as a date (in the current culture or, failing that, the invariant one) sets the date; a hidden picker (Mono gives it no text) reads as its short date.</summary>
         public override string Text
         {
-            get { return base.Text; }
+            get { string text = base.Text; return text.Length > 0 || isNull ? text : Value.ToShortDateString(); }
             set
             {
                 DateTime date;
