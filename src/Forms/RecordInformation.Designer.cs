@@ -291,11 +291,9 @@ namespace Norderio.eTariff.Forms
                             }
 
                             if (Program.AddHeaderFooterWhenGeneratingXml == false)
-                            {
                                 InsertHeaderFooter(newRecord);
-                                if (_recordBinaryData != null && _recordBinaryData.Length > 0) 
-                                    newRecord.record_binary_data = new Binary(_recordBinaryData);
-                            }
+                            if (_recordBinaryData != null && _recordBinaryData.Length > 0) 
+                                newRecord.record_binary_data = new Binary(_recordBinaryData);
 
                             db.norderio_record_datas.InsertOnSubmit(newRecord);
 
