@@ -286,7 +286,12 @@ namespace Norderio.eTariff.Tests
             string company = NewCompany();
             AddFiling(company, 1, 1, "Normal", 10);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // Attachments below the company's attachment_id_start cannot be deleted once their row is selected.
+                db.norderio_company_app_settings.Single(c => c.company_id == company).attachment_id_start = 1;
+                db.SubmitChanges();
                 db.spInsertAttachmentData(company, 1, 1, 10, "1");
+            }
             int[] before = null, after = null;
             string deleted = null;
             Ui.Run(() =>
