@@ -116,9 +116,10 @@ namespace Telerik.WinControls.UI
             get { return (ToggleState)(int)CheckState; }
             set { CheckState = (CheckState)(int)value; }
         }
-        protected override void OnCheckStateChanged(EventArgs e)
+        // Mono raises CheckedChanged, but not CheckStateChanged, when code sets Checked.
+        protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckStateChanged(e);
+            base.OnCheckedChanged(e);
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
         }
     }
