@@ -81,7 +81,7 @@ namespace Norderio.eTariff.Tests
                 {
                     company_id = company, tariff_id = tariff, tariff_title = "Tariff " + tariff, filing_id = filing,
                     filing_title = type + " " + filing, version_num = "1", industry_id = "Electric", industry_name = "Electric",
-                    associated_tariff_id = tariff, associated_filing_id = associated, filing_type = type, filing_type_code = code,
+                    associated_tariff_id = tariff, associated_filing_id = associated, filing_type = type, filing_type_code = code, filing_type_description = type,
                     ferc_response = response, filing_approach = approach, program_code = "E", validation_email = "filer@example.com",
                     created_datetime = DateTime.Now
                 });
