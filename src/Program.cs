@@ -56,7 +56,7 @@ namespace Norderio.eTariff
         public static string CurrentCompanyName;
         public static int CurrentTariffId;
         public static string CurrentTariffTitle;
-        public static string CurrentTariffApproach;
+        public static string CurrentTariffApproach = "Whole Document";
         public static string CurrentTariffOperation;
         public static int CurrentFilingId;
         public static int CurrentAssociatedFilingId;
