@@ -442,10 +442,11 @@ namespace Norderio.eTariff
                     }
                     else
                     {
-                        // With restrict_org_access set, only companies that have a matching
-                        // userorganizations row are listed.
+                        // With restrict_org_access set, only companies that have a
+                        // userorganizations row for the current user are listed.
                         var distinctCompanies = (from uo in etariffDB.userorganizations
                                                  join r in etariffDB.norderio_company_app_settings on uo.company_id equals r.company_id
+                                                 where uo.user_id == Program.CurrentUser.user_id
                                                  orderby r.company_name
                                                  select new { display_member = r.company_name + "-" + r.company_id, value_member = r.company_id });
 
