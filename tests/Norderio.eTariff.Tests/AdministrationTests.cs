@@ -133,6 +133,44 @@ namespace Norderio.eTariff.Tests
         }
 
         [Fact]
+        public void AWindowsUserRestrictedToOneOrganisationIsOfferedOnlyThatCompany()
+        {
+            string other = WizardTests.NewCompany();
+            string mine = WizardTests.NewCompany();
+            string login = @"NORDERIO\win" + mine;
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // Another restricted user's organisation, which this user must not be offered.
+                db.userorganizations.InsertOnSubmit(new userorganization { userorg_id = Guid.NewGuid(), user_id = Program.CurrentUser.user_id, company_id = other, create_date = DateTime.Now, modify_date = DateTime.Now });
+                db.SubmitChanges();
+            }
+            Ui.Run(() =>
+            {
+                using (var form = new ApplicationSettings())
+                {
+                    form.Show();
+                    Ui.Field<RadDropDownList>(form, "drpAppUserName").Text = login;
+                    Ui.Field<RadTextBox>(form, "txtUserFirstName").Text = "Win";
+                    Ui.Field<RadTextBox>(form, "txtUserLastName").Text = "Filer";
+                    Ui.Field<RadMaskedEditBox>(form, "txtUserEmail").Text = "win@example.com";
+                    Ui.Field<RadRadioButton>(form, "radRestrictOrg").ToggleState = ToggleState.On;
+                    Ui.Field<RadGridView>(form, "grdRestrictedOrg").Rows.Cast<GridViewRowInfo>().Single(r => (string)r.Cells["company_id"].Value == mine).Cells["selected_column"].Value = true;
+                    Ui.Field<RadButton>(form, "BtnSaveUser").PerformClick();
+                    Assert.Equal("User updated successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
+                }
+                using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                    Program.CurrentUser = db.users.Single(u => u.login_id == login);
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    Assert.Equal(new object[] { mine }, Ui.Field<CommandBarDropDownList>(main, "DrpFilingCompany").Items.Select(i => i.Value).ToArray());
+                }
+            });
+            Assert.True(Program.CurrentUser.win_auth_set);
+            Assert.True(Program.CurrentUser.restrict_org_access);
+        }
+
+        [Fact]
         public void SystemAndMailSettingsAreSavedForTheChosenCompany()
         {
             EffectiveTests.NewFiling("CSYS01", 806, 8061, "Internal - Draft", new DateTime(2026, 1, 1));
