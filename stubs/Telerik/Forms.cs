@@ -164,6 +164,8 @@ namespace Telerik.WinControls.UI
 
     public class RadSpinEditor : NumericUpDown
     {
+        /// <summary>A value set outside Minimum..Maximum (e.g. 0 from an unset column) takes the nearest bound.</summary>
+        public new decimal Value { get { return base.Value; } set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); } }
     }
 
     /// <summary>A DateTimePicker that can also hold no date: then Value is DateTime.MinValue and NullText is shown.</summary>
