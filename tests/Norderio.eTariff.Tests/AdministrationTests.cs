@@ -174,6 +174,12 @@ namespace Norderio.eTariff.Tests
         public void SystemAndMailSettingsAreSavedForTheChosenCompany()
         {
             EffectiveTests.NewFiling("CSYS01", 806, 8061, "Internal - Draft", new DateTime(2026, 1, 1));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // The numbering columns stay unset, as Company Information leaves them.
+                db.norderio_company_app_settings.Single(c => c.company_id == "CSYS01").version_start = "1.5.0";
+                db.SubmitChanges();
+            }
             Ui.Run(() =>
             {
                 using (var form = new ApplicationSettings())
@@ -181,6 +187,7 @@ namespace Norderio.eTariff.Tests
                     form.Show();
                     Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 2;
                     Ui.Field<RadDropDownList>(form, "drpRespondent").SelectedValue = "CSYS01";
+                    Assert.Equal("1.5.0", Ui.Field<RadTextBox>(form, "txtVersionStart").Text);
                     Ui.Field<RadSpinEditor>(form, "txtRecordIdStart").Value = 500;
                     Ui.Field<RadTextBox>(form, "txtVersionStart").Text = "2.0.0";
                     Ui.Field<RadButton>(form, "BtnSaveSystem").PerformClick();
