@@ -232,7 +232,8 @@ namespace Telerik.WinControls.UI
 
     public enum MaskType { None, Standard, Numeric, DateTime, Date, EMail, IP, Regex, TimeSpan }
 
-    /// <summary>A text box; the mask kind is kept and Value is the text.</summary>
+    /// <summary>A text box; the mask kind is kept and Value is the text. A Numeric mask shows a whole number
+    /// in the mask's format (e.g. 45 with "d4" as "0045"), when set and when the user leaves the box.</summary>
     public class RadMaskedEditBox : TextBox, ISupportInitialize
     {
         public string NullText { get; set; }
@@ -241,6 +242,12 @@ namespace Telerik.WinControls.UI
         public MaskType MaskType { get; set; }
         public string Mask { get; set; }
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
+        public override string Text
+        {
+            get { return base.Text; }
+            set { long n; base.Text = MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Mask) && long.TryParse(value, out n) ? n.ToString(Mask) : value; }
+        }
+        protected override void OnLeave(EventArgs e) { Text = base.Text; base.OnLeave(e); }
     }
 
     public class RadWaitingBar : ProgressBar, ISupportInitialize
