@@ -230,7 +230,6 @@ namespace Norderio.eTariff.Tests
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowHeight").Text = "0900";
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowWidth").Text = "1200";
                     Ui.Field<RadMaskedEditBox>(form, "txtChildWindowTop").Text = "0010";
-                    Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft").Text = "0000";
                     Ui.Field<RadDropDownList>(form, "drpAvailableThemes").SelectedValue = "Desert";
                     var save = Ui.Field<RadButton>(form, "BtnSaveUserSettings");
                     save.PerformClick();
