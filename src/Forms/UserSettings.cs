@@ -94,8 +94,8 @@ namespace Norderio.eTariff.Forms
                 drpAvailableThemes.Items.Add(new RadListDataItem("Desert", "Desert"));
                 drpAvailableThemes.Items.Add(new RadListDataItem("Office2010Black", "Office2010Black"));
                 drpAvailableThemes.Items.Add(new RadListDataItem("Office2010Silver", "Office2010Silver"));
-                drpAvailableThemes.Items.Add(new RadListDataItem("Metro", "Metro"));
-                drpAvailableThemes.Items.Add(new RadListDataItem("MetroBlue", "MetroBlue"));
+                drpAvailableThemes.Items.Add(new RadListDataItem("Metro", "TelerikMetro"));
+                drpAvailableThemes.Items.Add(new RadListDataItem("MetroBlue", "TelerikMetroBlue"));
                 drpAvailableThemes.Items.Add(new RadListDataItem("VisualStudio2012Light", "VisualStudio2012Light"));
                 drpAvailableThemes.Items.Add(new RadListDataItem("Windows7", "Windows7"));
                 drpAvailableThemes.Items.Add(new RadListDataItem("Windows8", "Windows8"));
