@@ -230,7 +230,8 @@ namespace Norderio.eTariff.Tests
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowHeight").Text = "0900";
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowWidth").Text = "1200";
                     Ui.Field<RadMaskedEditBox>(form, "txtChildWindowTop").Text = "0010";
-                    Ui.Field<RadDropDownList>(form, "drpAvailableThemes").SelectedValue = "Desert";
+                    var themes = Ui.Field<RadDropDownList>(form, "drpAvailableThemes");
+                    themes.SelectedItem = themes.Items.Single(i => i.Text == "Metro");
                     var save = Ui.Field<RadButton>(form, "BtnSaveUserSettings");
                     save.PerformClick();
                     Assert.Equal("Child Window Left Position is required.", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft")));
@@ -249,7 +250,7 @@ namespace Norderio.eTariff.Tests
             {
                 var me = db.users.Single(u => u.user_id == Program.CurrentUser.user_id);
                 Assert.Equal(new[] { 900, 1200, 10, 20 }, new[] { me.mdi_window_height, me.mdi_window_width, me.child_window_top, me.child_window_left });
-                Assert.Equal("Desert", me.default_theme);
+                Assert.Equal("TelerikMetro", me.default_theme);
                 Assert.Equal(docs, me.document_path);
             }
         }
