@@ -169,6 +169,8 @@ namespace Telerik.WinControls.UI
 
     public class RadSpinEditor : NumericUpDown
     {
+        /// <summary>A value set outside Minimum..Maximum (e.g. 0 from an unset column) takes the nearest bound.</summary>
+        public new decimal Value { get { return base.Value; } set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); } }
     }
 
     /// <summary>A DateTimePicker that can also hold no date: then Value is DateTime.MinValue and NullText is shown.</summary>
@@ -235,7 +237,8 @@ namespace Telerik.WinControls.UI
 
     public enum MaskType { None, Standard, Numeric, DateTime, Date, EMail, IP, Regex, TimeSpan }
 
-    /// <summary>A text box; the mask kind is kept and Value is the text.</summary>
+    /// <summary>A text box; the mask kind is kept and Value is the text. A Numeric mask shows a whole number
+    /// in the mask's format (e.g. 45 with "d4" as "0045"), when set and when the user leaves the box.</summary>
     public class RadMaskedEditBox : TextBox, ISupportInitialize
     {
         public string NullText { get; set; }
@@ -244,8 +247,18 @@ namespace Telerik.WinControls.UI
         public MaskType MaskType { get; set; }
         public string Mask { get; set; }
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
-        /// <summary>A numeric box shows 0 when given no number.</summary>
-        public override string Text { get { return base.Text; } set { base.Text = MaskType == MaskType.Numeric && string.IsNullOrEmpty(value) ? "0" : value; } }
+        /// <summary>A numeric box shows 0 when given no number, and its numbers in the mask's format (when set and when left).</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                long n;
+                if (MaskType == MaskType.Numeric && string.IsNullOrEmpty(value)) value = "0";
+                base.Text = MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Mask) && long.TryParse(value, out n) ? n.ToString(Mask) : value;
+            }
+        }
+        protected override void OnLeave(EventArgs e) { Text = base.Text; base.OnLeave(e); }
     }
 
     public class RadWaitingBar : ProgressBar, ISupportInitialize

@@ -133,9 +133,53 @@ namespace Norderio.eTariff.Tests
         }
 
         [Fact]
+        public void AWindowsUserRestrictedToOneOrganisationIsOfferedOnlyThatCompany()
+        {
+            string other = WizardTests.NewCompany();
+            string mine = WizardTests.NewCompany();
+            string login = @"NORDERIO\win" + mine;
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // Another restricted user's organisation, which this user must not be offered.
+                db.userorganizations.InsertOnSubmit(new userorganization { userorg_id = Guid.NewGuid(), user_id = Program.CurrentUser.user_id, company_id = other, create_date = DateTime.Now, modify_date = DateTime.Now });
+                db.SubmitChanges();
+            }
+            Ui.Run(() =>
+            {
+                using (var form = new ApplicationSettings())
+                {
+                    form.Show();
+                    Ui.Field<RadDropDownList>(form, "drpAppUserName").Text = login;
+                    Ui.Field<RadTextBox>(form, "txtUserFirstName").Text = "Win";
+                    Ui.Field<RadTextBox>(form, "txtUserLastName").Text = "Filer";
+                    Ui.Field<RadMaskedEditBox>(form, "txtUserEmail").Text = "win@example.com";
+                    Ui.Field<RadRadioButton>(form, "radRestrictOrg").ToggleState = ToggleState.On;
+                    Ui.Field<RadGridView>(form, "grdRestrictedOrg").Rows.Cast<GridViewRowInfo>().Single(r => (string)r.Cells["company_id"].Value == mine).Cells["selected_column"].Value = true;
+                    Ui.Field<RadButton>(form, "BtnSaveUser").PerformClick();
+                    Assert.Equal("User updated successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
+                }
+                using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                    Program.CurrentUser = db.users.Single(u => u.login_id == login);
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    Assert.Equal(new object[] { mine }, Ui.Field<CommandBarDropDownList>(main, "DrpFilingCompany").Items.Select(i => i.Value).ToArray());
+                }
+            });
+            Assert.True(Program.CurrentUser.win_auth_set);
+            Assert.True(Program.CurrentUser.restrict_org_access);
+        }
+
+        [Fact]
         public void SystemAndMailSettingsAreSavedForTheChosenCompany()
         {
             EffectiveTests.NewFiling("CSYS01", 806, 8061, "Internal - Draft", new DateTime(2026, 1, 1));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // The numbering columns stay unset, as Company Information leaves them.
+                db.norderio_company_app_settings.Single(c => c.company_id == "CSYS01").version_start = "1.5.0";
+                db.SubmitChanges();
+            }
             Ui.Run(() =>
             {
                 using (var form = new ApplicationSettings())
@@ -143,6 +187,7 @@ namespace Norderio.eTariff.Tests
                     form.Show();
                     Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 2;
                     Ui.Field<RadDropDownList>(form, "drpRespondent").SelectedValue = "CSYS01";
+                    Assert.Equal("1.5.0", Ui.Field<RadTextBox>(form, "txtVersionStart").Text);
                     Ui.Field<RadSpinEditor>(form, "txtRecordIdStart").Value = 500;
                     Ui.Field<RadTextBox>(form, "txtVersionStart").Text = "2.0.0";
                     Ui.Field<RadButton>(form, "BtnSaveSystem").PerformClick();
@@ -185,8 +230,8 @@ namespace Norderio.eTariff.Tests
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowHeight").Text = "0900";
                     Ui.Field<RadMaskedEditBox>(form, "txtMainWindowWidth").Text = "1200";
                     Ui.Field<RadMaskedEditBox>(form, "txtChildWindowTop").Text = "0010";
-                    Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft").Text = "0000";
-                    Ui.Field<RadDropDownList>(form, "drpAvailableThemes").SelectedValue = "Desert";
+                    var themes = Ui.Field<RadDropDownList>(form, "drpAvailableThemes");
+                    themes.SelectedItem = themes.Items.Single(i => i.Text == "Metro");
                     var save = Ui.Field<RadButton>(form, "BtnSaveUserSettings");
                     save.PerformClick();
                     Assert.Equal("Child Window Left Position is required.", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft")));
@@ -205,7 +250,7 @@ namespace Norderio.eTariff.Tests
             {
                 var me = db.users.Single(u => u.user_id == Program.CurrentUser.user_id);
                 Assert.Equal(new[] { 900, 1200, 10, 20 }, new[] { me.mdi_window_height, me.mdi_window_width, me.child_window_top, me.child_window_left });
-                Assert.Equal("Desert", me.default_theme);
+                Assert.Equal("TelerikMetro", me.default_theme);
                 Assert.Equal(docs, me.document_path);
             }
         }
