@@ -43,10 +43,11 @@ namespace Telerik.WinControls.UI
         {
             FlowDirection = FlowDirection.TopDown;
             WrapContents = false;
+            AutoSize = true;
             Rows = ItemList<CommandBarRowElement>.Of<CommandBarRowElement>(Controls);
         }
         public ItemList<CommandBarRowElement> Rows { get; private set; }
-        /// <summary>A command bar keeps the height of its rows: Fill docks it at the top.</summary>
+        /// <summary>A command bar takes the height of its rows (whatever size the designer gave it): Fill docks it at the top.</summary>
         public override DockStyle Dock
         {
             get { return base.Dock; }
