@@ -62,7 +62,7 @@ namespace Norderio.eTariff
         public static int CurrentAssociatedFilingId;
         public static string CurrentFilingType;
         public static int CurrentFilingTypeCode;
-        public static string CurrentFilingStatus;
+        public static string CurrentFilingStatus = string.Empty;
         public static string CurrentRecordStatus = string.Empty;
 
         [STAThread]

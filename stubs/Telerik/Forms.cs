@@ -209,9 +209,11 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>A cleared picker holds a bare date, so that a date picked after it carries no time of day.</summary>
         public void SetToNullValue()
         {
             if (isNull) return;
+            base.Value = base.Value.Date;
             isNull = true;
             format = Format;
             customFormat = CustomFormat;
