@@ -274,6 +274,7 @@ namespace Telerik.WinControls.UI
         public RadGridView()
         {
             base.AutoGenerateColumns = false;
+            base.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             MasterTemplate = new GridViewTemplate(this);
             Columns = new GridViewColumnCollection(this);
             Rows = new GridViewRowCollection(this);
