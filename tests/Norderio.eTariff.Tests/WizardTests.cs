@@ -286,7 +286,11 @@ namespace Norderio.eTariff.Tests
             string company = NewCompany();
             AddFiling(company, 1, 1, "Normal", 10);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
                 db.spInsertAttachmentData(company, 1, 1, 10, "1");
+                // Only attachments of the user's own (ids from 90000) may be deleted.
+                db.ExecuteCommand("UPDATE norderio_attachment_data SET att_id = 90000 WHERE company_id = {0} AND att_id = 2", company);
+            }
             int[] before = null, after = null;
             string deleted = null;
             Ui.Run(() =>
