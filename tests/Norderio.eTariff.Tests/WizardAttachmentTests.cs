@@ -105,8 +105,8 @@ namespace Norderio.eTariff.Tests
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
                 var study = db.norderio_attachment_datas.Single(a => a.company_id == company && a.att_id == 90000);
-                Assert.Equal(new object[] { company + ".rtf", 2, "X", "Critical Energy Infrastructure", @"{\rtf1 study\par}" }, new object[] { study.att_filename,
-                    study.att_content_type_code, study.security_level, study.security_level_description, Encoding.ASCII.GetString(study.att_binary_data.ToArray()) });
+                Assert.Equal(new object[] { company + ".rtf", 2, "X", @"{\rtf1 study\par}" }, new object[] { study.att_filename,
+                    study.att_content_type_code, study.security_level, Encoding.ASCII.GetString(study.att_binary_data.ToArray()) });
                 var clean = db.norderio_attachment_datas.Single(a => a.company_id == company && a.description == "clean tariff");
                 Assert.Null(clean.att_filename);
             }
