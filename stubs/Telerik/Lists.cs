@@ -89,6 +89,8 @@ namespace Telerik.WinControls.UI
 
         public string NullText { get; set; }
         public string ThemeName { get; set; }
+        /// <summary>0 (Telerik's default) leaves the count to the drop-down height, as ComboBox's default does; Mono shows no list for 0.</summary>
+        public new int MaxDropDownItems { get { return base.MaxDropDownItems; } set { if (value > 0) base.MaxDropDownItems = value; } }
         public new RadListDataItemCollection Items { get; private set; }
         public new event PositionChangedEventHandler SelectedIndexChanged;
 
