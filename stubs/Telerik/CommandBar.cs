@@ -43,6 +43,7 @@ namespace Telerik.WinControls.UI
         {
             FlowDirection = FlowDirection.TopDown;
             WrapContents = false;
+            AutoSize = true; // as Telerik's: its height follows its rows, whatever height the designer stored
             Rows = ItemList<CommandBarRowElement>.Of<CommandBarRowElement>(Controls);
         }
         public ItemList<CommandBarRowElement> Rows { get; private set; }
