@@ -209,11 +209,11 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>A cleared picker holds a bare date, so that a date picked after it carries no time of day.</summary>
+        /// <summary>A cleared picker holds its earliest date, so that any date picked after it (today too) shows, with no time of day.</summary>
         public void SetToNullValue()
         {
             if (isNull) return;
-            base.Value = base.Value.Date;
+            base.Value = MinDate;
             isNull = true;
             format = Format;
             customFormat = CustomFormat;
