@@ -165,6 +165,8 @@ namespace Telerik.WinControls.UI
         public void BeginInit() { }
         public void EndInit() { }
         public RadSeparator() { BorderStyle = BorderStyle.Fixed3D; AutoSize = false; Height = 2; }
+        /// <summary>A separator is a line: the name the designer gives it as text is not shown.</summary>
+        public override string Text { get { return ""; } set { } }
     }
 
     public class RadSpinEditor : NumericUpDown
