@@ -68,8 +68,8 @@ namespace Norderio.eTariff.Tests
                 form.Show();
                 using (Ui.WhenShown(dialog =>
                 {
-                    All(dialog).OfType<ComboBox>().Single(c => c.Text == "Docs Tariff.pdf").Text = merged;
-                    All(dialog).OfType<Button>().Single(c => c.Text == "Save").PerformClick();
+                    Ui.Controls(dialog).OfType<ComboBox>().Single(c => c.Text == "Docs Tariff.pdf").Text = merged;
+                    Ui.Controls(dialog).OfType<Button>().Single(c => c.Text == "Save").PerformClick();
                 }, messages))
                     Ui.Field<Button>(form, "btn_Download").PerformClick();
                 form.Close();
@@ -77,15 +77,6 @@ namespace Norderio.eTariff.Tests
             Assert.Empty(messages);
             string text = new PDFParser().ExtractText(merged);
             Assert.True(text.IndexOf("Downloaded rates") >= 0 && text.IndexOf("Downloaded rates") < text.IndexOf("Downloaded terms"));
-        }
-
-        static IEnumerable<Control> All(Control control)
-        {
-            foreach (Control child in control.Controls)
-            {
-                yield return child;
-                foreach (var inner in All(child)) yield return inner;
-            }
         }
 
         [Fact]

@@ -25,19 +25,10 @@ namespace Norderio.eTariff.Tests
         /// <summary>Answers Mono's folder dialog: the folder is chosen on the dialog and OK pressed.</summary>
         static void ChooseFolder(Form dialog, string folder)
         {
-            var controls = All(dialog).ToList();
+            var controls = Ui.Controls(dialog).ToList();
             var tree = controls.Single(c => c.GetType().Name == "FolderBrowserTreeView");
             ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tree)).SelectedPath = folder;
             controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-        }
-
-        static IEnumerable<Control> All(Control control)
-        {
-            foreach (Control child in control.Controls)
-            {
-                yield return child;
-                foreach (var inner in All(child)) yield return inner;
-            }
         }
 
         static void Pick(Form form, string list, object value)

@@ -40,11 +40,11 @@ namespace Norderio.eTariff.Tests
                 {
                     if (dialog.Text != "Print")
                         return;
-                    var printers = Controls(dialog).OfType<ComboBox>().Single();
+                    var printers = Ui.Controls(dialog).OfType<ComboBox>().Single();
                     printers.Items.Add("Office Printer");
                     printers.SelectedIndex = 0;
                     // Mono looks the chosen name up among CUPS printers (none here) after taking it.
-                    try { Controls(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick(); }
+                    try { Ui.Controls(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick(); }
                     catch (NullReferenceException) { dialog.Close(); }
                 }))
                 {
@@ -309,16 +309,6 @@ namespace Norderio.eTariff.Tests
                     record_binary_data = Encoding.ASCII.GetBytes(@"{\rtf1\ansi " + text + @"\par}")
                 });
                 db.SubmitChanges();
-            }
-        }
-
-        static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (var grandChild in Controls(child))
-                    yield return grandChild;
             }
         }
     }

@@ -131,7 +131,8 @@ namespace Norderio.eTariff.Tests
             return list;
         }
 
-        static IEnumerable<Control> Controls(Control control)
+        /// <summary>Every control inside control, depth first.</summary>
+        internal static IEnumerable<Control> Controls(Control control)
         {
             foreach (Control child in control.Controls)
             {

@@ -93,7 +93,7 @@ namespace Norderio.eTariff.Tests
                     typeof(TariffFilingWizard).GetMethod("EnableDisableFilingButtons", flags).Invoke(wizard, null);
                     var pages = Ui.Field<RadPageView>(wizard, "pvTariffInformation");
                     pages.SelectedPage = (RadPageViewPage)pages.Pages["pgFinalize"];
-                    using (Ui.WhenShown(form => { if (form.GetType().Name == "DialogForm") Choose(form, xml); }, messages, "Yes"))
+                    using (Ui.WhenShown(form => { if (form.GetType().Name == "DialogForm") Ui.SaveAs(form, xml); }, messages, "Yes"))
                         Ui.Field<RadButton>(wizard, "BtnGenerateXML").PerformClick();
                     then?.Invoke(wizard);
                 }
@@ -114,7 +114,7 @@ namespace Norderio.eTariff.Tests
                     if (eViewer) Ui.Field<RadRadioButton>(options, "RbSeparateView").ToggleState = ToggleState.On;
                     using (Ui.WhenShown(form =>
                     {
-                        if (form.GetType().Name == "DialogForm") Choose(form, file);
+                        if (form.GetType().Name == "DialogForm") Ui.SaveAs(form, file);
                         else if (form is ImportFiling || form is ImportFercXml)
                             // The import runs when the window is first activated; Mono raises Activated only through a
                             // window manager, which Xvfb lacks, so the test raises it as the window system would. It does
@@ -130,23 +130,6 @@ namespace Norderio.eTariff.Tests
                 }
             });
             return messages;
-        }
-
-        /// <summary>Types the path into the file dialog and presses its Save or Open button.</summary>
-        static void Choose(Form dialog, string path)
-        {
-            var all = All(dialog).ToList();
-            all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (var d in All(c)) yield return d;
-            }
         }
 
         static string Unzip(string zip)
