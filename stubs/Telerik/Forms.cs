@@ -241,8 +241,7 @@ namespace Telerik.WinControls.UI
 
     public enum MaskType { None, Standard, Numeric, DateTime, Date, EMail, IP, Regex, TimeSpan }
 
-    /// <summary>A text box; the mask kind is kept and Value is the text. A Numeric mask shows a whole number
-    /// in the mask's format (e.g. 45 with "d4" as "0045"), when set and when the user leaves the box.</summary>
+    /// <summary>A text box; the mask kind is kept and Value is the text.</summary>
     public class RadMaskedEditBox : TextBox, ISupportInitialize
     {
         public string NullText { get; set; }
@@ -251,15 +250,20 @@ namespace Telerik.WinControls.UI
         public MaskType MaskType { get; set; }
         public string Mask { get; set; }
         public object Value { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
-        /// <summary>A numeric box shows 0 when given no number, and its numbers in the mask's format (when set and when left).</summary>
+        /// <summary>A numeric box shows 0 when given no number, and a whole number in the mask's format (45 with "d4" as
+        /// "0045"), when set and when the user leaves the box.</summary>
         public override string Text
         {
             get { return base.Text; }
             set
             {
                 long n;
-                if (MaskType == MaskType.Numeric && string.IsNullOrEmpty(value)) value = "0";
-                base.Text = MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Mask) && long.TryParse(value, out n) ? n.ToString(Mask) : value;
+                if (MaskType == MaskType.Numeric)
+                {
+                    if (string.IsNullOrEmpty(value)) value = "0";
+                    if (!string.IsNullOrEmpty(Mask) && long.TryParse(value, out n)) value = n.ToString(Mask);
+                }
+                base.Text = value;
             }
         }
         protected override void OnLeave(EventArgs e) { Text = base.Text; base.OnLeave(e); }
