@@ -15,15 +15,6 @@ namespace Norderio.eTariff.Tests
     {
         public void Dispose() { Program.CurrentUser = null; }
 
-        /// <summary>The wizard of the company's tariff 1 with filing 1 ticked, on the given page.</summary>
-        static TariffFilingWizard Wizard(MainForm main, string page)
-        {
-            var wizard = WizardTests.EditTariff(main, 1);
-            WizardTests.Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
-            WizardTests.Page(wizard, page);
-            return wizard;
-        }
-
         static void Current(RadGridView grid, int row)
         {
             ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[row].Cells["description"];
@@ -66,7 +57,7 @@ namespace Norderio.eTariff.Tests
                 var main = WizardTests.Main(company);
                 try
                 {
-                    var wizard = Wizard(main, "pgFilingAttachments");
+                    var wizard = WizardTests.Wizard(main, 1, "pgFilingAttachments");
                     var grid = Ui.Field<RadGridView>(wizard, "GrdFilingAttachments");
                     Current(grid, 2);
                     using (Ui.WhenShown(form =>
@@ -127,7 +118,7 @@ namespace Norderio.eTariff.Tests
                 var main = WizardTests.Main(company);
                 try
                 {
-                    var wizard = Wizard(main, "pgFilingAttachments");
+                    var wizard = WizardTests.Wizard(main, 1, "pgFilingAttachments");
                     var grid = Ui.Field<RadGridView>(wizard, "GrdFilingAttachments");
                     using (var db = new Norderio_eTariffDataContext(Program.Connection))
                     {
@@ -166,7 +157,7 @@ namespace Norderio.eTariff.Tests
                 var main = WizardTests.Main(company);
                 try
                 {
-                    var wizard = Wizard(main, "pgFilingAttachments");
+                    var wizard = WizardTests.Wizard(main, 1, "pgFilingAttachments");
                     foreach (var format in new[] { "BtnRtfFormat", "BtnPdfFormat" })
                     {
                         using (Ui.WhenShown(form => shown.Add(form.GetType().Name), shown))
@@ -197,10 +188,7 @@ namespace Norderio.eTariff.Tests
                 var main = WizardTests.Main(company);
                 try
                 {
-                    var wizard = WizardTests.EditTariff(main, 1);
-                    var filings = Ui.Field<RadGridView>(wizard, "GrdExistingFilings");
-                    WizardTests.Tick(filings, filings.Rows.Single(r => (int)r.Cells["filing_id"].Value == 2).Index);
-                    WizardTests.Page(wizard, "pgFilingRecords");
+                    var wizard = WizardTests.Wizard(main, 2, "pgFilingRecords");
                     Ui.Field<RadMenuItem>(wizard, "BtnRefreshEffective1").PerformClick();
                     statuses = Ui.Field<RadGridView>(wizard, "GrdFilingRecords").Rows.Select(r => r.Cells["record_status"].Value).ToArray();
                 }

@@ -30,16 +30,6 @@ namespace Norderio.eTariff.Tests
             }
         }
 
-        /// <summary>The wizard of tariff 1 with the given filing ticked, on its records tab.</summary>
-        static TariffFilingWizard Wizard(MainForm main, int filing)
-        {
-            var wizard = EditTariff(main, 1);
-            var filings = Ui.Field<RadGridView>(wizard, "GrdExistingFilings");
-            Tick(filings, filings.Rows.First(r => (int)r.Cells["filing_id"].Value == filing).Index);
-            Page(wizard, "pgFilingRecords");
-            return wizard;
-        }
-
         /// <summary>The user's click on a record's row.</summary>
         static void Select(TariffFilingWizard wizard, int record, int filing = 0)
         {
@@ -90,7 +80,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 1);
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     Select(wizard, 2000);
                     using (Ui.WhenShown(form => SaveRecord(form, "Sheet above", messages), messages))
                         Ui.Field<RadMenuItem>(wizard, "BtnAddAbove").PerformClick();
@@ -120,7 +110,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 1);
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     Select(wizard, 1000);
                     Ui.Field<CommandBarButton>(wizard, "BtnEditRecord").PerformClick();
                     var form = Application.OpenForms.OfType<RecordInformation>().Single();
@@ -154,7 +144,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 1);
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     Select(wizard, 1000);
                     Ui.Field<CommandBarButton>(wizard, "BtnEditRecord").PerformClick();
                     var record = Application.OpenForms.OfType<RecordInformation>().Single();
@@ -194,7 +184,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 2);
+                    var wizard = Wizard(main, 2, "pgFilingRecords");
                     foreach (var item in new[] { new { id = 1000, text = "Change Selected Record" }, new { id = 2000, text = "Cancel Selected Record" }, new { id = 3000, text = "Withdraw Selected Record" } })
                     {
                         Select(wizard, item.id);
@@ -238,7 +228,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 2);
+                    var wizard = Wizard(main, 2, "pgFilingRecords");
                     Select(wizard, 1000);
                     using (Ui.WhenShown(form =>
                     {
@@ -276,7 +266,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 1);
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     var hf = new Classes.HeaderFooter { IncludeHeader = true, IncludeFooter = true };
                     hf.Header[0].LeftColumn = "Wizard Power Header";
                     hf.Footer[0].RightColumn = "Wizard Power Footer";
@@ -329,7 +319,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = Wizard(main, 1);
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     using (Ui.WhenShown(form => form.Close(), messages, "Yes"))
                         Ui.Field<RadMenuItem>(wizard, "BtnDeleteAllRecords").PerformClick();
                     ids = Ids(wizard);

@@ -97,6 +97,16 @@ namespace Norderio.eTariff.Tests
             return main.MdiChildren.OfType<TariffFilingWizard>().Single();
         }
 
+        /// <summary>The wizard of the company's tariff 1 with the given filing ticked, on the given page.</summary>
+        internal static TariffFilingWizard Wizard(MainForm main, int filing, string page)
+        {
+            var wizard = EditTariff(main, 1);
+            var filings = Ui.Field<RadGridView>(wizard, "GrdExistingFilings");
+            Tick(filings, filings.Rows.First(r => (int)r.Cells["filing_id"].Value == filing).Index);
+            Page(wizard, page);
+            return wizard;
+        }
+
         /// <summary>The user's click in a row's check box: the cell toggles in edit and reports its content clicked.</summary>
         internal static void Tick(RadGridView grid, int row)
         {
@@ -220,9 +230,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = EditTariff(main, 1);
-                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
-                    Page(wizard, "pgFilingRecords");
+                    var wizard = Wizard(main, 1, "pgFilingRecords");
                     DataGridView grid = Ui.Field<RadGridView>(wizard, "GrdFilingRecords");
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["record_id"].Value) == 1000).Cells["record_title"];
                     using (Ui.WhenShown(form => form.Close(), messages, "Yes"))
@@ -249,9 +257,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = EditTariff(main, 1);
-                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
-                    Page(wizard, "pgFilingAttachments");
+                    var wizard = Wizard(main, 1, "pgFilingAttachments");
                     using (Ui.WhenShown(form =>
                     {
                         // Pressed after the answering Tick returns, so that the open dialog is answered in turn.
@@ -299,9 +305,7 @@ namespace Norderio.eTariff.Tests
                 var main = Main(company);
                 try
                 {
-                    var wizard = EditTariff(main, 1);
-                    Tick(Ui.Field<RadGridView>(wizard, "GrdExistingFilings"), 0);
-                    Page(wizard, "pgFilingAttachments");
+                    var wizard = Wizard(main, 1, "pgFilingAttachments");
                     var grid = Ui.Field<RadGridView>(wizard, "GrdFilingAttachments");
                     before = grid.Rows.Select(r => (int)r.Cells["att_id"].Value).ToArray();
                     ((DataGridView)grid).CurrentCell = ((DataGridView)grid).Rows[1].Cells["att_id"];
