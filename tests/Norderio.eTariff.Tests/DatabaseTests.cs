@@ -151,6 +151,31 @@ namespace Norderio.eTariff.Tests
             }
         }
 
+        [Fact]
+        public void TheFilingTableAdapterUpdatesARowOnlyWhileItsOriginalValuesStillMatch()
+        {
+            Ui.UseTestDatabase();
+            var adapter = new eTariffDataSetTableAdapters.norderio_filing_dataTableAdapter();
+            DateTime? created = new DateTime(2026, 1, 5, 9, 30, 0);
+            Assert.Equal(1, adapter.Insert(null, null, "DBADAPT", "Company DBADAPT", 1, "Rates", 1, "Rate filing", "1", null, "E", "Electric", 0, 0,
+                "Normal", 10, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "tests", created,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, "Y", 0, null));
+            // The new values, then the original ones of the row as inserted.
+            Func<int> update = () => adapter.Update(null, null, "DBADAPT", "Company DBADAPT", 1, "Rates", 1, "Revised rate filing", "1", null, "E",
+                "Electric", 0, 0, "Normal", 10, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                "tests", created, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, "Y", 0, null,
+                null, null, "DBADAPT", "Company DBADAPT", 1, "Rates", 1, "Rate filing", "1", null, "E", "Electric", 0, 0, "Normal", 10, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, "tests", created, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "Y", 0, null);
+
+            Assert.Equal(1, update());
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.Equal("Revised rate filing", db.norderio_filing_datas.Single(f => f.company_id == "DBADAPT").filing_title);
+            Assert.Equal(0, update());
+        }
+
         static norderio_company_app_setting Company(string id)
         {
             return new norderio_company_app_setting { company_id = id, parent_comp_id = "0", company_name = "Company " + id, company_type = "Primary",
