@@ -45,11 +45,23 @@ namespace Telerik.WinControls.UI.Docking
         public DockState PreviousDockState { get; set; }
         public AllowedDockState AllowedDockState { get; set; }
         public ToolStripCaptionButtons ToolCaptionButtons { get; set; }
-        /// <summary>Collapses the window's strip out of the dock layout.</summary>
+        /// <summary>Collapses the window's strip out of the dock layout to a tab with the window's text at its place,
+        /// as Telerik pins an auto-hidden window to the dock's edge; clicking the tab docks the window again.</summary>
         public void AutoHide()
         {
             DockState = DockState.AutoHide;
-            (Parent ?? this).Visible = false;
+            Control strip = Parent ?? this;
+            strip.Visible = false;
+            if (strip.Parent == null)
+                return;
+            var tab = new SplitPanel();
+            tab.SizeInfo.SizeMode = SplitPanelSizeMode.Absolute;
+            tab.SizeInfo.AbsoluteSize = new Size(TextRenderer.MeasureText(Text, Font).Width + 16, 24);
+            var button = new Button { Text = Text, Dock = DockStyle.Fill, TextAlign = ContentAlignment.TopCenter };
+            button.Click += (s, e) => { DockState = DockState.Docked; tab.Parent.Controls.Remove(tab); strip.Visible = true; };
+            tab.Controls.Add(button);
+            strip.Parent.Controls.Add(tab);
+            strip.Parent.Controls.SetChildIndex(tab, strip.Parent.Controls.GetChildIndex(strip));
         }
     }
 }
