@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -146,26 +147,32 @@ namespace Norderio.eTariff.Tests
         }
 
         [Fact]
-        public void LatestNewsListsTheItemsOfTheFeedsInTheSettings()
+        public void LatestNewsListsTheItemsOfTheFeedsThatTheShippedSettingsName()
         {
-            string feed = Path.Combine(Path.GetTempPath(), "outside-news.xml");
-            File.WriteAllText(feed, "<?xml version=\"1.0\"?><rss version=\"2.0\"><channel><title>News</title>" +
-                "<item><title>Order on rehearing</title><link>http://127.0.0.1/1</link><pubDate>Mon, 05 Jan 2026 10:00:00 GMT</pubDate></item>" +
-                "<item><title>Filing deadline moved</title><link>http://127.0.0.1/2</link><pubDate>Tue, 06 Jan 2026 10:00:00 GMT</pubDate></item>" +
-                "</channel></rss>");
             var messages = new List<string>();
             List<string> ferc = null, personal = null;
-            WithFeeds(feed, () => WithMainForm(form =>
+            // ./start runs the program in the repository's folder, where the feeds' paths resolve; the runner, in the tests' folder.
+            string runner = Directory.GetCurrentDirectory(), repository = Path.GetFullPath(Path.Combine(runner, "../../../../.."));
+            Directory.SetCurrentDirectory(repository);
+            try
             {
-                Ui.Field<RadMenuItem>(form, "BtnLatestNews").PerformClick();
-                var news = Application.OpenForms.OfType<BrowserForm>().Single();
-                ferc = Ui.Field<RadGridView>(news, "FercNewsList").Rows.Cast<GridViewRowInfo>().Select(r => r.Cells["Title"].Value.ToString()).ToList();
-                personal = Ui.Field<RadListControl>(news, "CnnNewsList").Items.Select(i => i.Text).ToList();
-                news.Close();
-            }, messages));
+                WithMainForm(form =>
+                {
+                    Ui.Field<RadMenuItem>(form, "BtnLatestNews").PerformClick();
+                    var news = Application.OpenForms.OfType<BrowserForm>().Single();
+                    ferc = Ui.Field<RadGridView>(news, "FercNewsList").Rows.Cast<GridViewRowInfo>().Select(r => r.Cells["Title"].Value.ToString()).ToList();
+                    personal = Ui.Field<RadListControl>(news, "CnnNewsList").Items.Select(i => i.Text).ToList();
+                    news.Close();
+                }, messages);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(runner);
+            }
 
-            Assert.Equal(new[] { "Order on rehearing", "Filing deadline moved" }, ferc);
-            Assert.Equal(ferc, personal);
+            Func<string, IEnumerable<string>> titles = feed => XDocument.Load(feed).Descendants("item").Select(i => (string)i.Element("title"));
+            Assert.Equal(titles(Path.Combine(repository, "stubs/NewsFeeds/ferc.xml")), ferc);
+            Assert.Equal(titles(Path.Combine(repository, "stubs/NewsFeeds/personal.xml")), personal);
             Assert.Empty(messages);
         }
 
