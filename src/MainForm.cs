@@ -1384,15 +1384,16 @@ namespace Norderio.eTariff
                     Program.CurrentTariffId = Convert.ToInt32(DrpAvailableTariffs.SelectedValue.ToString());
 
                     EffectiveTariff et;
+                    // EViewerView counts the current company's rows of norderio_ferc_eviewer_xml_imports:
+                    // with any, EffectiveTariff opens on that staging view.
+                    bool isNewView = EViewerView();
                     using (Norderio_eTariffDataContext etariffDB = new Norderio_eTariffDataContext(Program.Connection))
                     {
                         etariffDB.CommandTimeout = Program.CommandTimeout;
 
-                        // Every row of norderio_ferc_eviewer_xml_imports is deleted here, for all
-                        // companies and not only the selected one, before EffectiveTariff opens.
-                        // EViewerView counts these same rows for the current company, so it
-                        // returns false right after this step.
-                        var query = from c in etariffDB.norderio_ferc_eviewer_xml_imports select c;
+                        // Every other company's row of norderio_ferc_eviewer_xml_imports is deleted
+                        // here before EffectiveTariff opens; the current company's are its staging view.
+                        var query = from c in etariffDB.norderio_ferc_eviewer_xml_imports where c.company_id != Program.CurrentCompanyId select c;
 
                         if (query != null)
                             etariffDB.norderio_ferc_eviewer_xml_imports.DeleteAllOnSubmit(query);
@@ -1403,7 +1404,7 @@ namespace Norderio.eTariff
 
                     // The date is passed as DateTime.Today in the current culture's short date
                     // format, so the text differs between regional settings.
-                    et = new EffectiveTariff(selectedCompanyId, selectedTariffId, DateTime.Today.ToShortDateString(), false);
+                    et = new EffectiveTariff(selectedCompanyId, selectedTariffId, DateTime.Today.ToShortDateString(), isNewView);
                     et.ShowDialog();
                 }
                 else

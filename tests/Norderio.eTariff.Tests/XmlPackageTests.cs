@@ -214,16 +214,38 @@ namespace Norderio.eTariff.Tests
             string export = Path.Combine(Folder, "export.xml");
             File.WriteAllText(export, FercSerializer.ToXml(new XML.Document { Items = package.Items }, typeof(XML.Document)));
 
-            Assert.Contains("Import operation successful.", Import(export, true));
-            Ui.Run(() =>
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                db.ExecuteCommand("UPDATE norderio_record_data SET record_status = 'FERC - Effective' WHERE company_id = {0} AND record_id = 1", company);
+            // The main window's Effective on the tariff: the records listed as the window opens, then on its Repository option.
+            Func<object[][]> effective = () =>
             {
-                using (var effective = new EffectiveTariff(company, 703, DateTime.Today.ToShortDateString(), true))
+                var listed = new object[2][];
+                Ui.Run(() =>
                 {
-                    effective.Show();
-                    var grid = Ui.Field<RadGridView>(effective, "GrdEffectiveTariff");
-                    Assert.Equal(new object[] { "Sheet 1", "Sheet 2" }, grid.Rows.Cast<GridViewRowInfo>().Select(r => r.Cells["record_title"].Value).ToArray());
-                }
-            });
+                    using (var main = new MainForm())
+                    {
+                        main.Show();
+                        Ui.Field<RadDropDownList>(main, "DrpFilingCompany").SelectedValue = company;
+                        Ui.Field<RadDropDownList>(main, "DrpAvailableTariffs").SelectedValue = 703;
+                        Func<Form, object[]> titles = form => Ui.Field<RadGridView>(form, "GrdEffectiveTariff").Rows.Cast<GridViewRowInfo>().Select(r => r.Cells["record_title"].Value).ToArray();
+                        using (Ui.WhenShown(form =>
+                        {
+                            listed[0] = titles(form);
+                            Ui.Field<RadRadioButton>(form, "RbRepository").ToggleState = ToggleState.On;
+                            listed[1] = titles(form);
+                            form.Close();
+                        }))
+                            Ui.Field<CommandBarButton>(main, "BtnEffectiveTariff").PerformClick();
+                    }
+                });
+                return listed;
+            };
+            Assert.Equal(new object[] { "Sheet 1" }, effective()[0]);
+
+            Assert.Contains("Import operation successful.", Import(export, true));
+            var staged = effective();
+            Assert.Equal(new object[] { "Sheet 1", "Sheet 2" }, staged[0]);
+            Assert.Equal(new object[] { "Sheet 1" }, staged[1]);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal("{\\rtf1 Text of sheet 2\\par}", Encoding.ASCII.GetString(db.norderio_ferc_eviewer_xml_imports.Single(e => e.company_id == company && e.record_id == 2).record_binary_data.ToArray()));
         }
