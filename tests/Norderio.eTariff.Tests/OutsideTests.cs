@@ -40,12 +40,9 @@ namespace Norderio.eTariff.Tests
                 {
                     if (dialog.Text != "Print")
                         return;
-                    var printers = Ui.Controls(dialog).OfType<ComboBox>().Single();
-                    printers.Items.Add("Office Printer");
-                    printers.SelectedIndex = 0;
-                    // Mono looks the chosen name up among CUPS printers (none here) after taking it.
-                    try { Ui.Controls(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick(); }
-                    catch (NullReferenceException) { dialog.Close(); }
+                    // The CUPS queue that tests/run adds where it is missing (db/services.sh).
+                    Ui.Controls(dialog).OfType<ComboBox>().Single().SelectedItem = "Stand-in-Printer";
+                    Ui.Controls(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                 }))
                 {
                     form.Show();
@@ -55,7 +52,7 @@ namespace Norderio.eTariff.Tests
 
             string[] handed = Awaited("AcroRd32.exe", before);
             Assert.Equal(new[] { "AcroRd32.exe", "/s", "/h", "/t" }, handed.Take(4));
-            Assert.Equal("Office Printer", handed[5]);
+            Assert.Equal("Stand-in-Printer", handed[5]);
             string text = new PDFParser().ExtractText(handed[4]);
             Assert.Contains("Rate Schedule A", text);
             Assert.Contains("Rate Schedule B", text);
