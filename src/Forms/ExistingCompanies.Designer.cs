@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class ExistingCompanies
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,50 +20,63 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.GrdCompanies = new System.Windows.Forms.DataGridView();
-            this.company_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.company_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.industry = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.program_code = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.BtnNew = new System.Windows.Forms.Button();
-            this.BtnEdit = new System.Windows.Forms.Button();
-            this.BtnClose = new System.Windows.Forms.Button();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            this.GrdCompanies = new Telerik.WinControls.UI.RadGridView();
+            this.BtnNew = new Telerik.WinControls.UI.RadButton();
+            this.BtnEdit = new Telerik.WinControls.UI.RadButton();
+            this.BtnClose = new Telerik.WinControls.UI.RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.GrdCompanies)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GrdCompanies.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnNew)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // GrdCompanies
             // 
-            this.GrdCompanies.AllowUserToAddRows = false;
-            this.GrdCompanies.AllowUserToDeleteRows = false;
-            this.GrdCompanies.AutoGenerateColumns = false;
-            this.GrdCompanies.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.GrdCompanies.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.company_id, this.company_name, this.industry, this.program_code });
             this.GrdCompanies.Location = new System.Drawing.Point(12, 12);
+            // 
+            // 
+            // 
+            this.GrdCompanies.MasterTemplate.AllowAddNewRow = false;
+            this.GrdCompanies.MasterTemplate.AllowDeleteRow = false;
+            this.GrdCompanies.MasterTemplate.AutoGenerateColumns = false;
+            this.GrdCompanies.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            gridViewTextBoxColumn1.FieldName = "company_id";
+            gridViewTextBoxColumn1.HeaderText = "Company Id";
+            gridViewTextBoxColumn1.Name = "company_id";
+            gridViewTextBoxColumn2.FieldName = "company_name";
+            gridViewTextBoxColumn2.HeaderText = "Company Name";
+            gridViewTextBoxColumn2.Name = "company_name";
+            gridViewTextBoxColumn3.FieldName = "industry";
+            gridViewTextBoxColumn3.HeaderText = "Industry";
+            gridViewTextBoxColumn3.Name = "industry";
+            gridViewTextBoxColumn4.FieldName = "program_code";
+            gridViewTextBoxColumn4.HeaderText = "Program Code";
+            gridViewTextBoxColumn4.Name = "program_code";
+            this.GrdCompanies.MasterTemplate.Columns.Add(gridViewTextBoxColumn1);
+            this.GrdCompanies.MasterTemplate.Columns.Add(gridViewTextBoxColumn2);
+            this.GrdCompanies.MasterTemplate.Columns.Add(gridViewTextBoxColumn3);
+            this.GrdCompanies.MasterTemplate.Columns.Add(gridViewTextBoxColumn4);
+            this.GrdCompanies.MasterTemplate.ShowRowHeaderColumn = false;
             this.GrdCompanies.MultiSelect = false;
             this.GrdCompanies.Name = "GrdCompanies";
             this.GrdCompanies.ReadOnly = true;
-            this.GrdCompanies.RowHeadersVisible = false;
-            this.GrdCompanies.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GrdCompanies.Size = new System.Drawing.Size(560, 300);
             this.GrdCompanies.TabIndex = 0;
             this.GrdCompanies.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GrdCompanies_CellDoubleClick);
-            // 
-            // columns
-            // 
-            this.company_id.DataPropertyName = "company_id";
-            this.company_id.HeaderText = "Company Id";
-            this.company_id.Name = "company_id";
-            this.company_name.DataPropertyName = "company_name";
-            this.company_name.HeaderText = "Company Name";
-            this.company_name.Name = "company_name";
-            this.industry.DataPropertyName = "industry";
-            this.industry.HeaderText = "Industry";
-            this.industry.Name = "industry";
-            this.program_code.DataPropertyName = "program_code";
-            this.program_code.HeaderText = "Program Code";
-            this.program_code.Name = "program_code";
             // 
             // BtnNew
             // 
@@ -87,24 +107,32 @@ namespace Norderio.eTariff.Forms
             // 
             // ExistingCompanies
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(584, 355);
             this.Controls.Add(this.GrdCompanies);
             this.Controls.Add(this.BtnNew);
             this.Controls.Add(this.BtnEdit);
             this.Controls.Add(this.BtnClose);
             this.Name = "ExistingCompanies";
+            this.RootElement.ApplyShapeToControl = true;
             this.Text = "Norderio > eTariff > Company Information";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.GrdCompanies.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GrdCompanies)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnNew)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
+
         }
 
-        private System.Windows.Forms.DataGridView GrdCompanies;
-        private System.Windows.Forms.DataGridViewTextBoxColumn company_id;
-        private System.Windows.Forms.DataGridViewTextBoxColumn company_name;
-        private System.Windows.Forms.DataGridViewTextBoxColumn industry;
-        private System.Windows.Forms.DataGridViewTextBoxColumn program_code;
-        private System.Windows.Forms.Button BtnNew;
-        private System.Windows.Forms.Button BtnEdit;
-        private System.Windows.Forms.Button BtnClose;
+        #endregion
+
+        private Telerik.WinControls.UI.RadGridView GrdCompanies;
+        private Telerik.WinControls.UI.RadButton BtnNew;
+        private Telerik.WinControls.UI.RadButton BtnEdit;
+        private Telerik.WinControls.UI.RadButton BtnClose;
     }
 }
