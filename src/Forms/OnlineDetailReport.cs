@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Norderio.eTariff.Classes;
 
 namespace Norderio.eTariff.Forms
@@ -10,7 +9,7 @@ namespace Norderio.eTariff.Forms
     /// (all companies when none is current), filings created this year per filing type, with each
     /// type's share of the company total in percent.
     /// </summary>
-    public partial class OnlineDetailReport : Form
+    public partial class OnlineDetailReport : Telerik.WinControls.UI.RadForm
     {
         public OnlineDetailReport()
         {
