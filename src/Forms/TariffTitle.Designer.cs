@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class TariffTitle
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,17 +20,27 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblTariffTitle = new System.Windows.Forms.Label();
-            this.txtTariffTitle = new System.Windows.Forms.TextBox();
-            this.BtnOk = new System.Windows.Forms.Button();
-            this.BtnCancel = new System.Windows.Forms.Button();
+            this.lblTariffTitle = new Telerik.WinControls.UI.RadLabel();
+            this.txtTariffTitle = new Telerik.WinControls.UI.RadTextBox();
+            this.BtnOk = new Telerik.WinControls.UI.RadButton();
+            this.BtnCancel = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTariffTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTariffTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblTariffTitle
             // 
-            this.lblTariffTitle.AutoSize = true;
             this.lblTariffTitle.Location = new System.Drawing.Point(12, 15);
             this.lblTariffTitle.Name = "lblTariffTitle";
             this.lblTariffTitle.Text = "Tariff Title";
@@ -57,6 +74,8 @@ namespace Norderio.eTariff.Forms
             // TariffTitle
             // 
             this.AcceptButton = this.BtnOk;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.BtnCancel;
             this.ClientSize = new System.Drawing.Size(432, 77);
             this.Controls.Add(this.lblTariffTitle);
@@ -67,15 +86,25 @@ namespace Norderio.eTariff.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "TariffTitle";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Norderio > eTariff > New Tariff";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.lblTariffTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTariffTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblTariffTitle;
-        private System.Windows.Forms.TextBox txtTariffTitle;
-        private System.Windows.Forms.Button BtnOk;
-        private System.Windows.Forms.Button BtnCancel;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblTariffTitle;
+        private Telerik.WinControls.UI.RadTextBox txtTariffTitle;
+        private Telerik.WinControls.UI.RadButton BtnOk;
+        private Telerik.WinControls.UI.RadButton BtnCancel;
     }
 }

@@ -11,7 +11,7 @@ namespace Norderio.eTariff.Forms
     /// company with none), which the wizard then uses. Without a current company, or on Cancel,
     /// CurrentTariffId stays 0 and the caller launches no wizard.
     /// </summary>
-    public partial class TariffTitle : Form
+    public partial class TariffTitle : Telerik.WinControls.UI.RadForm
     {
         public TariffTitle()
         {
