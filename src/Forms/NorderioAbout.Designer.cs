@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class NorderioAbout
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,37 +20,45 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblProduct = new System.Windows.Forms.Label();
-            this.lblVersion = new System.Windows.Forms.Label();
-            this.lblLicense = new System.Windows.Forms.Label();
-            this.lblSerialNumber = new System.Windows.Forms.Label();
-            this.BtnOk = new System.Windows.Forms.Button();
+            this.lblProduct = new Telerik.WinControls.UI.RadLabel();
+            this.lblVersion = new Telerik.WinControls.UI.RadLabel();
+            this.lblLicense = new Telerik.WinControls.UI.RadLabel();
+            this.lblSerialNumber = new Telerik.WinControls.UI.RadLabel();
+            this.BtnOk = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblProduct)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVersion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLicense)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSerialNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblProduct
             // 
-            this.lblProduct.AutoSize = true;
             this.lblProduct.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.lblProduct.Location = new System.Drawing.Point(12, 12);
             this.lblProduct.Name = "lblProduct";
             // 
             // lblVersion
             // 
-            this.lblVersion.AutoSize = true;
             this.lblVersion.Location = new System.Drawing.Point(12, 45);
             this.lblVersion.Name = "lblVersion";
             // 
             // lblLicense
             // 
-            this.lblLicense.AutoSize = true;
             this.lblLicense.Location = new System.Drawing.Point(12, 67);
             this.lblLicense.Name = "lblLicense";
             // 
             // lblSerialNumber
             // 
-            this.lblSerialNumber.AutoSize = true;
             this.lblSerialNumber.Location = new System.Drawing.Point(12, 89);
             this.lblSerialNumber.Name = "lblSerialNumber";
             // 
@@ -59,6 +74,8 @@ namespace Norderio.eTariff.Forms
             // NorderioAbout
             // 
             this.AcceptButton = this.BtnOk;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 151);
             this.Controls.Add(this.lblProduct);
             this.Controls.Add(this.lblVersion);
@@ -67,16 +84,27 @@ namespace Norderio.eTariff.Forms
             this.Controls.Add(this.BtnOk);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "NorderioAbout";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Norderio > eTariff > About";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.lblProduct)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVersion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLicense)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSerialNumber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblProduct;
-        private System.Windows.Forms.Label lblVersion;
-        private System.Windows.Forms.Label lblLicense;
-        private System.Windows.Forms.Label lblSerialNumber;
-        private System.Windows.Forms.Button BtnOk;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblProduct;
+        private Telerik.WinControls.UI.RadLabel lblVersion;
+        private Telerik.WinControls.UI.RadLabel lblLicense;
+        private Telerik.WinControls.UI.RadLabel lblSerialNumber;
+        private Telerik.WinControls.UI.RadButton BtnOk;
     }
 }

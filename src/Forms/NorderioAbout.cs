@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Windows.Forms;
 
 namespace Norderio.eTariff.Forms
 {
@@ -8,7 +7,7 @@ namespace Norderio.eTariff.Forms
     /// Help > About: the product name, the version of this assembly, the licence type and the
     /// computer serial number that licence requests quote (as LicenseEntry shows it).
     /// </summary>
-    public partial class NorderioAbout : Form
+    public partial class NorderioAbout : Telerik.WinControls.UI.RadForm
     {
         public NorderioAbout()
         {
