@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class SoftwareUpdateProgress
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,16 +20,24 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblProgress = new System.Windows.Forms.Label();
+            this.lblProgress = new Telerik.WinControls.UI.RadLabel();
             this.progressBar = new System.Windows.Forms.ProgressBar();
-            this.BtnCancel = new System.Windows.Forms.Button();
+            this.BtnCancel = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblProgress
             // 
-            this.lblProgress.AutoSize = true;
             this.lblProgress.Location = new System.Drawing.Point(12, 12);
             this.lblProgress.Name = "lblProgress";
             this.lblProgress.Text = "Downloading the update...";
@@ -44,6 +59,8 @@ namespace Norderio.eTariff.Forms
             // 
             // SoftwareUpdateProgress
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 99);
             this.ControlBox = false;
             this.Controls.Add(this.lblProgress);
@@ -51,15 +68,23 @@ namespace Norderio.eTariff.Forms
             this.Controls.Add(this.BtnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "SoftwareUpdateProgress";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Norderio > eTariff > Software Update";
+            this.ThemeName = "ControlDefault";
             this.Shown += new System.EventHandler(this.SoftwareUpdateProgress_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblProgress;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblProgress;
         private System.Windows.Forms.ProgressBar progressBar;
-        private System.Windows.Forms.Button BtnCancel;
+        private Telerik.WinControls.UI.RadButton BtnCancel;
     }
 }

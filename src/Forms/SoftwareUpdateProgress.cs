@@ -10,7 +10,7 @@ namespace Norderio.eTariff.Forms
     /// progress, and on completion reports as Classes.SoftwareUpdate does: cancelled, failed, or
     /// updated with the offer to restart.
     /// </summary>
-    public partial class SoftwareUpdateProgress : Form
+    public partial class SoftwareUpdateProgress : Telerik.WinControls.UI.RadForm
     {
         private readonly ApplicationDeployment _deployment;
 
