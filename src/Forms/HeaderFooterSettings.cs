@@ -10,7 +10,7 @@ namespace Norderio.eTariff.Forms
     /// company template under filing 0), and Save writes it with SaveSettings for the filing, or as
     /// the template. Grid rows 0-2 are the three header rows, rows 3-4 the two footer rows.
     /// </summary>
-    public partial class HeaderFooterSettings : Form
+    public partial class HeaderFooterSettings : Telerik.WinControls.UI.RadForm
     {
         private readonly HeaderFooter _headerFooter = new HeaderFooter();
 
@@ -18,9 +18,9 @@ namespace Norderio.eTariff.Forms
         {
             InitializeComponent();
             chkIncludeHeader.Checked = _headerFooter.IncludeHeader;
-            cboHeaderCol.SelectedItem = _headerFooter.HeaderCol ?? "3";
+            cboHeaderCol.SelectedValue = _headerFooter.HeaderCol ?? "3";
             chkIncludeFooter.Checked = _headerFooter.IncludeFooter;
-            cboFooterCol.SelectedItem = _headerFooter.FooterCol ?? "3";
+            cboFooterCol.SelectedValue = _headerFooter.FooterCol ?? "3";
             foreach (HeaderFooterRow row in _headerFooter.Header)
                 GrdRows.Rows.Add("Header " + (GrdRows.Rows.Count + 1), row.LeftColumn, row.MiddleColumn, row.RightColumn);
             foreach (HeaderFooterRow row in _headerFooter.Footer)
@@ -33,9 +33,9 @@ namespace Norderio.eTariff.Forms
             {
                 GrdRows.EndEdit();
                 _headerFooter.IncludeHeader = chkIncludeHeader.Checked;
-                _headerFooter.HeaderCol = (string)cboHeaderCol.SelectedItem ?? "3";
+                _headerFooter.HeaderCol = (string)cboHeaderCol.SelectedValue ?? "3";
                 _headerFooter.IncludeFooter = chkIncludeFooter.Checked;
-                _headerFooter.FooterCol = (string)cboFooterCol.SelectedItem ?? "3";
+                _headerFooter.FooterCol = (string)cboFooterCol.SelectedValue ?? "3";
                 for (int i = 0; i < GrdRows.Rows.Count; i++)
                 {
                     HeaderFooterRow row = i < 3 ? _headerFooter.Header[i] : _headerFooter.Footer[i - 3];
