@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class ValidationProgress
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,16 +20,24 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblValidating = new System.Windows.Forms.Label();
-            this.progressBar = new System.Windows.Forms.ProgressBar();
+            this.lblValidating = new Telerik.WinControls.UI.RadLabel();
+            this.progressBar = new Telerik.WinControls.UI.RadWaitingBar();
             this.validationWorker = new System.ComponentModel.BackgroundWorker();
+            ((System.ComponentModel.ISupportInitialize)(this.lblValidating)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.progressBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblValidating
             // 
-            this.lblValidating.AutoSize = true;
             this.lblValidating.Location = new System.Drawing.Point(12, 12);
             this.lblValidating.Name = "lblValidating";
             this.lblValidating.Text = "Validating the filing, please wait...";
@@ -32,7 +47,6 @@ namespace Norderio.eTariff.Forms
             this.progressBar.Location = new System.Drawing.Point(12, 36);
             this.progressBar.Name = "progressBar";
             this.progressBar.Size = new System.Drawing.Size(360, 20);
-            this.progressBar.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             // 
             // validationWorker
             // 
@@ -41,6 +55,8 @@ namespace Norderio.eTariff.Forms
             // 
             // ValidationProgress
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 70);
             this.Controls.Add(this.lblValidating);
             this.Controls.Add(this.progressBar);
@@ -48,15 +64,23 @@ namespace Norderio.eTariff.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ValidationProgress";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Norderio > eTariff > Filing Validation";
+            this.ThemeName = "ControlDefault";
             this.Shown += new System.EventHandler(this.ValidationProgress_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.lblValidating)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.progressBar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblValidating;
-        private System.Windows.Forms.ProgressBar progressBar;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblValidating;
+        private Telerik.WinControls.UI.RadWaitingBar progressBar;
         private System.ComponentModel.BackgroundWorker validationWorker;
     }
 }

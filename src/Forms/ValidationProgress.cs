@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Windows.Forms;
 using Norderio.eTariff.Classes;
 
 namespace Norderio.eTariff.Forms
@@ -11,7 +10,7 @@ namespace Norderio.eTariff.Forms
     /// done. ErrorCount is the number of errors it stored; ErrorEncountered stays true unless the
     /// run finished without an exception, so a dialog closed early reads as a failed run.
     /// </summary>
-    public partial class ValidationProgress : Form
+    public partial class ValidationProgress : Telerik.WinControls.UI.RadForm
     {
         public int ErrorCount { get; private set; }
         public bool ErrorEncountered { get; private set; } = true;
@@ -23,6 +22,7 @@ namespace Norderio.eTariff.Forms
 
         private void ValidationProgress_Shown(object sender, EventArgs e)
         {
+            progressBar.StartWaiting();
             validationWorker.RunWorkerAsync();
         }
 
