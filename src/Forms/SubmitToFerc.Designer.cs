@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class SubmitToFerc
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,27 +20,41 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblPackage = new System.Windows.Forms.Label();
-            this.lblUserName = new System.Windows.Forms.Label();
-            this.txtUserName = new System.Windows.Forms.TextBox();
-            this.lblPassword = new System.Windows.Forms.Label();
-            this.txtPassword = new System.Windows.Forms.TextBox();
-            this.BtnSubmit = new System.Windows.Forms.Button();
-            this.BtnCancel = new System.Windows.Forms.Button();
+            this.lblPackage = new Telerik.WinControls.UI.RadLabel();
+            this.lblUserName = new Telerik.WinControls.UI.RadLabel();
+            this.txtUserName = new Telerik.WinControls.UI.RadTextBox();
+            this.lblPassword = new Telerik.WinControls.UI.RadLabel();
+            this.txtPassword = new Telerik.WinControls.UI.RadTextBox();
+            this.BtnSubmit = new Telerik.WinControls.UI.RadButton();
+            this.BtnCancel = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPackage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblUserName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUserName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPassword)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPassword)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnSubmit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblPackage
             // 
             this.lblPackage.AutoEllipsis = true;
+            this.lblPackage.AutoSize = false;
             this.lblPackage.Location = new System.Drawing.Point(12, 12);
             this.lblPackage.Name = "lblPackage";
             this.lblPackage.Size = new System.Drawing.Size(360, 18);
             // 
             // lblUserName
             // 
-            this.lblUserName.AutoSize = true;
             this.lblUserName.Location = new System.Drawing.Point(12, 42);
             this.lblUserName.Name = "lblUserName";
             this.lblUserName.Text = "FERC User Name";
@@ -47,7 +68,6 @@ namespace Norderio.eTariff.Forms
             // 
             // lblPassword
             // 
-            this.lblPassword.AutoSize = true;
             this.lblPassword.Location = new System.Drawing.Point(12, 68);
             this.lblPassword.Name = "lblPassword";
             this.lblPassword.Text = "Password";
@@ -81,6 +101,8 @@ namespace Norderio.eTariff.Forms
             // SubmitToFerc
             // 
             this.AcceptButton = this.BtnSubmit;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.BtnCancel;
             this.ClientSize = new System.Drawing.Size(384, 132);
             this.Controls.Add(this.lblPackage);
@@ -94,18 +116,31 @@ namespace Norderio.eTariff.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SubmitToFerc";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Norderio > eTariff > Submit to FERC";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.lblPackage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblUserName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUserName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPassword)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPassword)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnSubmit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblPackage;
-        private System.Windows.Forms.Label lblUserName;
-        private System.Windows.Forms.TextBox txtUserName;
-        private System.Windows.Forms.Label lblPassword;
-        private System.Windows.Forms.TextBox txtPassword;
-        private System.Windows.Forms.Button BtnSubmit;
-        private System.Windows.Forms.Button BtnCancel;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblPackage;
+        private Telerik.WinControls.UI.RadLabel lblUserName;
+        private Telerik.WinControls.UI.RadTextBox txtUserName;
+        private Telerik.WinControls.UI.RadLabel lblPassword;
+        private Telerik.WinControls.UI.RadTextBox txtPassword;
+        private Telerik.WinControls.UI.RadButton BtnSubmit;
+        private Telerik.WinControls.UI.RadButton BtnCancel;
     }
 }

@@ -9,7 +9,7 @@ namespace Norderio.eTariff.Forms
     /// Asks the filer's FERC user name and password and sends the package zip that Generate XML
     /// made to the FERC submission service; the receipt it returns is shown.
     /// </summary>
-    public partial class SubmitToFerc : Form
+    public partial class SubmitToFerc : Telerik.WinControls.UI.RadForm
     {
         private readonly string _fileName;
 
