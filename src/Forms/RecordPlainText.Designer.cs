@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class RecordPlainText
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,17 +20,27 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblPlainText = new System.Windows.Forms.Label();
-            this.txtPlainText = new System.Windows.Forms.TextBox();
-            this.BtnOk = new System.Windows.Forms.Button();
-            this.BtnCancel = new System.Windows.Forms.Button();
+            this.lblPlainText = new Telerik.WinControls.UI.RadLabel();
+            this.txtPlainText = new Telerik.WinControls.UI.RadTextBox();
+            this.BtnOk = new Telerik.WinControls.UI.RadButton();
+            this.BtnCancel = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPlainText)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPlainText)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblPlainText
             // 
-            this.lblPlainText.AutoSize = true;
             this.lblPlainText.Location = new System.Drawing.Point(12, 12);
             this.lblPlainText.Name = "lblPlainText";
             this.lblPlainText.Text = "Paste the content of the record file as plain text:";
@@ -59,6 +76,8 @@ namespace Norderio.eTariff.Forms
             // 
             // RecordPlainText
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.BtnCancel;
             this.ClientSize = new System.Drawing.Size(584, 395);
             this.Controls.Add(this.lblPlainText);
@@ -69,15 +88,25 @@ namespace Norderio.eTariff.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "RecordPlainText";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Norderio > eTariff > Record Plain Text";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.lblPlainText)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPlainText)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnCancel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblPlainText;
-        private System.Windows.Forms.TextBox txtPlainText;
-        private System.Windows.Forms.Button BtnOk;
-        private System.Windows.Forms.Button BtnCancel;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblPlainText;
+        private Telerik.WinControls.UI.RadTextBox txtPlainText;
+        private Telerik.WinControls.UI.RadButton BtnOk;
+        private Telerik.WinControls.UI.RadButton BtnCancel;
     }
 }

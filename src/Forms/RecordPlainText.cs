@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace Norderio.eTariff.Forms
 {
@@ -7,7 +6,7 @@ namespace Norderio.eTariff.Forms
     /// Opened when a record's file yields no text: the user pastes the record's plain text, and OK
     /// hands it back in PlainText. Cancel or closing leaves PlainText empty, never null.
     /// </summary>
-    public partial class RecordPlainText : Form
+    public partial class RecordPlainText : Telerik.WinControls.UI.RadForm
     {
         public string PlainText { get; private set; } = string.Empty;
 
