@@ -2,8 +2,15 @@ namespace Norderio.eTariff.Forms
 {
     partial class UserInformation
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -13,20 +20,33 @@ namespace Norderio.eTariff.Forms
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblFirstName = new System.Windows.Forms.Label();
-            this.txtFirstName = new System.Windows.Forms.TextBox();
-            this.lblLastName = new System.Windows.Forms.Label();
-            this.txtLastName = new System.Windows.Forms.TextBox();
-            this.lblEmailAddress = new System.Windows.Forms.Label();
-            this.txtEmailAddress = new System.Windows.Forms.TextBox();
-            this.BtnOk = new System.Windows.Forms.Button();
+            this.lblFirstName = new Telerik.WinControls.UI.RadLabel();
+            this.txtFirstName = new Telerik.WinControls.UI.RadTextBox();
+            this.lblLastName = new Telerik.WinControls.UI.RadLabel();
+            this.txtLastName = new Telerik.WinControls.UI.RadTextBox();
+            this.lblEmailAddress = new Telerik.WinControls.UI.RadLabel();
+            this.txtEmailAddress = new Telerik.WinControls.UI.RadTextBox();
+            this.BtnOk = new Telerik.WinControls.UI.RadButton();
+            ((System.ComponentModel.ISupportInitialize)(this.lblFirstName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFirstName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLastName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLastName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblEmailAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmailAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
             // lblFirstName
             // 
-            this.lblFirstName.AutoSize = true;
             this.lblFirstName.Location = new System.Drawing.Point(12, 15);
             this.lblFirstName.Name = "lblFirstName";
             this.lblFirstName.Text = "First Name";
@@ -41,7 +61,6 @@ namespace Norderio.eTariff.Forms
             // 
             // lblLastName
             // 
-            this.lblLastName.AutoSize = true;
             this.lblLastName.Location = new System.Drawing.Point(12, 41);
             this.lblLastName.Name = "lblLastName";
             this.lblLastName.Text = "Last Name";
@@ -56,7 +75,6 @@ namespace Norderio.eTariff.Forms
             // 
             // lblEmailAddress
             // 
-            this.lblEmailAddress.AutoSize = true;
             this.lblEmailAddress.Location = new System.Drawing.Point(12, 67);
             this.lblEmailAddress.Name = "lblEmailAddress";
             this.lblEmailAddress.Text = "E-mail Address";
@@ -81,6 +99,8 @@ namespace Norderio.eTariff.Forms
             // UserInformation
             // 
             this.AcceptButton = this.BtnOk;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 129);
             this.Controls.Add(this.lblFirstName);
             this.Controls.Add(this.txtFirstName);
@@ -93,18 +113,31 @@ namespace Norderio.eTariff.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "UserInformation";
+            this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Norderio > eTariff > User Information";
+            this.ThemeName = "ControlDefault";
+            ((System.ComponentModel.ISupportInitialize)(this.lblFirstName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFirstName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLastName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLastName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblEmailAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmailAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
 
-        private System.Windows.Forms.Label lblFirstName;
-        private System.Windows.Forms.TextBox txtFirstName;
-        private System.Windows.Forms.Label lblLastName;
-        private System.Windows.Forms.TextBox txtLastName;
-        private System.Windows.Forms.Label lblEmailAddress;
-        private System.Windows.Forms.TextBox txtEmailAddress;
-        private System.Windows.Forms.Button BtnOk;
+        #endregion
+
+        private Telerik.WinControls.UI.RadLabel lblFirstName;
+        private Telerik.WinControls.UI.RadTextBox txtFirstName;
+        private Telerik.WinControls.UI.RadLabel lblLastName;
+        private Telerik.WinControls.UI.RadTextBox txtLastName;
+        private Telerik.WinControls.UI.RadLabel lblEmailAddress;
+        private Telerik.WinControls.UI.RadTextBox txtEmailAddress;
+        private Telerik.WinControls.UI.RadButton BtnOk;
     }
 }

@@ -9,7 +9,7 @@ namespace Norderio.eTariff.Forms
     /// created. OK needs a first and last name and a valid e-mail address; closing the window
     /// leaves the three values empty.
     /// </summary>
-    public partial class UserInformation : Form
+    public partial class UserInformation : Telerik.WinControls.UI.RadForm
     {
         public string FirstName { get; private set; } = string.Empty;
         public string LastName { get; private set; } = string.Empty;
