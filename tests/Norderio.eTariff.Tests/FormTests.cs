@@ -62,9 +62,7 @@ namespace Norderio.eTariff.Tests
         /// <summary>Opens the wizard on an existing tariff through Edit Tariff, with the filing checked as the user checks it.</summary>
         static TariffFilingWizard OpenWizard(MainForm main, int tariffId, int filingId)
         {
-            Ui.Field<RadDropDownList>(main, "DrpAvailableTariffs").SelectedValue = tariffId;
-            Ui.Field<CommandBarButton>(main, "btnEditTariff").PerformClick();
-            var wizard = main.MdiChildren.OfType<TariffFilingWizard>().Single();
+            var wizard = WizardTests.EditTariff(main, tariffId);
             Program.CurrentFilingId = filingId;
             return wizard;
         }
