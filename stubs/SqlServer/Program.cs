@@ -1,6 +1,6 @@
 // Stands in for Microsoft SQL Server: a small TDS server that the program's own SqlClient and LINQ to SQL
-// talk to, unchanged. Each client session gets one PostgreSQL connection (Npgsql), to which it hands the
-// translated statements. Usage: SqlServer [address [port [postgres-connection-string]]]
+// talk to, unchanged. Each client connection (with MARS, all of its sessions) gets one PostgreSQL connection
+// (Npgsql), to which it hands the translated statements. Usage: SqlServer [address [port [postgres-connection-string]]]
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -56,7 +56,7 @@ sealed class Session
     NpgsqlTransaction tx;
     long txId, lastRows;
     Reply reply;
-    bool reset;
+    bool reset, mars;
 
     public Session(TcpClient client, int spid) { this.client = client; s = client.GetStream(); this.spid = spid; }
 
@@ -66,25 +66,92 @@ sealed class Session
         {
             for (byte type; ReadMessage(out type) is byte[] data;)
             {
-                reply = new Reply();
-                if (reset && tx != null) { tx.Rollback(); tx = null; } // a pooled connection taken again: fresh session state
-                var r = new BinaryReader(new MemoryStream(data), Encoding.Unicode);
-                switch (type)
-                {
-                    case 0x12: PreLogin(); break;
-                    case 0x10: if (!Login(r)) { reply.Send(s, packetSize); return; } break;
-                    case 0x01: Headers(r); Batch(Encoding.Unicode.GetString(data, (int)r.BaseStream.Position, data.Length - (int)r.BaseStream.Position), null); break;
-                    case 0x03: Headers(r); Rpc(r); break;
-                    case 0x0E: Headers(r); Transaction(r); break;
-                    case 0x06: Program.Log(spid, "attention"); reply.Done(0xFD, 0x20, -1); break;
-                    default: Program.Log(spid, $"unhandled packet type 0x{type:X2}"); reply.Done(0xFD, 2, -1); break;
-                }
+                bool go = Handle(type, data);
                 reply.Send(s, packetSize);
+                if (!go) return;
+                if (type == 0x10 && mars) { Multiplex(); return; }
             }
         }
         catch (Exception e) when (e is IOException or EndOfStreamException or SocketException) { }
         catch (Exception e) { Program.Log(spid, "session failed: " + e); }
         finally { pg?.Dispose(); client.Dispose(); }
+    }
+
+    /// <summary>Answers one TDS message in reply; false after a failed login, which ends the connection.</summary>
+    bool Handle(byte type, byte[] data)
+    {
+        reply = new Reply();
+        if (reset && tx != null) { tx.Rollback(); tx = null; } // a pooled connection taken again: fresh session state
+        var r = new BinaryReader(new MemoryStream(data), Encoding.Unicode);
+        switch (type)
+        {
+            case 0x12: PreLogin(data); break;
+            case 0x10: return Login(r);
+            case 0x01: Headers(r); Batch(Encoding.Unicode.GetString(data, (int)r.BaseStream.Position, data.Length - (int)r.BaseStream.Position), null); break;
+            case 0x03: Headers(r); Rpc(r); break;
+            case 0x0E: Headers(r); Transaction(r); break;
+            case 0x06: Program.Log(spid, "attention"); reply.Done(0xFD, 0x20, -1); break;
+            default: Program.Log(spid, $"unhandled packet type 0x{type:X2}"); reply.Done(0xFD, 2, -1); break;
+        }
+        return true;
+    }
+
+    /// <summary>One SMP session (SID) of a MARS connection: a logical TDS session with its own numbers and windows.</summary>
+    sealed class Smp
+    {
+        public readonly MemoryStream Message = new();
+        public readonly Queue<byte[]> Out = new();
+        public uint Received, Sent, Window;
+    }
+
+    /// <summary>
+    /// MARS: after LOGIN7 every packet is framed in the Session Multiplex Protocol (SMID 0x53; flags SYN 1, ACK 2,
+    /// FIN 4, DATA 8; SID; LENGTH; SEQNUM; WNDW). Each SID is one TDS session whose DATA packets carry its TDS
+    /// packets. Requests are answered one at a time on the shared PostgreSQL connection, each reply whole, and sent in
+    /// DATA packets of the same SID no further than the window that the client last announced.
+    /// </summary>
+    void Multiplex()
+    {
+        var sessions = new Dictionary<ushort, Smp>();
+        for (var h = new byte[16]; ReadFull(h);)
+        {
+            ushort sid = BitConverter.ToUInt16(h, 2);
+            var body = new byte[BitConverter.ToUInt32(h, 4) - 16];
+            if (!ReadFull(body)) return;
+            if (h[1] is 0x01 or 0x04) Program.Log(spid, $"MARS session {sid} {(h[1] == 0x01 ? "opened" : "closed")}");
+            if (h[1] == 0x01) sessions[sid] = new Smp();
+            if (h[1] == 0x04) sessions.Remove(sid);
+            if (!sessions.TryGetValue(sid, out var smp)) continue;
+            smp.Window = BitConverter.ToUInt32(h, 12);
+            uint sent = smp.Sent;
+            if (h[1] == 0x08)
+            {
+                smp.Received++;
+                if (smp.Message.Length == 0) reset = (body[1] & 0x18) != 0;
+                smp.Message.Write(body, 8, body.Length - 8);
+                if ((body[1] & 1) != 0)
+                {
+                    Handle(body[0], smp.Message.ToArray());
+                    smp.Message.SetLength(0);
+                    foreach (var p in reply.Packets(packetSize)) smp.Out.Enqueue(p);
+                }
+            }
+            while (smp.Out.Count > 0 && smp.Sent < smp.Window) Smux(sid, smp, 0x08, smp.Out.Dequeue());
+            if (h[1] == 0x08 && smp.Sent == sent) Smux(sid, smp, 0x02, Array.Empty<byte>());
+        }
+    }
+
+    /// <summary>Sends one SMP packet: DATA takes the next SEQNUM; the WNDW lets the client send four more.</summary>
+    void Smux(ushort sid, Smp smp, byte flags, byte[] payload)
+    {
+        var p = new byte[16 + payload.Length];
+        p[0] = 0x53; p[1] = flags;
+        BitConverter.TryWriteBytes(p.AsSpan(2), sid);
+        BitConverter.TryWriteBytes(p.AsSpan(4), p.Length);
+        BitConverter.TryWriteBytes(p.AsSpan(8), flags == 0x08 ? ++smp.Sent : smp.Sent);
+        BitConverter.TryWriteBytes(p.AsSpan(12), smp.Received + 4);
+        payload.CopyTo(p, 16);
+        s.Write(p);
     }
 
     byte[] ReadMessage(out byte type)
@@ -113,11 +180,14 @@ sealed class Session
 
     static void Headers(BinaryReader r) => r.BaseStream.Position = r.ReadInt32();
 
-    void PreLogin()
+    void PreLogin(byte[] data)
     {
-        // VERSION 11.0.2100, ENCRYPTION not supported, INSTOPT, THREADID, MARS off.
+        // VERSION 11.0.2100, ENCRYPTION not supported, INSTOPT, THREADID, and MARS (the last byte) as the client asks.
         byte[] opts = { 0, 0, 26, 0, 6, 1, 0, 32, 0, 1, 2, 0, 33, 0, 1, 3, 0, 34, 0, 0, 4, 0, 34, 0, 1, 0xFF,
                         11, 0, 0x08, 0x34, 0, 0, 2, 0, 0 };
+        for (int at = 0; at < data.Length && data[at] != 0xFF; at += 5)
+            if (data[at] == 4) mars = data[data[at + 1] << 8 | data[at + 2]] == 1;
+        opts[^1] = mars ? (byte)1 : (byte)0;
         reply.W.Write(opts);
     }
 

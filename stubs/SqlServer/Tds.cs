@@ -264,7 +264,8 @@ sealed class Reply
         for (int i = 0; i < cols.Count; i++) cols[i].Type.WriteValue(W, row[i]);
     }
 
-    public void Send(Stream s, int packetSize)
+    /// <summary>The reply as TDS packets of at most packetSize bytes, each with its header.</summary>
+    public IEnumerable<byte[]> Packets(int packetSize)
     {
         var data = Buf.ToArray();
         int max = packetSize - 8, id = 1;
@@ -272,10 +273,17 @@ sealed class Reply
         {
             int n = Math.Min(max, data.Length - at);
             bool last = at + n >= data.Length;
-            s.Write(new byte[] { 4, (byte)(last ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0x34, (byte)id++, 0 });
-            s.Write(data, at, n);
+            var p = new byte[n + 8];
+            new byte[] { 4, (byte)(last ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0x34, (byte)id++, 0 }.CopyTo(p, 0);
+            Array.Copy(data, at, p, 8, n);
+            yield return p;
             if (last) break;
         }
+    }
+
+    public void Send(Stream s, int packetSize)
+    {
+        foreach (var p in Packets(packetSize)) s.Write(p);
         s.Flush();
     }
 }
