@@ -16,7 +16,7 @@ namespace Norderio.eTariff.Properties
 
         [ApplicationScopedSetting]
         [SpecialSetting(SpecialSetting.ConnectionString)]
-        [DefaultSettingValue("Data Source=127.0.0.1,1433;Initial Catalog=eTariff;User ID=etariff;Password=etariff")]
+        [DefaultSettingValue("Data Source=127.0.0.1,1433;Initial Catalog=eTariff;User ID=etariff;Password=etariff;MultipleActiveResultSets=True")]
         public string eTariffConnectionString3
         {
             get { return (string)this["eTariffConnectionString3"]; }
