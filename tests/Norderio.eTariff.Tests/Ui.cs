@@ -46,16 +46,21 @@ namespace Norderio.eTariff.Tests
             return new Answerer(answer, messages, press);
         }
 
-        sealed class Answerer : IDisposable
+        /// <summary>
+        /// Looks for new windows on each tick and on each message of the thread's loops, so that a dialog that
+        /// closes itself before the next tick (a progress window whose work is done at once) is seen too.
+        /// </summary>
+        sealed class Answerer : IDisposable, IMessageFilter
         {
             readonly HashSet<Form> seen = new HashSet<Form>();
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
+            readonly Action scan;
             Exception error;
 
             public Answerer(Action<Form> answer, List<string> messages, string press)
             {
                 seen.UnionWith(ToArray(Application.OpenForms));
-                timer.Tick += (s, e) =>
+                scan = () =>
                 {
                     foreach (Form form in ToArray(Application.OpenForms))
                     {
@@ -87,11 +92,20 @@ namespace Norderio.eTariff.Tests
                         if (form.InvokeRequired) form.BeginInvoke(handle); else handle();
                     }
                 };
+                timer.Tick += (s, e) => scan();
                 timer.Start();
+                Application.AddMessageFilter(this);
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                scan();
+                return false;
             }
 
             public void Dispose()
             {
+                Application.RemoveMessageFilter(this);
                 timer.Dispose();
                 if (error != null)
                     ExceptionDispatchInfo.Capture(error).Throw();

@@ -35,6 +35,11 @@ namespace Norderio.eTariff.Tests
             }
         }
 
+        static int LoggedExceptions()
+        {
+            return Directory.GetFiles(Path.Combine(Program.UserFilePath, "log"), "*.log").Sum(f => File.ReadAllLines(f).Count(l => l.StartsWith("(EXCEPTION)")));
+        }
+
         [Fact]
         public void EditAttachmentStoresTheNewFileAndSecurityLevelAndARequiredOneWithoutFileIsRefused()
         {
@@ -152,12 +157,17 @@ namespace Norderio.eTariff.Tests
                 db.spInsertAttachmentData(company, 1, 1, 10, "1");
             var shown = new List<string>();
             var stored = new List<string>();
+            int logged = LoggedExceptions();
             Ui.Run(() =>
             {
                 var main = WizardTests.Main(company);
                 try
                 {
                     var wizard = WizardTests.Wizard(main, 1, "pgFilingAttachments");
+                    // The filing's own header/footer, saved as Header-Footer saves it: each record reads it while the records are still being read.
+                    var headerFooter = new Classes.HeaderFooter { IncludeHeader = true, HeaderCol = "1" };
+                    headerFooter.Header[0].MiddleColumn = "Rate schedule";
+                    headerFooter.SaveSettings("Filing");
                     foreach (var format in new[] { "BtnRtfFormat", "BtnPdfFormat" })
                     {
                         using (Ui.WhenShown(form => shown.Add(form.GetType().Name), shown))
@@ -171,6 +181,7 @@ namespace Norderio.eTariff.Tests
             });
             Assert.Equal(Enumerable.Repeat("CleanCopyProgress", 4), shown);
             Assert.Equal(new[] { "Filing 1 clean tariff.rtf 2 {\\rtf", "Filing 1 marked tariff.rtf 2 {\\rtf", "Filing 1 clean tariff.pdf 1 %PDF-", "Filing 1 marked tariff.pdf 1 %PDF-" }, stored);
+            Assert.Equal(logged, LoggedExceptions());
         }
 
         [Fact]
