@@ -101,7 +101,7 @@ sealed class Session
     {
         public readonly MemoryStream Message = new();
         public readonly Queue<byte[]> Out = new();
-        public uint Received, Sent, Window;
+        public uint Received, Sent;
     }
 
     /// <summary>
@@ -122,8 +122,7 @@ sealed class Session
             if (h[1] == 0x01) sessions[sid] = new Smp();
             if (h[1] == 0x04) sessions.Remove(sid);
             if (!sessions.TryGetValue(sid, out var smp)) continue;
-            smp.Window = BitConverter.ToUInt32(h, 12);
-            uint sent = smp.Sent;
+            uint window = BitConverter.ToUInt32(h, 12), sent = smp.Sent;
             if (h[1] == 0x08)
             {
                 smp.Received++;
@@ -136,7 +135,7 @@ sealed class Session
                     foreach (var p in reply.Packets(packetSize)) smp.Out.Enqueue(p);
                 }
             }
-            while (smp.Out.Count > 0 && smp.Sent < smp.Window) Smux(sid, smp, 0x08, smp.Out.Dequeue());
+            while (smp.Out.Count > 0 && smp.Sent < window) Smux(sid, smp, 0x08, smp.Out.Dequeue());
             if (h[1] == 0x08 && smp.Sent == sent) Smux(sid, smp, 0x02, Array.Empty<byte>());
         }
     }
