@@ -48,13 +48,15 @@ namespace Norderio.eTariff.Tests
 
         /// <summary>
         /// Looks for new windows on each tick and on each message of the thread's loops, so that a dialog that
-        /// closes itself before the next tick (a progress window whose work is done at once) is seen too.
+        /// closes itself before the next tick (a progress window whose work is done at once) is seen too. Mono
+        /// hands every thread's messages to the filter: only this thread's are used.
         /// </summary>
         sealed class Answerer : IDisposable, IMessageFilter
         {
             readonly HashSet<Form> seen = new HashSet<Form>();
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
             readonly Action scan;
+            readonly Thread thread = Thread.CurrentThread;
             Exception error;
 
             public Answerer(Action<Form> answer, List<string> messages, string press)
@@ -99,7 +101,8 @@ namespace Norderio.eTariff.Tests
 
             public bool PreFilterMessage(ref Message m)
             {
-                scan();
+                if (Thread.CurrentThread == thread)
+                    scan();
                 return false;
             }
 
