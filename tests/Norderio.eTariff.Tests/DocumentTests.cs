@@ -62,10 +62,12 @@ namespace Norderio.eTariff.Tests
             }
             string merged = Path.Combine(dir, "download.pdf");
             var messages = new List<string>();
+            string[] listed = null;
             Ui.Run(() =>
             {
                 var form = new Forms.PrintDownload();
                 form.Show();
+                listed = Ui.Field<CheckedListBox>(form, "clb_SelectedSections").CheckedItems.Cast<string>().ToArray();
                 using (Ui.WhenShown(dialog =>
                 {
                     Ui.Controls(dialog).OfType<ComboBox>().Single(c => c.Text == "Docs Tariff.pdf").Text = merged;
@@ -76,7 +78,10 @@ namespace Norderio.eTariff.Tests
             });
             Assert.Empty(messages);
             string text = new PDFParser().ExtractText(merged);
-            Assert.True(text.IndexOf("Downloaded rates") >= 0 && text.IndexOf("Downloaded rates") < text.IndexOf("Downloaded terms"));
+            // The records are merged in the order listed, which is the database's order (no ORDER BY).
+            int rates = text.IndexOf("Downloaded rates"), terms = text.IndexOf("Downloaded terms");
+            Assert.Equal(new[] { "rates.rtf", "terms.txt" }, listed.OrderBy(n => n));
+            Assert.True(rates >= 0 && terms >= 0 && rates < terms == (listed[0] == "rates.rtf"));
         }
 
         [Fact]
