@@ -47,26 +47,24 @@ namespace Norderio.eTariff.Tests
         }
 
         /// <summary>
-        /// Looks for new windows on each tick and on each message of the thread's loops, so that a dialog that
-        /// closes itself before the next tick (a progress window whose work is done at once) is seen too. Mono
-        /// hands every thread's messages to the filter: only this thread's are used.
+        /// A window is answered once Mono has noted the thread that made it: until its handle is made and shown,
+        /// InvokeRequired is false on every thread, and a worker's window was answered on this one.
         /// </summary>
-        sealed class Answerer : IDisposable, IMessageFilter
+        sealed class Answerer : IDisposable
         {
+            static readonly System.Reflection.FieldInfo creator = typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             readonly HashSet<Form> seen = new HashSet<Form>();
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
-            readonly Action scan;
-            readonly Thread thread = Thread.CurrentThread;
             Exception error;
 
             public Answerer(Action<Form> answer, List<string> messages, string press)
             {
                 seen.UnionWith(ToArray(Application.OpenForms));
-                scan = () =>
+                timer.Tick += (s, e) =>
                 {
                     foreach (Form form in ToArray(Application.OpenForms))
                     {
-                        if (!form.Visible || !seen.Add(form))
+                        if (!form.Visible || creator.GetValue(form) == null || !seen.Add(form))
                             continue;
                         // A form shown from a worker thread (AppStartMaintenance shows UserInformation from
                         // its BackgroundWorker) is answered on its own thread: Mono's X11 driver may crash
@@ -94,21 +92,11 @@ namespace Norderio.eTariff.Tests
                         if (form.InvokeRequired) form.BeginInvoke(handle); else handle();
                     }
                 };
-                timer.Tick += (s, e) => scan();
                 timer.Start();
-                Application.AddMessageFilter(this);
-            }
-
-            public bool PreFilterMessage(ref Message m)
-            {
-                if (Thread.CurrentThread == thread)
-                    scan();
-                return false;
             }
 
             public void Dispose()
             {
-                Application.RemoveMessageFilter(this);
                 timer.Dispose();
                 if (error != null)
                     ExceptionDispatchInfo.Capture(error).Throw();
