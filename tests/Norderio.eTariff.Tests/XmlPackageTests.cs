@@ -17,8 +17,11 @@ using Xunit;
 namespace Norderio.eTariff.Tests
 {
     /// <summary>Finalize > Generate XML Package, and Import Tariff of such a package or of an eViewer export.</summary>
-    public class XmlPackageTests
+    public class XmlPackageTests : IDisposable
     {
+        /// <summary>No signed-in user stays behind: a later first start would create no account for the Windows user.</summary>
+        public void Dispose() { Program.CurrentUser = null; }
+
         static readonly string Folder = Path.Combine(Path.GetTempPath(), "xmlpkg-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>A company of its own, made current, with a Normal filing of two RTF records and a clean tariff attachment.</summary>
