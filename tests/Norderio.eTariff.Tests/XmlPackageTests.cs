@@ -174,7 +174,8 @@ namespace Norderio.eTariff.Tests
             Assert.Equal("generated.xml", Path.GetFileName(xml));
             Assert.Empty(SchemaErrors(xml));
             var filing = XDocument.Load(xml).Root.Elements().Single();
-            Assert.Equal(new[] { "1", "2" }, filing.Elements().Where(e => e.Name.LocalName == "record_data").Select(r => r.Elements().First().Value));
+            // In the database's order: the records query has no ORDER BY.
+            Assert.Equal(new[] { "1", "2" }, filing.Elements().Where(e => e.Name.LocalName == "record_data").Select(r => r.Elements().First().Value).OrderBy(id => id));
             Assert.Equal("clean.pdf", filing.Elements().Single(e => e.Name.LocalName == "attachment_data").Elements().Single(e => e.Name.LocalName == "att_filename").Value);
         }
 
