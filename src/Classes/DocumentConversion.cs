@@ -106,7 +106,8 @@ namespace Norderio.eTariff.Classes
                             docToAdd = new Aspose.Words.Document(s);
 
                     //Append keeping the source formatting
-                    doc.AppendDocument(docToAdd, ImportFormatMode.KeepSourceFormatting);
+                    if (docToAdd != null)
+                        doc.AppendDocument(docToAdd, ImportFormatMode.KeepSourceFormatting);
                 }
             }
 
@@ -424,7 +425,7 @@ namespace Norderio.eTariff.Classes
                 if (File.Exists(srcFilename) == true)
                 {
                     //default destination file extension is detected by the dstFormat                    
-                    if (allowedtypes.ToLower().Contains(Path.GetExtension(srcFilename.ToLower())) && !srcFilename.ToLower().Contains(dstExt))
+                    if (allowedtypes.ToLower().Contains(Path.GetExtension(srcFilename.ToLower())) && !Path.GetExtension(srcFilename.ToLower()).Equals(dstExt))
                     {
                         Aspose.Words.Document doc = new Aspose.Words.Document(srcFilename);
                         doc.Save(dstFilename, dstFormat);
