@@ -51,7 +51,7 @@ namespace Norderio.eTariff.Classes
             writer.Close();
             mem.Close();
 
-            ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
+            UTF8Encoding encoding = new System.Text.UTF8Encoding(false);
             return encoding.GetString(mem.ToArray());
         }
 
