@@ -386,8 +386,8 @@ namespace Norderio.eTariff.Classes
 
         /// <summary>
         /// Placeholders for filing data are filled in only when FilingData is set, and record
-        /// placeholders only when RecordData is set. Otherwise they stay in the text literally. s
-        /// must not be null while either object is set, since ReplaceToken calls Contains on it.
+        /// placeholders only when RecordData is set. Otherwise they stay in the text literally. A
+        /// null s is returned as null.
         /// Tokens are applied in order, so a substituted value that itself contains a later token
         /// is replaced again.
         /// </summary>
@@ -438,7 +438,7 @@ namespace Norderio.eTariff.Classes
         {
             string outputstring = inputString;
             string valstring = string.Empty;
-            if (inputString.Contains(token))
+            if (inputString != null && inputString.Contains(token))
             {
                 if (value != null)
                 {
