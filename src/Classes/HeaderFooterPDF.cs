@@ -51,12 +51,16 @@ namespace Norderio.eTariff.Classes
                         PdfImportedPage page = writer.GetImportedPage(reader, pageCount);
                         int rotation = reader.GetPageRotation(pageCount);
 
-                        if (rotation == 90 || rotation == 270)
+                        if (rotation == 90)
                         {
                             // The matrix (0, -1, 1, 0, 0, h) turns the imported page a quarter
                             // turn and lifts it by the rotated height h so it lands inside the
                             // page. For a 612 x 792 page rotated 90 degrees, h is 612.
                             cb.AddTemplate(page, 0, -1f, 1f, 0, 0, reader.GetPageSizeWithRotation(pageCount).Height);
+                        }
+                        else if (rotation == 270)
+                        {
+                            cb.AddTemplate(page, 0, 1f, -1f, 0, reader.GetPageSizeWithRotation(pageCount).Width, 0);
                         }
                         else
                         {
@@ -73,11 +77,11 @@ namespace Norderio.eTariff.Classes
             finally
             {
                 // Closing the document flushes the writer into output, which has to happen before
-                // the buffer is read. GetBuffer is still allowed on a closed MemoryStream.
+                // the buffer is read. ToArray is still allowed on a closed MemoryStream.
                 document.Close();
             }
 
-            return output.GetBuffer();
+            return output.ToArray();
         }
     }
 }
