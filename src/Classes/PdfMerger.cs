@@ -33,7 +33,11 @@ namespace Norderio.eTariff.Classes
                         document.NewPage(); //create new page
                         PdfImportedPage page = writer.GetImportedPage(reader, j);
                         int rotation = reader.GetPageRotation(j);
-                        if (rotation == 90 || rotation == 270)
+                        if (rotation == 270)
+                        {
+                            cb.AddTemplate(page, 0, 1f, -1f, 0, reader.GetPageSizeWithRotation(j).Width, 0);
+                        }
+                        else if (rotation == 90)
                         {
                             // Rotated pages are turned a quarter turn and shifted up by the page
                             // height to fit the rotated page size set above.
