@@ -181,6 +181,10 @@ namespace Norderio.eTariff.Classes
             Thread t = new Thread(threadPrint_Work);
             // Must be set before t.Start because the worker reads it.
             threadPrint_Immediate = printImmediate;
+            // GetTempFileName creates the file, which is then overwritten with the buffer saved as
+            // RTF on the thread that owns the buffer.
+            threadPrint_TempFile = System.IO.Path.GetTempFileName();
+            rtxtQedPrinterBuffer.SaveFile(threadPrint_TempFile, RichTextBoxStreamType.RichText);
             threadPrint_Success = false;
             t.Start();
             return (threadPrint_Success);
@@ -188,13 +192,11 @@ namespace Norderio.eTariff.Classes
 
         private bool threadPrint_Immediate = false;
         private bool threadPrint_Success = false;
+        private string threadPrint_TempFile = null;
         private void threadPrint_Work()
         {
             threadPrint_Success = false;
-            // GetTempFileName creates the file, which is then overwritten with the buffer saved as
-            // RTF.
-            string tempFile = System.IO.Path.GetTempFileName();
-            rtxtQedPrinterBuffer.SaveFile(tempFile, RichTextBoxStreamType.RichText);
+            string tempFile = threadPrint_TempFile;
             System.IO.FileInfo tempFileInfo = new System.IO.FileInfo(tempFile);
             System.Diagnostics.Process wdPrint = new System.Diagnostics.Process();
             wdPrint.StartInfo.FileName = "WordPad.exe";
