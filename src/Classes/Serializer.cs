@@ -67,7 +67,7 @@ namespace Norderio.eTariff.Classes
             Xser.Serialize(xmlTextWriter, Obj, GetNamespaces());
             xmlTextWriter.Close();
             memoryStream.Close();
-            return System.Text.Encoding.ASCII.GetString(memoryStream.ToArray());
+            return System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
         }
 
         public static object FromXml(string Xml, System.Type ObjType)
