@@ -48,6 +48,7 @@ namespace Norderio.eTariff.Classes
         public bool CheckDatabase()
         {
             bool OK = true;
+            string appConnection = null;
             try
             {
                 Utility.WriteLog("CheckDatabase() : Method called.", "0000", "Message : ");
@@ -58,9 +59,10 @@ namespace Norderio.eTariff.Classes
                     Connection_String = ConfigurationManager.ConnectionStrings[Connection_Name].ToString();
                 }
                 string dbname = GetDatabaseName(Connection_String);
+                appConnection = Connection_String;
 
-                // This rewrites Connection_String in place, so after this call every query on this
-                // instance runs against master, not the application database. For example,
+                // This rewrites Connection_String in place so the count query below runs against
+                // master; the original string is restored before the method returns. For example,
                 // "server=s;database=tariff" becomes "server=s;database=master".
                 if(Connection_String.ToLower().IndexOf("initial catalog=") > -1)
                      Connection_String = Connection_String.Replace("initial catalog=" + dbname, "initial catalog=master");
@@ -85,6 +87,10 @@ namespace Norderio.eTariff.Classes
                 Utility.WriteLog(x.StackTrace, "1001", "CheckDatabase() Exception : ");
                 OK = false;
             }
+            finally
+            {
+                if (appConnection != null) Connection_String = appConnection;
+            }
             return OK;
         }
 
@@ -94,7 +100,9 @@ namespace Norderio.eTariff.Classes
             cs = new ConnectionStringSettings();
             cs.Name = ConnectionName;
             cs.ProviderName = Provider;
-            Connection_String = cs.ConnectionString;
+            ConnectionStringSettings configured = ConnectionName != null ? ConfigurationManager.ConnectionStrings[ConnectionName] : null;
+            Connection_Name = ConnectionName;
+            Connection_String = configured != null ? configured.ConnectionString : cs.ConnectionString;
         } // public dbCommon(string ConnectionName, string Provider)
 
         /// <summary>
