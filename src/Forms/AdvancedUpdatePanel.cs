@@ -225,9 +225,8 @@ namespace Norderio.eTariff.Forms
                 // Clear any earlier errors so only the current failure is marked.
                 errorProvider1.SetError(drpNewValue, "");
 
-                // Only an index above 0 passes. Index 0 and no selection both show "Update Column
-                // is required".
-                if (drpColumnName.SelectedIndex > 0)
+                // Any selected column passes. No selection shows "Update Column is required".
+                if (drpColumnName.SelectedIndex > -1)
                 {
                     // Passes on either a pick-list selection past index 0 or any typed text.
                     if (drpNewValue.SelectedIndex > 0 || !string.IsNullOrEmpty(drpNewValue.Text))
@@ -576,10 +575,11 @@ namespace Norderio.eTariff.Forms
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged; no message reaches the user. For example, a list
-                // with items but no selection gives a null SelectedValue. Any step already sent to
-                // the database stays sent.
+                // Exceptions are logged and the user is told the update did not complete. For
+                // example, a list with items but no selection gives a null SelectedValue. Any step
+                // already sent to the database stays sent.
                 Utility.LogException(ex);
+                RadMessageBox.Show(this, "The update could not be completed. Check the selected column, new value and conditions.", "Norderio > eTariff > Advanced Update", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
 
         }
@@ -625,6 +625,7 @@ namespace Norderio.eTariff.Forms
 
                     // Start empty each time so values from the previous column are never offered.
                     drpNewValue.NullText = "Select or Enter New Value";
+                    drpNewValue.DataSource = null;
                     drpNewValue.Items.Clear();
                     string selectValue = string.Empty;
                     selectValue = this.drpColumnName.SelectedValue as string;
