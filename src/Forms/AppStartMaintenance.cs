@@ -263,9 +263,9 @@ namespace Norderio.eTariff.Forms
 
                 var userDestinationFileReport = System.IO.Path.Combine(Program.UserFilePath, "FilingSummaryReport.trdx");
                 
-                // The existing copy is removed before the source is checked. When the source is
-                // absent, no report file remains at the destination.
-                if (System.IO.File.Exists(userDestinationFileReport))
+                // The existing copy is removed only when the source is present. When the source is
+                // absent, the report file at the destination is kept.
+                if (System.IO.File.Exists(userDestinationFileReport) && System.IO.File.Exists(path))
                 {
                     System.IO.File.Delete(userDestinationFileReport);
                 }
