@@ -280,6 +280,8 @@ namespace Norderio.eTariff.Forms
                         foundUser.modify_date = DateTime.Now;
 
                         foundUser.modified_by = Program.CurrentUser.user_id;
+                        foundUser.password = Classes.AgileCrypto.Encrypt(txtPassword.Text, "PLACEHOLDER_PASS", "PLACEHOLDER_SALT", "SHA1", 2, "PLACEHOLDER_IV16", 256);
+                        foundUser.win_auth_set = radUserCredentials.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On ? false : true;
                         if (radRestrictOrg.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                         {
                             if (drpAppUserName.SelectedValue != null)
@@ -399,6 +401,8 @@ namespace Norderio.eTariff.Forms
                         radRestrictOrg.ToggleState = foundUser.restrict_org_access == true ? Telerik.WinControls.Enumerations.ToggleState.On : Telerik.WinControls.Enumerations.ToggleState.Off;
                         if (foundUser.restrict_org_access)
                         {
+                            foreach (Telerik.WinControls.UI.GridViewRowInfo row in grdRestrictedOrg.Rows)
+                                row.Cells["selected_column"].Value = 0;
                             // set grid items to selected
                             IQueryable<userorganization> selectedOrgs = context.userorganizations.Where(org => org.user_id == (Guid)drpAppUserName.SelectedValue);
                             foreach (userorganization found in selectedOrgs)
