@@ -24,7 +24,7 @@ namespace Norderio.eTariff.Forms
                     // type A, title Rates, id 42 and docket ER1 give "A-Rates-42-ER1".
                     var associatedFilingIds = (from f in dbContext.norderio_filing_datas
                         join r in dbContext.norderio_record_datas on f.filing_id equals r.filing_id
-                        where r.filing_id == Program.CurrentFilingId && r.company_id == Program.CurrentCompanyId && r.tariff_id == Program.CurrentTariffId
+                        where r.filing_id != Program.CurrentFilingId && r.company_id == Program.CurrentCompanyId && r.tariff_id == Program.CurrentTariffId
                         orderby f.filing_title
                         select new {display_member = f.filing_type + "-" + f.filing_title + "-" + f.filing_id + "-" + f.ferc_docket_num , value_member= f.filing_id })
                         .Distinct()
