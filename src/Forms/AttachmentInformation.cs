@@ -247,16 +247,17 @@ namespace Norderio.eTariff.Forms
                 {
                     dc.CommandTimeout = Program.CommandTimeout;
 
-                    attCount =
+                    int? maxId =
                         dc.norderio_attachment_datas.Where(
                             q =>
                             q.company_id == Program.CurrentCompanyId && q.tariff_id == Program.CurrentTariffId &&
-                            q.filing_id == Program.CurrentFilingId && q.att_id >= attStart).Count();
+                            q.filing_id == Program.CurrentFilingId && q.att_id >= attStart).Max(q => (int?)q.att_id);
+                    attCount = maxId.HasValue ? ((maxId.Value - attStart) / 1000) + 1 : 0;
                 }
 
-                // Ids step by 1000 for each attachment already at or above the start in this
-                // company, tariff and filing. For example, a start of 90000 with two such
-                // attachments gives 92000.
+                // Ids step by 1000 past the highest id already at or above the start in this
+                // company, tariff and filing. For example, a start of 90000 with ids 90000 and
+                // 91000 gives 92000.
                 newIndex = attStart + (attCount * 1000);
                 maxValue = newIndex;
             }
@@ -436,14 +437,18 @@ namespace Norderio.eTariff.Forms
                                 a.company_id == Program.CurrentCompanyId && a.tariff_id == Program.CurrentTariffId &&
                                 a.filing_id == Program.CurrentFilingId && a.att_id == Convert.ToInt32(this.txtAttId.Text)).FirstOrDefault();
 
-                        // An existing row gets only the file fields and the security level.
-                        // Description, reference code and waiver fields keep their stored values.
+                        // An existing row gets only the file fields, when a file was read, and the
+                        // security level. Description, reference code and waiver fields keep their
+                        // stored values.
                         if (attachment != null)
                         {
                             // attachment found
-                            attachment.att_filename = attachmentFileName;
-                            attachment.att_binary_data = this.attachmentBinaryData;
-                            attachment.att_content_type_code = this.attContentTypeCode;
+                            if (this.attachmentBinaryData != null)
+                            {
+                                attachment.att_filename = attachmentFileName;
+                                attachment.att_binary_data = this.attachmentBinaryData;
+                                attachment.att_content_type_code = this.attContentTypeCode;
+                            }
                             attachment.security_level = this.DrpSecurityLevel.SelectedValue.ToString();
                             attachment.security_level_description = this.DrpSecurityLevel.SelectedText;
                         }
@@ -760,6 +765,8 @@ namespace Norderio.eTariff.Forms
                     dc.SubmitChanges();
 
                     this.txtAttFileName.Text = string.Empty;
+                    this._orgFileName = string.Empty;
+                    this.attachmentFileName = null;
 
                     this.lblMessage.Text = "Attachment removed successfully.";
                     this.lblMessage.Visible = true;
