@@ -70,11 +70,20 @@ namespace Norderio.eTariff.Forms
                 new System.ComponentModel.RunWorkerCompletedEventHandler(
                 this.BackgroundWorker1_RunWorkerCompleted);
 
+            this.backgroundWorker1.ProgressChanged +=
+                new System.ComponentModel.ProgressChangedEventHandler(
+                this.BackgroundWorker1_ProgressChanged);
+
             this.radWaitingBar1.StartWaiting();
 
             // Start the asynchronous operation.
             if (!this.backgroundWorker1.IsBusy) this.backgroundWorker1.RunWorkerAsync();
 
+        }
+
+        private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.radWaitingBar1.Text = e.UserState as String;
         }
 
         /// <summary>
@@ -230,7 +239,7 @@ namespace Norderio.eTariff.Forms
                                     && a.filing_id == Program.CurrentFilingId
                                     && a.description == "clean tariff")
                                 .FirstOrDefault();
-                        this.radWaitingBar1.Text = "creating clean copy...";
+                        this.backgroundWorker1.ReportProgress(0, "creating clean copy...");
                     }
                     else if (_CleanOrMarked.Equals("marked tariff"))
                     {
@@ -240,7 +249,7 @@ namespace Norderio.eTariff.Forms
                                 && a.filing_id == Program.CurrentFilingId
                                 && a.description == "marked tariff")
                             .FirstOrDefault();
-                        this.radWaitingBar1.Text = "creating marked copy...";
+                        this.backgroundWorker1.ReportProgress(0, "creating marked copy...");
                     }
 
                     // merge all of the files together
@@ -348,6 +357,11 @@ namespace Norderio.eTariff.Forms
                                 File.Delete(tempFilePath);
 
                             }
+                            else
+                            {
+                                this.ErrorEncountered = true;
+                                File.Delete(tempFilePath);
+                            }
 
                         }
                         else
@@ -399,6 +413,11 @@ namespace Norderio.eTariff.Forms
 
 
                             }
+                            else
+                            {
+                                this.ErrorEncountered = true;
+                                File.Delete(tempFilePath);
+                            }
 
                         }
                     }
@@ -414,7 +433,7 @@ namespace Norderio.eTariff.Forms
 
                 // The caller sees the failure through ErrorEncountered. This text only shows on
                 // the bar until the form closes.
-                this.radWaitingBar1.Text = "operation un-successful. review logs.";
+                this.backgroundWorker1.ReportProgress(0, "operation un-successful. review logs.");
 
                     Utility.LogException(ex);
 
