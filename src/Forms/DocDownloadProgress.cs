@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Aspose.Words;
 
@@ -128,9 +129,16 @@ namespace Norderio.eTariff.Forms
                     for (int i = 0; i < newFileNames.Count; i++)
                     {
                         // Entries are replaced in place. Afterward each is a .pdf path for a PDF
-                        // export, a .rtf path otherwise, or an empty string where conversion
-                        // failed.
-                        newFileNames[i] = ConvertDocument(newFileNames[i].ToString());
+                        // export or a .rtf path otherwise; an entry whose conversion failed is
+                        // dropped with its temp file.
+                        string convertedFile = ConvertDocument(newFileNames[i].ToString());
+                        if (string.IsNullOrEmpty(convertedFile))
+                        {
+                            if (File.Exists(newFileNames[i])) File.Delete(newFileNames[i]);
+                            newFileNames.RemoveAt(i--);
+                            continue;
+                        }
+                        newFileNames[i] = convertedFile;
                     }
 
                     // The suggested name is the tariff title plus the extension, e.g. Gas
@@ -149,7 +157,7 @@ namespace Norderio.eTariff.Forms
                             RestoreDirectory = true,
                             FileName = Program.CurrentTariffTitle + defaultExt
                         };
-                        if (saveDialog.ShowDialog() == DialogResult.OK)
+                        if (ShowDialogOnStaThread(saveDialog) == DialogResult.OK)
                         {
                             if (!(saveDialog.FileName.Equals("")))
                             {
@@ -197,7 +205,7 @@ namespace Norderio.eTariff.Forms
                         };
                         // The result is ignored. A cancelled dialog leaves SelectedPath unchanged,
                         // so the check below decides whether anything is written.
-                        dlg.ShowDialog();
+                        ShowDialogOnStaThread(dlg);
                         if (!(dlg.SelectedPath.Equals("")))
                         {
                             //each msword file individually saved
@@ -240,6 +248,16 @@ namespace Norderio.eTariff.Forms
                 radWaitingBar1.Text = "operation un-successful. review logs.";
                 Utility.LogException(x);
             }
+        }
+
+        private static DialogResult ShowDialogOnStaThread(CommonDialog dialog)
+        {
+            DialogResult result = DialogResult.Cancel;
+            Thread staThread = new Thread(() => result = dialog.ShowDialog());
+            staThread.SetApartmentState(ApartmentState.STA);
+            staThread.Start();
+            staThread.Join();
+            return result;
         }
 
         /// <summary>
@@ -328,7 +346,7 @@ namespace Norderio.eTariff.Forms
                                     // per effective record is written.
                                     if ((_isDoc || _isRtf || _isHtml) && ((fExt == ".rtf") || (fExt == ".doc")))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !returnVal.Contains(Path.GetTempPath() + fName))
                                             fileName = Path.GetTempPath() + fName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(fName));
@@ -344,7 +362,7 @@ namespace Norderio.eTariff.Forms
                                     }
                                     else if (_isPdf && ((fExt == ".rtf") || (fExt == ".doc") || (fExt == ".pdf")))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !returnVal.Contains(Path.GetTempPath() + fName))
                                             fileName = Path.GetTempPath() + fName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(fName));
@@ -389,7 +407,7 @@ namespace Norderio.eTariff.Forms
 
                                     if ((_isDoc || _isRtf || _isHtml) && ((fExt == ".rtf") || (fExt == ".doc")))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !returnVal.Contains(Path.GetTempPath() + fName))
                                             fileName = Path.GetTempPath() + fName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(fName));
@@ -403,7 +421,7 @@ namespace Norderio.eTariff.Forms
                                     }
                                     else if (_isPdf && ((fExt == ".rtf") || (fExt == ".doc") || (fExt == ".pdf")))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !returnVal.Contains(Path.GetTempPath() + fName))
                                             fileName = Path.GetTempPath() + fName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(fName));
