@@ -78,6 +78,8 @@ namespace Norderio.eTariff.Forms
                 // cell was clicked.
                 System.Threading.Thread viewDocThread = new System.Threading.Thread(delegate()
                 {
+                    try
+                    {
                     using (var DB = new Norderio_eTariffDataContext(Program.Connection))
                     {
                         DB.CommandTimeout = Program.CommandTimeout;
@@ -147,6 +149,11 @@ namespace Norderio.eTariff.Forms
                                 my_proc.WaitForExit();
                             }
                        }
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Utility.LogException(ex);
                     }
                 });
 
@@ -280,7 +287,15 @@ namespace Norderio.eTariff.Forms
                 {
                     for (int i = 0; i < documents.Count; i++)
                     {
-                        documents[i] = ConvertDocument(documents[i].ToString());
+                        // A failed conversion is dropped with its temp file.
+                        string convertedFile = ConvertDocument(documents[i].ToString());
+                        if (string.IsNullOrEmpty(convertedFile))
+                        {
+                            if (File.Exists(documents[i])) File.Delete(documents[i]);
+                            documents.RemoveAt(i--);
+                            continue;
+                        }
+                        documents[i] = convertedFile;
                     }
 
                     if (CbxMergeDocs.Checked)
@@ -439,8 +454,8 @@ namespace Norderio.eTariff.Forms
             catch (Exception ex)
             {
                 Utility.LogException(ex);
-                // The caller gets an empty string in this slot, and BtnDownload_Click keeps it in
-                // the list.
+                // The caller gets an empty string in this slot, and BtnDownload_Click drops it
+                // from the list.
                 return String.Empty;
             }
         }
@@ -490,12 +505,12 @@ namespace Norderio.eTariff.Forms
                                     if ((RdEffDoc.ToggleState == ToggleState.On || RdEffRtf.ToggleState == ToggleState.On || RdEffHtml.ToggleState == ToggleState.On) &&
                                         (docExt == ".rtf" || docExt == ".doc"))
                                     {
-                                        // With KeepOriginalFilename the stored name is reused. Two
-                                        // records with the same filename therefore write the same
-                                        // temp file, and that path is listed twice. Otherwise
+                                        // With KeepOriginalFilename the stored name is reused,
+                                        // unless an earlier record already listed that temp path,
+                                        // in which case a temp name is used instead. Otherwise
                                         // GetTempFileName creates an empty ".tmp" file and only
                                         // the returned name is changed.
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !documents.Contains(Path.GetTempPath() + docName))
                                             fileName = Path.GetTempPath() + docName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(docName));
@@ -510,7 +525,7 @@ namespace Norderio.eTariff.Forms
                                     }
                                     else if (RdEffPdf.ToggleState == ToggleState.On && ((docExt == ".rtf" || docExt == ".doc") || docExt == ".pdf"))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !documents.Contains(Path.GetTempPath() + docName))
                                             fileName = Path.GetTempPath() + docName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(docName));
@@ -553,7 +568,7 @@ namespace Norderio.eTariff.Forms
                                     if ((RdEffDoc.ToggleState == ToggleState.On || RdEffRtf.ToggleState == ToggleState.On || RdEffHtml.ToggleState == ToggleState.On) &&
                                         (docExt == ".rtf" || docExt == ".doc"))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !documents.Contains(Path.GetTempPath() + docName))
                                             fileName = Path.GetTempPath() + docName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(docName));
@@ -568,7 +583,7 @@ namespace Norderio.eTariff.Forms
                                     }
                                     else if (RdEffPdf.ToggleState == ToggleState.On && ((docExt == ".rtf" || docExt == ".doc") || docExt == ".pdf"))
                                     {
-                                        if (KeepOriginalFilename)
+                                        if (KeepOriginalFilename && !documents.Contains(Path.GetTempPath() + docName))
                                             fileName = Path.GetTempPath() + docName;
                                         else
                                             fileName = Path.GetTempFileName().Replace(".tmp", Path.GetExtension(docName));
