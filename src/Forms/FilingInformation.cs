@@ -300,6 +300,7 @@ namespace Norderio.eTariff.Forms
                             Utility.LogUserAction("EditFiling", 0);
                         }
                         etariffdata.SubmitChanges();
+                        gIsNew = false;
 
                         // Reached only after SubmitChanges succeeds, so a failed save leaves the
                         // current type and code as they were.
@@ -541,7 +542,7 @@ namespace Norderio.eTariff.Forms
                         // The code list depends on the filing type, so it is rebuilt from the
                         // stored type before the code is shown.
                         PopulateFilingTypeCode(filingInfo.filing_type);
-                        DrpFilingTypeCode.SelectedItem.Text = filingInfo.filing_type_description.ToString();
+                        DrpFilingTypeCode.SelectedValue = filingInfo.filing_type_code;
                     }
                 }
             }
@@ -551,16 +552,16 @@ namespace Norderio.eTariff.Forms
             }
         }
         /// <summary>
-        /// Empty text does nothing. Otherwise the display text of the selected item is stored in
+        /// An empty value does nothing. Otherwise the value of the selected item is stored in
         /// gfilingType and passed on as the filing type.
         /// </summary>
         private void DrpFilingType_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
         {
-            string filingType = DrpFilingType.SelectedItem.Text;
+            string filingType = System.Convert.ToString(DrpFilingType.SelectedValue);
             if (filingType != null && !string.IsNullOrEmpty(filingType))
             {
                 gfilingType = filingType;
-                PopulateFilingTypeCode(DrpFilingType.SelectedItem.Text);
+                PopulateFilingTypeCode(filingType);
             }
         }
         private void DrpFilingType_TextChanged(object sender, EventArgs e)
@@ -602,7 +603,7 @@ namespace Norderio.eTariff.Forms
                 if (DrpFilingTypeCode.SelectedIndex > -1)
                 {
                     int selectedFilingTypeCode = System.Convert.ToInt32(DrpFilingTypeCode.SelectedValue);
-                    string selectingFilingType = DrpFilingType.SelectedItem.Text;                    
+                    string selectingFilingType = System.Convert.ToString(DrpFilingType.SelectedValue);                    
                     using (Norderio_eTariffDataContext etariffdata = new Norderio_eTariffDataContext(Program.Connection))
                     {
                         etariffdata.CommandTimeout = Program.CommandTimeout;
