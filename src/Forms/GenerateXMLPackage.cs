@@ -174,7 +174,7 @@ namespace Norderio.eTariff.Forms{
 										}
 									}
 								} else {
-									if ((tempfile.Equals(".RTF") || tempfile.Equals(".DOC") || tempfile.Equals(".DOCX")) && (rd != null && rd.record_binary_data.Length > 0 && rd.record_filename.Length > 0)) {
+									if ((tempfile.Equals(".RTF") || tempfile.Equals(".DOC") || tempfile.Equals(".DOCX")) && (rd != null && rd.record_binary_data != null && rd.record_binary_data.Length > 0 && rd.record_filename.Length > 0)) {
 										string filePath = string.Empty;
 										filePath = System.IO.Path.GetTempFileName().Replace(".tmp", System.IO.Path.GetExtension(rd.record_filename));
 										string fileName1 = filePath;
@@ -188,9 +188,11 @@ namespace Norderio.eTariff.Forms{
 										DocumentConversion.CreateCleanCopy(filePath);
 										
 										HeaderFooter settings1 = new HeaderFooter();
-										if (settings1.IncludeHeader || settings1.IncludeFooter) {
+										if ((settings1.IncludeHeader || settings1.IncludeFooter) && Program.AddHeaderFooterWhenGeneratingXml) {
+											settings1.FilingData = fdRow;
+											settings1.RecordData = rd;
 											if (tempfile.Equals(".RTF") || tempfile.Equals(".DOC") || tempfile.Equals(".DOCX"))
-												DocumentConversion.AddDocHeaderFooter(tdata, settings1, System.IO.Path.GetExtension(rd.record_filename));
+												System.IO.File.WriteAllBytes(fileName1, DocumentConversion.AddDocHeaderFooter(System.IO.File.ReadAllBytes(fileName1), settings1, System.IO.Path.GetExtension(rd.record_filename)));
 										}
 										
 										byte[] tdata1 = System.IO.File.ReadAllBytes(fileName1);
