@@ -404,6 +404,7 @@ namespace Norderio.eTariff.Forms
                                 }
                             else
                             {
+                                isSuccess = false;
                                 this.message.Text = "Company does not exists in repository. Create company before proceeding.";
                                 this.message.ForeColor = System.Drawing.Color.Red;
                                 this.Refresh();
@@ -414,8 +415,11 @@ namespace Norderio.eTariff.Forms
                     //set progress to completion
                     this.progressBar.Value = 100;
 
-                    this.message.Text = "Import operation successful.";
-                    this.message.ForeColor = System.Drawing.Color.Green;
+                    if (isSuccess)
+                    {
+                        this.message.Text = "Import operation successful.";
+                        this.message.ForeColor = System.Drawing.Color.Green;
+                    }
                     this.message.Visible = true;
                     this.Refresh();
 
@@ -577,7 +581,7 @@ namespace Norderio.eTariff.Forms
 
                                     // Check for existing filing
 
-                                    norderio_filing_data existingFiling = etariffData.norderio_filing_datas.FirstOrDefault(f => f.filing_id == filingId && f.company_id == companyId && f.tariff_id == tariffId);
+                                    norderio_filing_data existingFiling = etariffData.norderio_filing_datas.FirstOrDefault(f => f.filing_id == filingId && f.company_id == Program.CurrentCompanyId && f.tariff_id == tariffId);
 
                                     // If new filing data not already added
                                     if (existingFiling == null)
@@ -662,7 +666,7 @@ namespace Norderio.eTariff.Forms
 
                                     // Check for existing filing's record
 
-                                    norderio_record_data existingRecord = etariffData.norderio_record_datas.FirstOrDefault(f => f.filing_id == filingId && f.company_id == companyId && f.tariff_id == tariffId && f.record_id == recordId && f.proposed_effective_date == effDate && f.priority_order == recordPriority);
+                                    norderio_record_data existingRecord = etariffData.norderio_record_datas.FirstOrDefault(f => f.filing_id == filingId && f.company_id == Program.CurrentCompanyId && f.tariff_id == tariffId && f.record_id == recordId && f.proposed_effective_date == effDate && f.priority_order == recordPriority);
 
                                     // If new record data not already added
                                     if (existingRecord == null)
@@ -730,7 +734,7 @@ namespace Norderio.eTariff.Forms
                                     // Terminate records with earlier effective dates
                                     IQueryable<norderio_record_data> earlier = etariffData.norderio_record_datas.Where(f =>
                                         f.record_id == recordId &&
-                                        f.company_id == companyId &&
+                                        f.company_id == Program.CurrentCompanyId &&
                                         f.tariff_id == tariffId &&
                                         f.proposed_effective_date < effDate &&
                                         f.termination_date == null);
