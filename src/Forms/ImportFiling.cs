@@ -33,6 +33,9 @@ namespace Norderio.eTariff.Forms
         public bool userSelectedFile = false;
         bool executeCode = true;
         private bool isSuccess = true;
+        private string _importFile = string.Empty;
+        private int _importTariffId;
+        private int _importFilingId;
         string _tariffApproach = string.Empty;
         string _vendorThirdParty = "Y";
 
@@ -176,6 +179,9 @@ namespace Norderio.eTariff.Forms
                             int tariffIDXml = Convert.ToInt32(GetStringValue(item.tariff_id));
                             int filingIDXml = Convert.ToInt32(GetStringValue(item.filing_id));
                             string schemaVersion = GetStringValue(item.schema_version);
+                            _importFile = FileContent;
+                            _importTariffId = tariffIDXml;
+                            _importFilingId = filingIDXml;
 
                             norderio_filing_data fileExists = (from t in db.norderio_filing_datas
                                                              where t.company_id == companyIdXml &&
@@ -255,6 +261,8 @@ namespace Norderio.eTariff.Forms
             {
                 foreach (string FileContent in _SelectedFiles)
                 {
+                    if (FileContent != _importFile)
+                        continue;
                     progressBar.Minimum = 0;
                     progressBar.Maximum = 100;
                     progressBar.Value = 0;
@@ -295,6 +303,8 @@ namespace Norderio.eTariff.Forms
                             int tariffIDXml = Convert.ToInt32(GetStringValue(item.tariff_id));
                             int filingIDXml = Convert.ToInt32(GetStringValue(item.filing_id));
                             string schemaVersion = GetStringValue(item.schema_version);
+                            if (!companyIdXml.Equals(Program.CurrentCompanyId) || tariffIDXml != _importTariffId || filingIDXml != _importFilingId)
+                                continue;
 
                             //Set the norderio_filing_data
                             norderio_filing_data filingData = new norderio_filing_data
@@ -482,12 +492,14 @@ namespace Norderio.eTariff.Forms
             {
                 message.Text = "Import operation unsuccessful. Check error log.";
                 message.Visible = true;
+                isSuccess = false;
                 Utility.LogException(sqlException);
             }
             catch (Exception ex)
             {
                 message.Text = "Import operation unsuccessful. Check error log.";
                 message.Visible = true;
+                isSuccess = false;
                 Utility.LogException(ex);
             }
         }
