@@ -37,7 +37,7 @@ namespace Norderio.eTariff.Forms
             if (RbThirdParty.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                 vendorThirdParty = "Y";
             else if (RbNorderio.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
-                vendorThirdParty = "Y";
+                vendorThirdParty = "N";
             
             if (RbFercViewerXml.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
             {
