@@ -308,7 +308,7 @@ namespace Norderio.eTariff.Forms
 
         /// <summary>
         /// Converts a temp file to the selected output type and returns the new path. On any
-        /// failure it returns an empty string, and the caller stores that in place of the path.
+        /// failure it returns an empty string, and the caller drops that entry.
         /// </summary>
         private string ConvertDocument(string sourceFile)
         {
@@ -317,9 +317,8 @@ namespace Norderio.eTariff.Forms
             {
                 if (this.radPdfOutout.Checked)
                 {
-                    // This comparison is case-sensitive, so a source ending in ".PDF" still goes
-                    // through the converter.
-                    if (!Path.GetExtension(sourceFile).Equals(".pdf"))
+                    // This comparison ignores case, so a source ending in ".PDF" is kept as it is.
+                    if (!Path.GetExtension(sourceFile).ToLower().Equals(".pdf"))
                     {
                         retVal = sourceFile.Replace(Path.GetExtension(sourceFile), ".pdf");
                         if (!retVal.Equals(sourceFile))
@@ -379,9 +378,17 @@ namespace Norderio.eTariff.Forms
                 {
                     for (int i = 0; i < lstSelectedFiles.Count; i++)
                     {
-                        // Each entry is replaced by its converted path. The unconverted temp file
-                        // has already been deleted by ConvertDocument.
-                        lstSelectedFiles[i] = ConvertDocument(lstSelectedFiles[i].ToString());
+                        // Each entry is replaced by its converted path, or dropped when conversion
+                        // fails. On success the unconverted temp file has already been deleted by
+                        // ConvertDocument.
+                        string convertedFile = ConvertDocument(lstSelectedFiles[i].ToString());
+                        if (string.IsNullOrEmpty(convertedFile))
+                        {
+                            if (File.Exists(lstSelectedFiles[i])) File.Delete(lstSelectedFiles[i]);
+                            lstSelectedFiles.RemoveAt(i--);
+                            continue;
+                        }
+                        lstSelectedFiles[i] = convertedFile;
                     }
 
                     if (cbk_MergeDocuments.Checked)
