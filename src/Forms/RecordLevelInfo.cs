@@ -248,42 +248,42 @@ namespace Norderio.eTariff.Forms
         }
 
         /// <summary>
-        /// Each editor handler builds the outline from level 1 up to its own level, without regard
-        /// to the depth in DrpOrder. With L3 chosen, changing rSl1 to 5 shows just "5".
+        /// Each editor handler rebuilds the outline for the depth in DrpOrder. With L3 chosen,
+        /// changing rSl1 to 5 shows "5.", then the level 2 and 3 numbers.
         /// </summary>
         private void rSl1_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl2_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl3_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString() + "." + rSl3.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl4_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString() + "." + rSl3.Value.ToString() + "." + rSl4.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl5_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString() + "." + rSl3.Value.ToString() + "." + rSl4.Value.ToString() + "." + rSl5.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl6_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString() + "." + rSl3.Value.ToString() + "." + rSl4.Value.ToString() + "." + rSl5.Value.ToString() + "." + rSl6.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void rSl7_ValueChanged(object sender, EventArgs e)
         {
-            lblOutline.Text = rSl1.Value.ToString() + "." + rSl2.Value.ToString() + "." + rSl3.Value.ToString() + "." + rSl4.Value.ToString() + "." + rSl5.Value.ToString() + "." + rSl6.Value.ToString() + "." + rSl7.Value.ToString();
+            PopulateLevel(null, null, 0, 0, 0, 0, 0, 0, 0);
         }
 
     }
