@@ -368,6 +368,10 @@ namespace Norderio.eTariff.Forms
                                 nextRecordId = GetMaxThirdPartyRecordId();
                             }
                             else {
+                                if (nextRecordId == recordIdInContext && recordIdInContext > 0) {
+                                    MessageBox.Show("No record id is free above the selected record.", "Norderio > eTariff > Warning", MessageBoxButtons.OK);
+                                    return;
+                                }
                                 collationValue = nextRecordId;
                             }
 
@@ -439,18 +443,22 @@ namespace Norderio.eTariff.Forms
                             // the selected row's subtree.
                             nextRecordId = GetNextRecordId(selectedRowIndex);
                             newRecordId = nextRecordId;
+                            if ((GrdFilingRecords.Rows[selectedRowIndex].Cells["level_order"].Value).ToString() == "L7")
+                                return;
                         }
                         else {
                             // An empty grid has no row to place after, so the reference record id
-                            // is fixed at 1000 and no level values are set here.
+                            // is fixed at 1000 and the record is numbered as a new top-level section.
                             recordId = 1000;
                             nextRecordId = 0;
                             filingId = 1;
+                            SetRecordLevelValues("Default", selectedRowIndex);
+                            newRecordId = GetMaxThirdPartyRecordId();
                         }
 
                         grdRowCount = GrdFilingRecords.Rows.Count;
                         if (Program.vendorThirdParty) {
-                            collationValue = GetMaxThirdPartyCollationValue("Sheet", "AddBelow", selectedRowIndex, grdRowCount);
+                            collationValue = GetMaxThirdPartyCollationValue("Sheet", selectedRowIndex > -1 ? "AddBelow" : "Add", selectedRowIndex, grdRowCount);
                             newRecordId = GetMaxThirdPartyRecordId();
                         }
                         else {
