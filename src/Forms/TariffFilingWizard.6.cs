@@ -177,6 +177,8 @@ namespace Norderio.eTariff.Forms
                     // method has returned, so the surrounding try/catch does not cover it.
                     System.Threading.Thread openFileThread = new System.Threading.Thread(() =>
                     {
+                        try
+                        {
                         using (Norderio_eTariffDataContext dc = new Norderio_eTariffDataContext(Program.Connection))
                         {
                             dc.CommandTimeout = Program.CommandTimeout;
@@ -237,6 +239,11 @@ namespace Norderio.eTariff.Forms
                             {
                                 MessageBox.Show("No file found.", "Norderio > Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            Utility.LogException(ex);
                         }
                     });
                     openFileThread.Start();
@@ -714,6 +721,8 @@ namespace Norderio.eTariff.Forms
                     // Start, not the work inside the lambda.
                     System.Threading.Thread openFileThread = new System.Threading.Thread(() =>
                         {
+                            try
+                            {
                             using (Norderio_eTariffDataContext dc = new Norderio_eTariffDataContext(Program.Connection))
                             {
                                 dc.CommandTimeout = Program.CommandTimeout;
@@ -758,6 +767,11 @@ namespace Norderio.eTariff.Forms
                                         process.WaitForExit();
                                     }
                                 }
+                            }
+                            }
+                            catch (Exception ex)
+                            {
+                                Utility.LogException(ex);
                             }
                         });
                     openFileThread.Start();
@@ -902,7 +916,8 @@ namespace Norderio.eTariff.Forms
                     foreach (GridViewRowInfo gvr in GrdFilingRecords.Rows)
                     {
                         string recFileName = gvr.Cells["record_filename"].Value.ToString();
-                        if (!recFileName.Equals(".RTF") && !recFileName.Equals(".DOC"))
+                        string recFileExt = Path.GetExtension(recFileName).ToUpper();
+                        if (!recFileExt.Equals(".RTF") && !recFileExt.Equals(".DOC"))
                         {
                             validFiles = false;
                             break;
