@@ -136,8 +136,8 @@ namespace Norderio.eTariff.Forms
 
         /// <summary>
         /// Handles Withdraw for the selected grid rows. It has the same checks and flow as
-        /// CancelSelectedRecord and ChangeSelectedRecord, but it never calls SetRecordLevelValues,
-        /// so the editor gets the level fields as they already stand.
+        /// CancelSelectedRecord and ChangeSelectedRecord, including the SetRecordLevelValues call
+        /// for the current row before the editor is built.
         /// </summary>
         private void WithdrawSelectedRecord(object sender, EventArgs e)
         {
@@ -149,6 +149,8 @@ namespace Norderio.eTariff.Forms
                 // If the grid has no rows, cellIndex stays -1 and CurrentCell is not read.
                 if (GrdFilingRecords.RowCount > 0)
                     cellIndex = GrdFilingRecords.CurrentCell.RowIndex;
+
+                SetRecordLevelValues("Withdraw", cellIndex);
 
                 // The record actions clear the "filtered" message even if a filter is still
                 // active, and FilterChanged sets it again on the next filter change.
