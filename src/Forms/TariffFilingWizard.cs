@@ -390,6 +390,8 @@ namespace Norderio.eTariff.Forms
                         // Repainting is held until EndUpdate so the loop does not redraw the grid
                         // row by row.
                         GrdExistingFilings.BeginUpdate();
+                        try
+                        {
 
                         foreach (Telerik.WinControls.UI.GridViewDataRowInfo row in GrdExistingFilings.Rows)
                         {
@@ -409,7 +411,11 @@ namespace Norderio.eTariff.Forms
                             }
                         }
 
-                        GrdExistingFilings.EndUpdate();
+                        }
+                        finally
+                        {
+                            GrdExistingFilings.EndUpdate();
+                        }
 
                         // If the current filing is not among the listed rows, for example because
                         // the flag above filtered it out, the tabs are set for "All".
