@@ -228,7 +228,7 @@ namespace Norderio.eTariff.Forms
 
                         // The associated filing is only touched when a real status, not the
                         // placeholder at index 0, is chosen in the second list.
-                        if (DrpAssocStatus.SelectedIndex > 0)
+                        if (DrpAssocStatus.SelectedIndex > 0 && selectedFiling != null)
                         {
                             lblMessage.Text = "";
                             lblMessage.Visible = false;
