@@ -311,7 +311,7 @@ namespace Norderio.eTariff.Forms
                         usRecord.auto_refresh_record_grid = CbxRecordRefresh.Checked;
                         usRecord.no_record_associated_data_required = CbxRecordAssocRequired.Checked;
                         usRecord.all_notifications = cbxFercNewsShow.Checked;
-                        usRecord.specified_time_period = 0;
+                        usRecord.specified_time_period = Convert.ToInt32(DrpSpecifiedMonth.SelectedValue);
                     }
                     dbContext.SubmitChanges();
                     Program.CurrentUser = usRecord;
@@ -355,6 +355,7 @@ namespace Norderio.eTariff.Forms
                         CbxFilingAssocDataRequired.Checked = usRecord.no_filing_associated_data_required == true;
                         CbxRecordAssocRequired.Checked = usRecord.no_record_associated_data_required == true;
                         CbxRecordRefresh.Checked = usRecord.auto_refresh_record_grid == true;
+                        cbxFercNewsShow.Checked = usRecord.all_notifications == true;
                         if (usRecord.show_filings_in_specified_time_period == false &&
                             usRecord.show_latest_10_filings_by_filing_create_date == false)
                         {
