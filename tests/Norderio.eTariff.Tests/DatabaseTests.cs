@@ -73,10 +73,14 @@ namespace Norderio.eTariff.Tests
                     Ui.Field<RadDropDownList>(form, "DrpFilingTypeCode").SelectedIndex = 0;
                     Ui.Field<RadButton>(form, "BtnFilingInfoSave").PerformClick();
                     saved = Ui.Field<RadLabel>(form, "lblMessage").Text;
+                    // A second Save updates the filing that the first one made.
+                    Ui.Field<RadLabel>(form, "lblMessage").Text = "";
+                    Ui.Field<RadButton>(form, "BtnFilingInfoSave").PerformClick();
+                    saved += " " + Ui.Field<RadLabel>(form, "lblMessage").Text;
                 }
             });
 
-            Assert.Equal("Filing information saved successfully.", saved);
+            Assert.Equal("Filing information saved successfully. Filing information saved successfully.", saved);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
                 Assert.Equal(10, db.norderio_filing_datas.Single(f => f.company_id == "DBFILE" && f.tariff_id == 501).filing_type_code);
