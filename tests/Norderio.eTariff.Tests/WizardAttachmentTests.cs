@@ -56,7 +56,7 @@ namespace Norderio.eTariff.Tests
                 db.SubmitChanges();
             }
             var messages = new List<string>();
-            string fileError = null;
+            string fileError = null, levelOnly = null;
             Ui.Run(() =>
             {
                 var main = WizardTests.Main(company);
@@ -64,6 +64,20 @@ namespace Norderio.eTariff.Tests
                 {
                     var wizard = WizardTests.Wizard(main, 1, "pgFilingAttachments");
                     var grid = Ui.Field<RadGridView>(wizard, "GrdFilingAttachments");
+                    // Only the security level changed: the stored file stays.
+                    Current(grid, 2);
+                    using (Ui.WhenShown(form => form.BeginInvoke((Action)(() =>
+                    {
+                        Ui.Field<RadDropDownList>(form, "DrpSecurityLevel").SelectedValue = "P";
+                        WizardTests.Click(form, "BtnAttachmentSave");
+                        form.Close();
+                    })), messages))
+                        Ui.Field<CommandBarButton>(wizard, "BtnEditAttachment").PerformClick();
+                    using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                    {
+                        var study = db.norderio_attachment_datas.Single(a => a.company_id == company && a.att_id == 90000);
+                        levelOnly = study.att_filename + " " + study.security_level + " " + (study.att_binary_data == null ? 0 : study.att_binary_data.Length);
+                    }
                     Current(grid, 2);
                     using (Ui.WhenShown(form =>
                     {
@@ -96,6 +110,7 @@ namespace Norderio.eTariff.Tests
                 }
                 finally { main.Close(); }
             });
+            Assert.Equal("old.pdf P 1", levelOnly);
             Assert.Equal(new[] { "Attachment saved successfully." }, messages);
             Assert.Equal("Attachment is required. Select a file.", fileError);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
