@@ -97,6 +97,7 @@ namespace Norderio.eTariff.Tests
         {
             EffectiveTests.NewFiling("CUSR01", 805, 8051, "Internal - Draft", new DateTime(2026, 1, 1));
             string login = "pat" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string created = null;
             Ui.Run(() =>
             {
                 using (var form = new ApplicationSettings())
@@ -118,6 +119,21 @@ namespace Norderio.eTariff.Tests
                     save.PerformClick();
                     Assert.Equal("User updated successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
 
+                    // The user, chosen again with a new password: the password changes.
+                    var credentials = Ui.Field<RadRadioButton>(form, "radUserCredentials");
+                    credentials.ToggleState = ToggleState.Off;
+                    credentials.ToggleState = ToggleState.On;
+                    using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                    {
+                        var pat = db.users.Single(u => u.login_id == login);
+                        created = pat.password;
+                        Ui.Field<RadDropDownList>(form, "drpAppUserName").SelectedValue = pat.user_id;
+                    }
+                    Ui.Field<RadTextBox>(form, "txtPassword").Text = "Tariff#2027";
+                    Ui.Field<RadTextBox>(form, "txtRePassword").Text = "Tariff#2027";
+                    save.PerformClick();
+                    Assert.Equal("User updated successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
+
                     Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 1;
                     Assert.Contains(Ui.Field<RadGridView>(form, "grdOrgUsers").Rows.Cast<GridViewRowInfo>(), r => (string)r.Cells["user_name"].Value == "Pat Filer");
                 }
@@ -127,8 +143,9 @@ namespace Norderio.eTariff.Tests
                 var pat = db.users.Single(u => u.login_id == login);
                 Assert.False(pat.win_auth_set);
                 Assert.True(pat.is_filer);
-                Assert.NotEqual("Tariff#2026", pat.password);
-                Assert.Equal("Tariff#2026", Classes.AgileCrypto.Decrypt(pat.password, "PLACEHOLDER_PASS", "PLACEHOLDER_SALT", "SHA1", 2, "PLACEHOLDER_IV16", 256));
+                Assert.NotEqual("Tariff#2026", created);
+                Assert.Equal("Tariff#2026", Classes.AgileCrypto.Decrypt(created, "PLACEHOLDER_PASS", "PLACEHOLDER_SALT", "SHA1", 2, "PLACEHOLDER_IV16", 256));
+                Assert.Equal("Tariff#2027", Classes.AgileCrypto.Decrypt(pat.password, "PLACEHOLDER_PASS", "PLACEHOLDER_SALT", "SHA1", 2, "PLACEHOLDER_IV16", 256));
             }
         }
 
