@@ -62,6 +62,9 @@ namespace Norderio.eTariff.Tests
         public void EffectiveTariffListsTheRecordsInEffectAndDownloadsThemMerged()
         {
             NewFiling("CEFF01", 801, 8011, "FERC - Accepted", DateTime.Today.AddDays(-3));
+            // Both records keep their document under one file name.
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                db.ExecuteCommand("UPDATE norderio_record_data SET record_filename = 'sheet.rtf' WHERE company_id = 'CEFF01'");
             string merged = Path.Combine(Path.GetTempPath(), "effective-" + Guid.NewGuid() + ".rtf");
             var shown = new List<string>();
             Ui.Run(() =>
