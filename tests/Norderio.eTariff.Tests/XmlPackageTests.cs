@@ -165,7 +165,9 @@ namespace Norderio.eTariff.Tests
         [Fact]
         public void GenerateXmlPackageWritesAZipWhoseXmlValidatesAgainstTheSchema()
         {
-            NewFiling(701, 1);
+            string company = NewFiling(701, 1);
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                db.ExecuteCommand("UPDATE norderio_filing_data SET filing_title = {0} WHERE company_id = {1}", "Révision tarifaire", company);
             var messages = new List<string>();
             string zip = Generate(1, "generated", messages);
 
@@ -177,6 +179,7 @@ namespace Norderio.eTariff.Tests
             // In the database's order: the records query has no ORDER BY.
             Assert.Equal(new[] { "1", "2" }, filing.Elements().Where(e => e.Name.LocalName == "record_data").Select(r => r.Elements().First().Value).OrderBy(id => id));
             Assert.Equal("clean.pdf", filing.Elements().Single(e => e.Name.LocalName == "attachment_data").Elements().Single(e => e.Name.LocalName == "att_filename").Value);
+            Assert.Equal("Révision tarifaire", filing.Elements().Single(e => e.Name.LocalName == "filing_title").Value);
         }
 
         [Fact]
@@ -200,6 +203,19 @@ namespace Norderio.eTariff.Tests
             Assert.Contains("Data imported successfully.", again);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal(original, Filing(db, company, 1));
+
+            // A file of two filings imports each of them once.
+            var two = (document)Serializer.FromXml(File.ReadAllText(Unzip(zip)), typeof(document));
+            var copy = (document)Serializer.FromXml(File.ReadAllText(Unzip(zip)), typeof(document));
+            copy.Items[0].filing_id = "2";
+            two.Items = new[] { two.Items[0], copy.Items[0] };
+            string both = Path.Combine(Folder, "two.xml");
+            File.WriteAllText(both, Serializer.ToXml(two, typeof(document)));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.Equal(0, db.spDeleteCompleteTariff(company, 702));
+            Assert.Equal(new[] { "Data imported successfully." }, Import(both, false));
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                Assert.Equal(new[] { original, original }, new[] { Filing(db, company, 1), Filing(db, company, 2) });
         }
 
         [Fact]
@@ -252,6 +268,11 @@ namespace Norderio.eTariff.Tests
             Assert.Equal(new object[] { "Sheet 1" }, staged[1]);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal("{\\rtf1 Text of sheet 2\\par}", Encoding.ASCII.GetString(db.norderio_ferc_eviewer_xml_imports.Single(e => e.company_id == company && e.record_id == 2).record_binary_data.ToArray()));
+
+            // An export of a company that the repository lacks imports nothing and says so.
+            package.Items[0].company_id = "X" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            File.WriteAllText(export, FercSerializer.ToXml(new XML.Document { Items = package.Items }, typeof(XML.Document)));
+            Assert.Equal(new[] { "Company does not exists in repository. Create company before proceeding." }, Import(export, true));
         }
 
         [Fact]
