@@ -153,7 +153,7 @@ namespace Norderio.eTariff.Forms{
                                 // ".NONE" matches none of the .RTF/.DOC/.DOCX checks, so records
                                 // without a filename take the plain-copy branches. ToUpper makes
                                 // the extension comparison case-insensitive.
-                                string tempfile = ".NONE"; // in case path has inside not allowed character just convert it to "", story #774
+                                string tempfile = ".NONE"; // in case path has inside not allowed character just convert it to ""
                                 if (!string.IsNullOrEmpty(rd.record_filename))
                                     tempfile = Path.GetExtension(rd.record_filename).ToUpper();
 								// record binary data
