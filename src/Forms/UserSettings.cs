@@ -427,7 +427,7 @@ namespace Norderio.eTariff.Forms
                 using (var dbcontext = new Norderio_eTariffDataContext(Program.Connection))
                 {
                     dbcontext.CommandTimeout = Program.CommandTimeout;
-                    var dataSource = (from m in dbcontext.norderio_lookup_tables where m.lookup_name == "specified_month" select (new w<string, string>(display_text: m.lookup_value, value_text: m.lookup_id)));
+                    var dataSource = (from m in dbcontext.norderio_lookup_tables where m.lookup_name == "specified_month" select (new DisplayValuePair<string, string>(display_text: m.lookup_value, value_text: m.lookup_id)));
                     if (dataSource != null)
                     {
                         DrpSpecifiedMonth.DisplayMember = "display_text";

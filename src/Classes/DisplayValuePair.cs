@@ -4,9 +4,9 @@ namespace Norderio.eTariff.Classes
     /// A display text and value pair for binding lists by DisplayMember "display_text" and
     /// ValueMember "value_text".
     /// </summary>
-    public class w<T1, T2>
+    public class DisplayValuePair<T1, T2>
     {
-        public w(T1 display_text, T2 value_text)
+        public DisplayValuePair(T1 display_text, T2 value_text)
         {
             this.display_text = display_text;
             this.value_text = value_text;
