@@ -129,7 +129,7 @@ namespace Norderio.eTariff.Forms
             {
 
                 using (Norderio_eTariffDataContext context =
-                    new Norderio_eTariffDataContext((System.Data.IDbConnection)Program.Connection))
+                    new Norderio_eTariffDataContext(Program.Connection))
                 {
 
                     context.CommandTimeout = Program.CommandTimeout;

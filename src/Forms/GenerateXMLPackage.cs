@@ -97,9 +97,9 @@ namespace Norderio.eTariff.Forms{
 						// The lead applicant falls back to the company id when it is null or
 						// empty.
 						if (fdRow.lead_applicant_id == null || fdRow.lead_applicant_id == "") {
-							filingDocument.Items[0].lead_applicant_id = (string)fdRow.company_id;						
+							filingDocument.Items[0].lead_applicant_id = fdRow.company_id;						
 						} else {
-							filingDocument.Items[0].lead_applicant_id = (string)fdRow.lead_applicant_id;
+							filingDocument.Items[0].lead_applicant_id = fdRow.lead_applicant_id;
 						}
 
 						// A negative id matches neither branch and leaves the field unset, the
