@@ -686,8 +686,7 @@ namespace Norderio.eTariff.Forms
                     increment = recordId + increment;
                 }
 
-                int nextRecordIdVal = increment;
-                return nextRecordIdVal;
+                return increment;
             }
             catch (Exception ex) {
                 // Callers receive 0 on any failure.

@@ -22,7 +22,6 @@ namespace Norderio.eTariff.Forms
         {
             try
             {
-                string pkgFileName = fileNameToSubmitToFerc;
                 SubmitToFerc submitToFerc = new SubmitToFerc(fileNameToSubmitToFerc);
                 // This blocks until the submit form closes. Errors from building or showing it are
                 // only logged, and the user sees no message.
