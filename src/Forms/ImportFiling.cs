@@ -33,9 +33,6 @@ namespace Norderio.eTariff.Forms
         public bool userSelectedFile = false;
         bool executeCode = true;
         private bool isSuccess = true;
-        private string _importFile = string.Empty;
-        private int _importTariffId;
-        private int _importFilingId;
         string _tariffApproach = string.Empty;
         string _vendorThirdParty = "Y";
 
@@ -179,9 +176,6 @@ namespace Norderio.eTariff.Forms
                             int tariffIDXml = Convert.ToInt32(GetStringValue(item.tariff_id));
                             int filingIDXml = Convert.ToInt32(GetStringValue(item.filing_id));
                             string schemaVersion = GetStringValue(item.schema_version);
-                            _importFile = FileContent;
-                            _importTariffId = tariffIDXml;
-                            _importFilingId = filingIDXml;
 
                             norderio_filing_data fileExists = (from t in db.norderio_filing_datas
                                                              where t.company_id == companyIdXml &&
@@ -195,7 +189,7 @@ namespace Norderio.eTariff.Forms
                             {
                                 if (fileExists == null)
                                 {
-                                    ImportFilingData();
+                                    ImportFilingData(FileContent, tariffIDXml, filingIDXml);
                                 }
                                 else
                                 {
@@ -210,7 +204,7 @@ namespace Norderio.eTariff.Forms
                                         // The existing filing is deleted first, and the import
                                         // runs only when the delete procedure returns 0.
                                         if (returnValue == 0)
-                                            ImportFilingData();
+                                            ImportFilingData(FileContent, tariffIDXml, filingIDXml);
                                     }
                                     else
                                     {
@@ -255,13 +249,13 @@ namespace Norderio.eTariff.Forms
             btn_Close.Enabled = true;
         }
 
-        private void ImportFilingData()
+        private void ImportFilingData(string importFile, int importTariffId, int importFilingId)
         {
             try
             {
                 foreach (string FileContent in _SelectedFiles)
                 {
-                    if (FileContent != _importFile)
+                    if (FileContent != importFile)
                         continue;
                     progressBar.Minimum = 0;
                     progressBar.Maximum = 100;
@@ -303,7 +297,7 @@ namespace Norderio.eTariff.Forms
                             int tariffIDXml = Convert.ToInt32(GetStringValue(item.tariff_id));
                             int filingIDXml = Convert.ToInt32(GetStringValue(item.filing_id));
                             string schemaVersion = GetStringValue(item.schema_version);
-                            if (!companyIdXml.Equals(Program.CurrentCompanyId) || tariffIDXml != _importTariffId || filingIDXml != _importFilingId)
+                            if (!companyIdXml.Equals(Program.CurrentCompanyId) || tariffIDXml != importTariffId || filingIDXml != importFilingId)
                                 continue;
 
                             //Set the norderio_filing_data
