@@ -207,10 +207,10 @@ namespace Norderio.eTariff
             {
                 Program.CurrentTariffId = Convert.ToInt32(DrpAvailableTariffs.SelectedValue);
                 // This selection check runs after the role block above, so it decides the final
-                // Enabled state of Edit, Delete and Effective. It also copies the selected tariff
-                // into Program.CurrentTariffId.
+                // Enabled state of Edit and Effective; Delete stays for administrators only. It
+                // also copies the selected tariff into Program.CurrentTariffId.
                 btnEditTariff.Enabled = true;
-                btnCancelTariff.Enabled = true;
+                btnCancelTariff.Enabled = Program.CurrentUser.is_administrator;
                 BtnEffectiveTariff.Enabled = true;
             }
             else
@@ -1283,11 +1283,12 @@ namespace Norderio.eTariff
                         PopulateExistingTariff(Program.CurrentCompanyId);
 
                         // This rule differs from EnableDisableTariffButtons. Here any tariff in
-                        // the list enables the buttons, with no check on the current selection.
+                        // the list enables the buttons, with no check on the current selection;
+                        // Delete only for administrators.
                         if (DrpAvailableTariffs.Items.Count > 0)
                         {
                             btnEditTariff.Enabled = true;
-                            btnCancelTariff.Enabled = true;
+                            btnCancelTariff.Enabled = Program.CurrentUser.is_administrator;
                             BtnEffectiveTariff.Enabled = true;
                         }
                         else

@@ -332,8 +332,30 @@ namespace Norderio.eTariff.Tests
                 db.spInsertAttachmentData(company, 2, 1, 10, "1");
             var messages = new List<string>();
             var shown = new List<string>();
+            var filerMayDelete = new List<bool>();
             Ui.Run(() =>
             {
+                // A filer who is not an administrator, restricted to this company: Delete stays off
+                // when the company is chosen and after Refresh.
+                using (var db = new Norderio_eTariffDataContext(Program.Connection))
+                {
+                    db.userorganizations.InsertOnSubmit(new userorganization { userorg_id = Guid.NewGuid(), user_id = Program.CurrentUser.user_id, company_id = company, create_date = DateTime.Now, modify_date = DateTime.Now });
+                    db.SubmitChanges();
+                }
+                Program.CurrentUser.is_administrator = false;
+                Program.CurrentUser.restrict_org_access = true;
+                var filer = Main(company);
+                try
+                {
+                    filerMayDelete.Add(Ui.Field<Button>(filer, "btnCancelTariff").Enabled);
+                    Click(filer, "btnRefresh");
+                    filerMayDelete.Add(Ui.Field<Button>(filer, "btnCancelTariff").Enabled);
+                    Assert.True(Ui.Field<Button>(filer, "btnEditTariff").Enabled);
+                }
+                finally { filer.Close(); }
+                Program.CurrentUser.is_administrator = true;
+                Program.CurrentUser.restrict_org_access = false;
+
                 var main = Main(company);
                 try
                 {
@@ -353,6 +375,7 @@ namespace Norderio.eTariff.Tests
                 }
                 finally { main.Close(); }
             });
+            Assert.Equal(new[] { false, false }, filerMayDelete);
             Assert.Equal(new[] { "Tariff has been submitted to FERC and cannot be deleted.", "Tariff information deleted successfully." }, shown);
             Assert.Equal(new[] { "Norderio > eTariff > Delete Confirmation: Tariff (2) will be deleted permanently. Are you sure?" }, messages);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
