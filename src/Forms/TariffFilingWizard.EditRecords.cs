@@ -221,13 +221,13 @@ namespace Norderio.eTariff.Forms
                     else
                     {
                         // This loop only confirms that some visible row is selected. The index
-                        // kept is that of the grid's current row.
+                        // kept is that of the grid's current row among the visible rows.
                         foreach (GridViewRowInfo childRow in GrdFilingRecords.ChildRows)
                         {
                             if (childRow.IsSelected)
                             {
-                                string id = GrdFilingRecords.ChildRows[GrdFilingRecords.CurrentRow.Index].Cells["record_id"].Value.ToString();
-                                selectedRow = GrdFilingRecords.CurrentRow.Index;
+                                string id = GrdFilingRecords.CurrentRow.Cells["record_id"].Value.ToString();
+                                selectedRow = GrdFilingRecords.ChildRows.IndexOf(GrdFilingRecords.CurrentRow);
                                 break;
                             }
                         }
@@ -386,8 +386,8 @@ namespace Norderio.eTariff.Forms
                         {
                             if (childRow.IsSelected)
                             {
-                                string id = GrdFilingRecords.ChildRows[GrdFilingRecords.CurrentRow.Index].Cells["record_id"].Value.ToString();
-                                selectedRow = GrdFilingRecords.CurrentRow.Index;
+                                string id = GrdFilingRecords.CurrentRow.Cells["record_id"].Value.ToString();
+                                selectedRow = GrdFilingRecords.ChildRows.IndexOf(GrdFilingRecords.CurrentRow);
                                 break;
                             }
                         }
@@ -509,8 +509,8 @@ namespace Norderio.eTariff.Forms
                             {
                                 if (childRow.IsSelected)
                                 {
-                                    string id = GrdFilingRecords.ChildRows[GrdFilingRecords.CurrentRow.Index].Cells["record_id"].Value.ToString();
-                                    selectedRow = GrdFilingRecords.CurrentRow.Index;
+                                    string id = GrdFilingRecords.CurrentRow.Cells["record_id"].Value.ToString();
+                                    selectedRow = GrdFilingRecords.ChildRows.IndexOf(GrdFilingRecords.CurrentRow);
                                     break;
                                 }
                             }

@@ -103,7 +103,7 @@ namespace Norderio.eTariff.Tests
         {
             string company = NewCompany();
             AddFiling(company, 1, 1, "Normal", 10);
-            Records(company, 1, 1000);
+            Records(company, 1, 1000, 2000);
             string refused = null, saved = null, stored = null;
             Ui.Run(() =>
             {
@@ -111,7 +111,9 @@ namespace Norderio.eTariff.Tests
                 try
                 {
                     var wizard = Wizard(main, 1, "pgFilingRecords");
-                    Select(wizard, 1000);
+                    // The grid filtered to the record chosen: that record is the one opened.
+                    Select(wizard, 2000);
+                    Filter(wizard, 2000);
                     Ui.Field<CommandBarButton>(wizard, "BtnEditRecord").PerformClick();
                     var form = Application.OpenForms.OfType<RecordInformation>().Single();
                     Ui.Field<RadTextBox>(form, "txtRecordTitle").Text = "";
@@ -119,7 +121,7 @@ namespace Norderio.eTariff.Tests
                     Click(form, "BtnRecordSave");
                     refused = Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadTextBox>(form, "txtRecordTitle"));
                     using (var db = new Norderio_eTariffDataContext(Program.Connection))
-                        stored = db.norderio_record_datas.Single(r => r.company_id == company).record_title;
+                        stored = db.norderio_record_datas.Single(r => r.company_id == company && r.record_id == 2000).record_title;
                     Ui.Field<RadTextBox>(form, "txtRecordTitle").Text = "Sheet 1 revised";
                     Click(form, "BtnRecordSave");
                     saved = Ui.Field<Label>(form, "lblMessage").Text;
@@ -127,9 +129,9 @@ namespace Norderio.eTariff.Tests
                 }
                 finally { main.Close(); }
             });
-            Assert.Equal(new[] { "Record Title is required", "Sheet 1000", "Record information saved successfully." }, new[] { refused, stored, saved });
+            Assert.Equal(new[] { "Record Title is required", "Sheet 2000", "Record information saved successfully." }, new[] { refused, stored, saved });
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
-                Assert.Equal("Sheet 1 revised", db.norderio_record_datas.Single(r => r.company_id == company).record_title);
+                Assert.Equal(new[] { "Sheet 1000", "Sheet 1 revised" }, db.norderio_record_datas.Where(r => r.company_id == company).OrderBy(r => r.record_id).Select(r => r.record_title).ToArray());
         }
 
         [Fact]
@@ -188,6 +190,8 @@ namespace Norderio.eTariff.Tests
                     foreach (var item in new[] { new { id = 1000, text = "Change Selected Record" }, new { id = 2000, text = "Cancel Selected Record" }, new { id = 3000, text = "Withdraw Selected Record" } })
                     {
                         Select(wizard, item.id);
+                        // Withdraw is chosen on the grid filtered to its record.
+                        if (item.id == 3000) Filter(wizard, 3000);
                         using (Ui.WhenShown(form => SaveRecord(form, null, messages), messages))
                             MenuItem(wizard, item.text).PerformClick();
                     }

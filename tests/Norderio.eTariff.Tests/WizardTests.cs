@@ -61,6 +61,13 @@ namespace Norderio.eTariff.Tests
             Ui.Field<Button>(form, button).PerformClick();
         }
 
+        /// <summary>The records grid as a filter on one record id leaves it: the other rows hidden.</summary>
+        internal static void Filter(TariffFilingWizard wizard, int record)
+        {
+            foreach (DataGridViewRow row in ((DataGridView)Ui.Field<RadGridView>(wizard, "GrdFilingRecords")).Rows)
+                row.Visible = Convert.ToInt32(row.Cells["record_id"].Value) == record;
+        }
+
         /// <summary>Fills FilingInformation for a new filing of the given type and saves it.</summary>
         internal static void SaveFiling(Form form, string title, string type)
         {
@@ -217,7 +224,7 @@ namespace Norderio.eTariff.Tests
             AddFiling(company, 1, 1, "Normal", 10, approach: "SECTION");
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
-                foreach (var r in new[] { new { id = 1000, parent = 0, outline = "1" }, new { id = 1001, parent = 1000, outline = "1.1" }, new { id = 2000, parent = 0, outline = "2" } })
+                foreach (var r in new[] { new { id = 1000, parent = 0, outline = "1" }, new { id = 1001, parent = 1000, outline = "1.1" }, new { id = 2000, parent = 0, outline = "2" }, new { id = 3000, parent = 0, outline = "3" } })
                     db.norderio_record_datas.InsertOnSubmit(new norderio_record_data { company_id = company, tariff_id = 1, filing_id = 1,
                         record_id = r.id, record_parent_id = r.parent, level_outline = r.outline, version_num = "1", option_code = "A",
                         record_title = "Section " + r.outline, record_content_desc = "Section " + r.outline, record_version_num = "0.0.0",
@@ -235,11 +242,18 @@ namespace Norderio.eTariff.Tests
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["record_id"].Value) == 1000).Cells["record_title"];
                     using (Ui.WhenShown(form => form.Close(), messages, "Yes"))
                         Ui.Field<CommandBarSplitButton>(wizard, "BtnDeleteRecord").PerformClick();
-                    Assert.Equal(new object[] { 2000 }, Ui.Field<RadGridView>(wizard, "GrdFilingRecords").Rows.Select(r => r.Cells["record_id"].Value).ToArray());
+                    Assert.Equal(new object[] { 2000, 3000 }, Ui.Field<RadGridView>(wizard, "GrdFilingRecords").Rows.Select(r => r.Cells["record_id"].Value).ToArray());
+                    // With the grid filtered to section 3, the row chosen is the one deleted.
+                    grid = Ui.Field<RadGridView>(wizard, "GrdFilingRecords");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["record_id"].Value) == 3000).Cells["record_title"];
+                    Filter(wizard, 3000);
+                    using (Ui.WhenShown(form => form.Close(), messages, "Yes"))
+                        Ui.Field<CommandBarSplitButton>(wizard, "BtnDeleteRecord").PerformClick();
                 }
                 finally { main.Close(); }
             });
-            Assert.Equal(new[] { "Delete Record: Section (1) and all associated sub sections will be deleted. Are you sure?" }, messages);
+            Assert.Equal(new[] { "Delete Record: Section (1) and all associated sub sections will be deleted. Are you sure?",
+                "Delete Record: Section (3) and all associated sub sections will be deleted. Are you sure?" }, messages);
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
                 Assert.Equal(new[] { 2000 }, db.norderio_record_datas.Where(r => r.company_id == company).Select(r => r.record_id).ToArray());
         }
