@@ -1056,43 +1056,50 @@ namespace Norderio.eTariff.Forms
             {
                 var thread = new System.Threading.Thread(() =>
                 {
-                    string strExt = System.IO.Path.GetExtension(lblSelectedFile.Text).ToLower();
-
-                    byte[] fileData = (byte[])_recordBinaryData;
-                    _TempFileName = System.IO.Path.ChangeExtension(System.IO.Path.GetTempPath() + System.IO.Path.GetRandomFileName(), strExt);
-                    var path = _TempFileName;
-                    var app = "WINWORD.EXE";
-
-                    using (System.IO.FileStream fs = System.IO.File.Create(path))
+                    try
                     {
-                        fs.Write(fileData, 0, fileData.Length);
-                        fs.Flush();
+                        string strExt = System.IO.Path.GetExtension(lblSelectedFile.Text).ToLower();
+
+                        byte[] fileData = (byte[])_recordBinaryData;
+                        _TempFileName = System.IO.Path.ChangeExtension(System.IO.Path.GetTempPath() + System.IO.Path.GetRandomFileName(), strExt);
+                        var path = _TempFileName;
+                        var app = "WINWORD.EXE";
+
+                        using (System.IO.FileStream fs = System.IO.File.Create(path))
+                        {
+                            fs.Write(fileData, 0, fileData.Length);
+                            fs.Flush();
+                        }
+
+                        if (strExt == ".pdf")
+                        {
+                            app = "AcroRd32.exe";
+                        }
+                        else
+                        {
+                            Aspose.Words.Document asDoc = new Aspose.Words.Document(path);
+                            asDoc.TrackRevisions = true;
+                            asDoc.Save(path);
+                        }
+
+                        var launchApp = new System.Diagnostics.ProcessStartInfo
+                        {
+                            FileName = @app,
+                            Arguments = "\"" + path + "\"",
+                            UseShellExecute = true
+                        };
+
+                        using (var pro = System.Diagnostics.Process.Start(launchApp))
+                        {
+                            pro.WaitForExit();
+                        }
+
+                        Program.TempFileNames.Add(path);
                     }
-
-                    if (strExt == ".pdf")
+                    catch (Exception ex)
                     {
-                        app = "AcroRd32.exe";
+                        Classes.Utility.LogException(ex);
                     }
-                    else
-                    {
-                        Aspose.Words.Document asDoc = new Aspose.Words.Document(path);
-                        asDoc.TrackRevisions = true;
-                        asDoc.Save(path);
-                    }
-
-                    var launchApp = new System.Diagnostics.ProcessStartInfo
-                    {
-                        FileName = @app,
-                        Arguments = "\"" + path + "\"",
-                        UseShellExecute = true
-                    };
-
-                    using (var pro = System.Diagnostics.Process.Start(launchApp))
-                    {
-                        pro.WaitForExit();
-                    }
-
-                    Program.TempFileNames.Add(path);
                 });
                 thread.Start();
             }

@@ -64,20 +64,24 @@ namespace Norderio.eTariff.Tests
         {
             UseFiling("OUTWORD");
             AddRecord(1, "Rate Schedule W.rtf", "Rate Schedule W");
+            // A spreadsheet, which the document library cannot open: the program stays up and hands it to no one.
+            AddRecord(2, "Rate Workbook.xls", "Rate Workbook", new byte[] { 0xD0, 0xCF, 0x11, 0xE0, 0xA1, 0xB1, 0x1A, 0xE1, 0, 0, 0, 0 });
             int before = HandedTo("WINWORD.EXE").Count;
             Ui.Run(() =>
             {
-                // As the wizard's Edit opens a stored record.
-                using (var form = new RecordInformation(10, 1, 0, 1, "Edit", 1, "", "A", 1, 0, 0, 0, 0, 0, 0, "2026-01-01", 500))
-                {
-                    form.Show();
-                    var file = Ui.Field<LinkLabel>(form, "lblSelectedFile");
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(file, new object[] { new LinkLabelLinkClickedEventArgs(file.Links[0]) });
-                }
+                foreach (int record in new[] { 2, 1 })
+                    // As the wizard's Edit opens a stored record.
+                    using (var form = new RecordInformation(10, record, 0, 1, "Edit", 1, "", "A", 1, 0, 0, 0, 0, 0, 0, "2026-01-01", 500))
+                    {
+                        form.Show();
+                        var file = Ui.Field<LinkLabel>(form, "lblSelectedFile");
+                        typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(file, new object[] { new LinkLabelLinkClickedEventArgs(file.Links[0]) });
+                    }
             });
             string[] handed = Awaited("WINWORD.EXE", before);
             Assert.Contains("Rate Schedule W", File.ReadAllText(handed[1]));
+            Assert.Single(HandedTo("WINWORD.EXE").Skip(before));
         }
 
         [Fact]
@@ -299,8 +303,8 @@ namespace Norderio.eTariff.Tests
             return company;
         }
 
-        /// <summary>A record of the current filing whose file is an RTF document holding text.</summary>
-        static void AddRecord(int recordId, string fileName, string text)
+        /// <summary>A record of the current filing whose file is an RTF document holding text, or the data given.</summary>
+        static void AddRecord(int recordId, string fileName, string text, byte[] data = null)
         {
             using (var db = new Norderio_eTariffDataContext(Program.Connection))
             {
@@ -310,7 +314,7 @@ namespace Norderio.eTariff.Tests
                     tariff_id = Program.CurrentTariffId, option_code = "A", record_title = text, record_content_desc = text,
                     record_version_num = "1.0.0", collation_value = 10 * recordId, proposed_effective_date = new DateTime(2026, 1, 1),
                     priority_order = 500, record_content_type_code = 1, record_filename = fileName, record_change_type = "New",
-                    record_binary_data = Encoding.ASCII.GetBytes(@"{\rtf1\ansi " + text + @"\par}")
+                    record_binary_data = data ?? Encoding.ASCII.GetBytes(@"{\rtf1\ansi " + text + @"\par}")
                 });
                 db.SubmitChanges();
             }
