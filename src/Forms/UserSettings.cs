@@ -164,7 +164,7 @@ namespace Norderio.eTariff.Forms
                         txtNewPassword.Text.Equals(txtConfirmPassword.Text) &&
                         !string.IsNullOrEmpty(txtCurrentPassword.Text))
                     {
-                        if (!string.Equals(usRecord.password, txtCurrentPassword.Text, StringComparison.Ordinal))
+                        if (!string.Equals(Utility.DecryptString(usRecord.password), txtCurrentPassword.Text, StringComparison.Ordinal))
                         {
                             errorProvider1.SetError(txtCurrentPassword, "Current password is incorrect.");
                             lblMessage.Text = @"Current password is incorrect.";
@@ -172,7 +172,7 @@ namespace Norderio.eTariff.Forms
                             return;
                         }
                         errorProvider1.SetError(txtCurrentPassword, string.Empty);
-                        usRecord.password = txtNewPassword.Text;
+                        usRecord.password = Utility.EncryptString(txtNewPassword.Text);
                     }
                     dbContext.SubmitChanges();
                     lblMessage.Text = "User settings saved successfully.";

@@ -237,6 +237,12 @@ namespace Norderio.eTariff.Tests
         {
             EffectiveTests.NewFiling("CUST01", 807, 8071, "Internal - Draft", new DateTime(2026, 1, 1));
             string docs = Path.Combine(Path.GetTempPath(), "tariff-docs");
+            using (var db = new Norderio_eTariffDataContext(Program.Connection))
+            {
+                // A password user, whose password is stored as the program stores it.
+                db.users.Single(u => u.user_id == Program.CurrentUser.user_id).password = Classes.Utility.EncryptString("Tariff#2026");
+                db.SubmitChanges();
+            }
             Ui.Run(() =>
             {
                 using (var form = new UserSettings())
@@ -253,6 +259,9 @@ namespace Norderio.eTariff.Tests
                     save.PerformClick();
                     Assert.Equal("Child Window Left Position is required.", Ui.Field<ErrorProvider>(form, "errorProvider1").GetError(Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft")));
                     Ui.Field<RadMaskedEditBox>(form, "txtChildWindowLeft").Text = "0020";
+                    Ui.Field<RadMaskedEditBox>(form, "txtCurrentPassword").Text = "Tariff#2026";
+                    Ui.Field<RadMaskedEditBox>(form, "txtNewPassword").Text = "Tariff#2027";
+                    Ui.Field<RadMaskedEditBox>(form, "txtConfirmPassword").Text = "Tariff#2027";
                     save.PerformClick();
                     Assert.Equal("User settings saved successfully.", Ui.Field<RadLabel>(form, "lblMessage").Text);
 
@@ -269,6 +278,8 @@ namespace Norderio.eTariff.Tests
                 Assert.Equal(new[] { 900, 1200, 10, 20 }, new[] { me.mdi_window_height, me.mdi_window_width, me.child_window_top, me.child_window_left });
                 Assert.Equal("TelerikMetro", me.default_theme);
                 Assert.Equal(docs, me.document_path);
+                Assert.NotEqual("Tariff#2027", me.password);
+                Assert.Equal("Tariff#2027", Classes.Utility.DecryptString(me.password));
             }
         }
 
