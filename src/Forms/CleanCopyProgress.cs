@@ -211,9 +211,9 @@ namespace Norderio.eTariff.Forms
                                     if (fileExtension.Equals(".RTF")
                                             || fileExtension.Equals(".DOC")
                                             || fileExtension.Equals(".DOCX"))
-                                        DocumentConversion.AddDocHeaderFooter(bytes,
+                                        File.WriteAllBytes(savedPath, DocumentConversion.AddDocHeaderFooter(File.ReadAllBytes(savedPath),
                                             hfData,
-                                            Path.GetExtension(record.record_filename));
+                                            Path.GetExtension(record.record_filename)));
                                 }
 
                                 recordFilePaths.Add(savedPath);

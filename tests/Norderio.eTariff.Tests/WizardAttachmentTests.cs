@@ -35,6 +35,15 @@ namespace Norderio.eTariff.Tests
             }
         }
 
+        /// <summary>A stored copy's text: a PDF's as read back, an RTF's as written.</summary>
+        static string Text(string fileName, byte[] data)
+        {
+            if (!fileName.EndsWith(".pdf")) return Encoding.ASCII.GetString(data);
+            string pdf = Path.GetTempFileName();
+            File.WriteAllBytes(pdf, data);
+            return new Classes.PDFParser().ExtractText(pdf);
+        }
+
         static int LoggedExceptions()
         {
             return Directory.GetFiles(Path.Combine(Program.UserFilePath, "log"), "*.log").Sum(f => File.ReadAllLines(f).Count(l => l.StartsWith("(EXCEPTION)")));
@@ -165,6 +174,9 @@ namespace Norderio.eTariff.Tests
         public void CleanAndMarkedCopyStoresTheMergedRecordsInTheirAttachmentsAsRtfAndAsPdf()
         {
             string company = WizardTests.NewCompany();
+            // The header's font, as the accounts that the program makes have it.
+            Program.CurrentUser.header_footer_font_name = "Arial";
+            Program.CurrentUser.header_footer_font_size = 9;
             WizardTests.AddFiling(company, 1, 1, "Normal", 10);
             Record(company, 1, 1000, "Internal - Draft", new DateTime(2026, 7, 1), "First sheet");
             Record(company, 1, 2000, "Internal - Draft", new DateTime(2026, 7, 1), "Second sheet");
@@ -172,6 +184,7 @@ namespace Norderio.eTariff.Tests
                 db.spInsertAttachmentData(company, 1, 1, 10, "1");
             var shown = new List<string>();
             var stored = new List<string>();
+            var texts = new List<string>();
             int logged = LoggedExceptions();
             Ui.Run(() =>
             {
@@ -188,8 +201,11 @@ namespace Norderio.eTariff.Tests
                         using (Ui.WhenShown(form => shown.Add(form.GetType().Name), shown))
                             Ui.Field<RadMenuItem>(wizard, format).PerformClick();
                         using (var db = new Norderio_eTariffDataContext(Program.Connection))
-                            stored.AddRange(db.norderio_attachment_datas.Where(a => a.company_id == company).OrderBy(a => a.att_id).ToList()
-                                .Select(a => a.att_filename + " " + a.att_content_type_code + " " + Encoding.ASCII.GetString(a.att_binary_data.ToArray()).Substring(0, 5)));
+                        {
+                            var copies = db.norderio_attachment_datas.Where(a => a.company_id == company).OrderBy(a => a.att_id).ToList();
+                            stored.AddRange(copies.Select(a => a.att_filename + " " + a.att_content_type_code + " " + Encoding.ASCII.GetString(a.att_binary_data.ToArray()).Substring(0, 5)));
+                            texts.AddRange(copies.Select(a => Text(a.att_filename, a.att_binary_data.ToArray())));
+                        }
                     }
                 }
                 finally { main.Close(); }
@@ -197,6 +213,8 @@ namespace Norderio.eTariff.Tests
             // No window but the progress dialogs; one whose work ends at once may close before it is seen.
             Assert.All(shown, name => Assert.Equal("CleanCopyProgress", name));
             Assert.Equal(new[] { "Filing 1 clean tariff.rtf 2 {\\rtf", "Filing 1 marked tariff.rtf 2 {\\rtf", "Filing 1 clean tariff.pdf 1 %PDF-", "Filing 1 marked tariff.pdf 1 %PDF-" }, stored);
+            // Each copy carries the filing's header.
+            Assert.All(texts, text => Assert.Contains("Rate schedule", text));
             Assert.Equal(logged, LoggedExceptions());
         }
 
