@@ -661,8 +661,8 @@ namespace Norderio.eTariff.Forms
                             {
                                 Classes.DocumentConversion.ConvertDocument(backupFilename, convertedFilename, Aspose.Words.SaveFormat.Pdf);
                                 // The entry is switched only after a successful conversion. On
-                                // failure it keeps the unconverted file, which is still read and
-                                // merged below.
+                                // failure the entry and its file are dropped, so that only PDFs
+                                // are merged below.
                                 lstSelectedFiles[i] = convertedFilename;
                                 if (File.Exists(backupFilename)) File.Delete(backupFilename);
                             }
@@ -670,6 +670,8 @@ namespace Norderio.eTariff.Forms
                         catch (Exception ex)
                         {
                             Classes.Utility.LogException(ex);
+                            if (File.Exists(backupFilename)) File.Delete(backupFilename);
+                            lstSelectedFiles.RemoveAt(i--);
                         }
                     }
 

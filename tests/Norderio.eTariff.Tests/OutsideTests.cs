@@ -33,6 +33,8 @@ namespace Norderio.eTariff.Tests
             UseFiling("OUTPRINT");
             AddRecord(1, "Rate Schedule A.rtf", "Rate Schedule A");
             AddRecord(2, "Rate Schedule B.rtf", "Rate Schedule B");
+            // A damaged document, which cannot be converted: it is left out and the others are printed.
+            AddRecord(3, "Rate Schedule C.docx", "Rate Schedule C", new byte[] { (byte)'P', (byte)'K', 3, 4, 0, 0, 0, 0 });
             int before = HandedTo("AcroRd32.exe").Count;
             Ui.Run(() =>
             {
