@@ -25,9 +25,8 @@ namespace Norderio.eTariff.Classes
 
                 // Can be comma or semi colon separated
                 char[] delimiters = { ',', ';' };
-                // An empty entry, such as one left by a trailing separator, makes MailAddress
-                // throw, and then nothing is sent.
-                string[] emails = to.Split(delimiters);
+                // Empty entries, such as one left by a trailing separator, are skipped.
+                string[] emails = to.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string s in emails)
                 {
                     msgMail.To.Add(new MailAddress(s));

@@ -135,7 +135,8 @@ namespace Norderio.eTariff.Tests
                     Ui.Field<TabControl>(form, "tabAppSettings").SelectedIndex = 2;
                     Ui.Field<RadDropDownList>(form, "drpRespondent").SelectedValue = company;
                     Ui.Field<RadMaskedEditBox>(form, "txtEmailFrom").Text = "filings@outmail.example";
-                    Ui.Field<RadMaskedEditBox>(form, "txtEmailTo").Text = "reviewer@outmail.example";
+                    // Two recipients, with an empty entry between them and one after.
+                    Ui.Field<RadMaskedEditBox>(form, "txtEmailTo").Text = "reviewer@outmail.example;;counsel@outmail.example;";
                     Ui.Field<RadButton>(form, "btnTestEmail").PerformClick();
                 }
             });
@@ -146,6 +147,7 @@ namespace Norderio.eTariff.Tests
             Assert.NotNull(message);
             Assert.Contains("From: filings@outmail.example", message);
             Assert.Contains("To: reviewer@outmail.example", message);
+            Assert.Contains("counsel@outmail.example", message);
             Assert.Contains("Subject: Test Email from Norderio eTariff Application", message);
         }
 
