@@ -615,7 +615,7 @@ namespace Norderio.eTariff
                         childWindowWidth = mdiWindowWidth - 30;
                         childWindowSize = new Size(childWindowWidth, childWindowHeight);
                         Form[] openForms = this.MdiChildren;
-                        openForms[0].Close();
+                        openForms[0].Hide();
                         openForms[0].Show();
                     }
                     else

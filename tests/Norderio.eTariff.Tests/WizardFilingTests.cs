@@ -29,6 +29,7 @@ namespace Norderio.eTariff.Tests
             AddFiling(company, 3, 3, "Normal", 10);
             var seen = new List<string>();
             object[] tariffs = null;
+            bool wizardStays = false;
             Ui.Run(() =>
             {
                 var main = Main(company);
@@ -43,9 +44,14 @@ namespace Norderio.eTariff.Tests
                         Func<string, RadItem> item = name => Ui.Field<RadItem>(wizard, name);
                         seen.Add(string.Join(",", Column(Filings(wizard), "filing_id")) + " " + Ui.Field<Button>(wizard, "BtnAddRecord").Text + " " + item("BtnAddBelow").Visibility + " " + item("BtnAddAbove").Visibility);
                     }
+                    // A theme with other margins, picked while the wizard is open: the wizard stays open.
+                    var open = main.MdiChildren.OfType<TariffFilingWizard>().Single();
+                    Ui.Field<RadMenuItem>(main, "rmThemes").Items.Cast<RadMenuItem>().Single(i => i.Text == "Metro").PerformClick();
+                    wizardStays = !open.IsDisposed && open.Visible && main.MdiChildren.Contains(open);
                 }
                 finally { main.Close(); }
             });
+            Assert.True(wizardStays);
             Assert.Equal(new object[] { 1, 2, 3 }, tariffs);
             Assert.Equal(new[] { "1 Add Section Visible Hidden", "2 Add Sheet Visible Visible", "3 Add Document Hidden Hidden" }, seen);
         }
