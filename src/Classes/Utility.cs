@@ -738,14 +738,15 @@ namespace Norderio.eTariff.Classes
                 long numBytes = fInfo.Length;
 
                 //Open FileStream to read file
-                FileStream fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read);
+                using (FileStream fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read))
+                {
+                    //Use BinaryReader to read file stream into byte array.
+                    BinaryReader br = new BinaryReader(fStream);
 
-                //Use BinaryReader to read file stream into byte array.
-                BinaryReader br = new BinaryReader(fStream);
-
-                //When you use BinaryReader, you need to supply number of bytes to read from file.
-                //In this case we want to read entire file. So supplying total number of bytes.
-                data = br.ReadBytes((int)numBytes);
+                    //When you use BinaryReader, you need to supply number of bytes to read from file.
+                    //In this case we want to read entire file. So supplying total number of bytes.
+                    data = br.ReadBytes((int)numBytes);
+                }
 
                 return data;
             }
