@@ -810,15 +810,19 @@ namespace Norderio.eTariff.Classes
                 }
                 catch (IOException)
                 {
-                    var watcher = new FileSystemWatcher(Path.GetDirectoryName(path)) { EnableRaisingEvents = true };
-                    watcher.Changed += (o, e) =>
+                    using (var watcher = new FileSystemWatcher(Path.GetDirectoryName(path)) { EnableRaisingEvents = true })
                     {
-                        if (Path.GetFullPath(e.FullPath) == Path.GetFullPath(path))
+                        watcher.Changed += (o, e) =>
                         {
-                            scope.Set();
-                        }
-                    };
-                    scope.WaitOne();
+                            if (Path.GetFullPath(e.FullPath) == Path.GetFullPath(path))
+                            {
+                                scope.Set();
+                            }
+                        };
+                        // A change made before the watcher started is not seen, so the file is
+                        // tried again after a second at the latest.
+                        scope.WaitOne(1000);
+                    }
                 }
             }
         }
