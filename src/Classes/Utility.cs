@@ -703,12 +703,12 @@ namespace Norderio.eTariff.Classes
                 FileStream fs = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.None);
 
                 fs.Close();
-                return true;
+                return false;
             }
             catch(Exception ex) 
             {
                 LogException(ex);
-                return false;
+                return true;
             }
         }
 
