@@ -176,8 +176,8 @@ namespace Norderio.eTariff.Classes
         }
         private bool Print_Work(bool printImmediate)
         {
-            // The worker waits for WordPad to exit, so it runs on its own thread and the caller is
-            // not blocked.
+            // The worker waits for WordPad to exit, so it runs on its own thread and the caller
+            // waits only until WordPad has started or failed to start.
             Thread t = new Thread(threadPrint_Work);
             // Must be set before t.Start because the worker reads it.
             threadPrint_Immediate = printImmediate;
@@ -186,12 +186,15 @@ namespace Norderio.eTariff.Classes
             threadPrint_TempFile = System.IO.Path.GetTempFileName();
             rtxtQedPrinterBuffer.SaveFile(threadPrint_TempFile, RichTextBoxStreamType.RichText);
             threadPrint_Success = false;
+            threadPrint_Started.Reset();
             t.Start();
+            threadPrint_Started.WaitOne();
             return (threadPrint_Success);
         }
 
         private bool threadPrint_Immediate = false;
         private bool threadPrint_Success = false;
+        private readonly ManualResetEvent threadPrint_Started = new ManualResetEvent(false);
         private string threadPrint_TempFile = null;
         private void threadPrint_Work()
         {
@@ -213,12 +216,14 @@ namespace Norderio.eTariff.Classes
             try
             {
                 wdPrint.Start();
-                wdPrint.WaitForExit();
                 threadPrint_Success = true;
+                threadPrint_Started.Set();
+                wdPrint.WaitForExit();
             }
             catch
             {
                 threadPrint_Success = false;
+                threadPrint_Started.Set();
             }
             // The temp file is deleted only after WordPad exits, and a failed delete is ignored.
             try
